@@ -4,13 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 
 
-using UtilsClass.MyUtils;
-using UtilsClass.MyConvert;
 
 namespace Calculate.Report
 {

@@ -3,7 +3,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraBars;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 
 namespace Calculate.Report
 {

@@ -9,8 +9,6 @@ namespace Calculate.Report
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraEditors;
 
-    using Shipper.Utils.Trans;
-    using Shipper.Utils.ProxyShipper;
     #endregion ...;
 
     public partial class rptTax : XtraReport
@@ -386,6 +384,7 @@ namespace Calculate.Report
         /// Recipient goods lines, one per offer bill, rebuilt by CalculateMonthlyBill.
         /// </summary>
         private List<ClsGoodsList> _RList = new List<ClsGoodsList>();
+        private Guid _CRID;
         
         public rptTax()
             : this(new List<ClsAccept>())
@@ -434,7 +433,6 @@ namespace Calculate.Report
         private void CalculateMonthlyBill(List<ClsAccept> _paramAcceptBill, List<ClsOfferBill> _paramOfferBill)
         {
             // Common Variable Setting!!
-            Guid _CRID;
             // The CRID comes from the first accept bill only, and every later bill is ignored for
             // it. With no accept bills, for example when the report is built only from offer
             // bills, it stays Guid.Empty.

@@ -1619,7 +1619,7 @@ namespace Calculate.Report {
             this.label7.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
             this.label7.CanGrow = false;
             this.label7.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "#.차량 정보")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "#.차량정보")});
             this.label7.Font = new System.Drawing.Font("Gulim", 8.25F);
             this.label7.LocationFloat = new DevExpress.Utils.PointFloat(630.0001F, 0F);
             this.label7.Name = "label7";

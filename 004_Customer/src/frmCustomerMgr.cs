@@ -17,6 +17,7 @@ namespace Customer
     using System.Drawing;
     using System.Windows.Forms;
     using UtilsClass;
+    using Member;
 
     public class frmCustomerMgr : XtraForm
     {
@@ -117,7 +118,7 @@ namespace Customer
                     this._ProxyReturn = string.Empty;
                     // The phone filter is sent with dashes stripped. The customer key comes from
                     // the focused row's CAR_CODE.
-                    str = this.proxy.channel.GetCarAuthCheck("07", this.proxy.GroupID, this.proxy.MCode, this.proxy.CCCode, UtilsClass.utils.IntParse(dataRow["CAR_CODE"].ToString()), this.txtTel.Text.Replace("-", string.Empty), "", "", ref this._ProxyReturn);
+                    str = this.proxy.channel.GetCarAuthCheck("07", this.proxy.GroupID, this.proxy.MCode, this.proxy.CCCode, UtilsClass.utils.IntParse(dataRow["CAR_CODE"].ToString()), dataRow["TELNO"].ToString().Replace("-", string.Empty), "", "", ref this._ProxyReturn);
                 }
                 catch (Exception exception)
                 {

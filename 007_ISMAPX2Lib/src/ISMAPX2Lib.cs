@@ -51,8 +51,11 @@ namespace ISMAPX2Lib
     [global::System.Runtime.InteropServices.InterfaceType((short)2)]
     public interface _DIsmapx2
     {
+        [global::System.Runtime.InteropServices.DispId(1)]
+        string maproot { get; set; }
+
         /// <summary>
-        /// DispIds start at 2 here, and the declared numbers are what the control is called with.
+        /// The declared DispIds are what the control is called with.
         /// Do not renumber them to close gaps. A bool return crosses the dispatch boundary as an
         /// automation boolean.
         /// </summary>

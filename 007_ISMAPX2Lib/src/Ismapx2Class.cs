@@ -15,6 +15,12 @@ namespace ISMAPX2Lib
     [System.Runtime.InteropServices.ComImport()]
     public class Ismapx2Class : _DIsmapx2, Ismapx2, _DIsmapx2Events_Event
     {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern string maproot { get; set; }
+
+        public virtual extern event _DIsmapx2Events_CarPressedEventHandler CarPressed;
+
+        public virtual extern event _DIsmapx2Events_MapIsReadyEventHandler MapIsReady;
         
         /// <summary>
         /// Every member carries PreserveSig and InternalCall. The runtime forwards each call to the

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.StyleFormatConditions;
-using DevExpress.XtraSplashScreen;
 using UtilsClass;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;

@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 
-using ProxySingleton_Shipper;
 using UtilsClass;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraSplashScreen;
-using JaldeTor.MainForm.Dialog;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace JaldeTor {

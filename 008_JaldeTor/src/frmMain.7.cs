@@ -9,7 +9,6 @@ namespace JaldeTor
     using System.Windows.Forms;
 
     using DevExpress.Utils;
-    using DevExpress.Utils.Menu;
     using DevExpress.XtraEditors;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Docking;
@@ -18,18 +17,14 @@ namespace JaldeTor
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.WinExplorer;
     using DevExpress.XtraTab;
     using DevExpress.XtraGrid.Views.Grid;
 
-    using TClient;
     using ProxySingleton;
-    using ULib;
     using Order;
     using Stats;
     using Member;
     using SystemInfo;
-    using Driver;
     using Reserves;
     using Accounts;
     using CallCenter;

@@ -5,20 +5,15 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
-using CALLCENTER;
-using CALLCENTER.InfoForm;
-using ORDER;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSplashScreen;
 using UtilsClass;
 
 namespace JaldeTor

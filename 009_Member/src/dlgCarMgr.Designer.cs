@@ -246,7 +246,7 @@ namespace Member
             this.lueArea.Properties.NullText = "";
             this.lueArea.Properties.ShowFooter = false;
             this.lueArea.Properties.ShowHeader = false;
-            this.lueArea.Properties.ValueMember = "CODE";
+            this.lueArea.Properties.ValueMember = "NEW_CODE_NAME";
             this.lueArea.Size = new System.Drawing.Size(119, 27);
             this.lueArea.TabIndex = 21;
             this.lueArea.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lueArea_KeyDown_1);

@@ -24,6 +24,8 @@ namespace Member
             this.tsmiExcelView = new System.Windows.Forms.ToolStripMenuItem();
             this.탈퇴ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.가상계좌문자전송ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiLine = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiMap = new System.Windows.Forms.ToolStripMenuItem();
             this.grdMemberList = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumn19 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn28 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -161,7 +163,9 @@ namespace Member
             this.ctmsPopup.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiExcelView,
             this.탈퇴ToolStripMenuItem,
-            this.가상계좌문자전송ToolStripMenuItem});
+            this.가상계좌문자전송ToolStripMenuItem,
+            this.tsmiLine,
+            this.tsmiMap});
             this.ctmsPopup.Name = "ctmsPopup";
             this.ctmsPopup.Size = new System.Drawing.Size(179, 70);
             // 
@@ -185,6 +189,18 @@ namespace Member
             this.가상계좌문자전송ToolStripMenuItem.Name = "가상계좌문자전송ToolStripMenuItem";
             this.가상계좌문자전송ToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
             this.가상계좌문자전송ToolStripMenuItem.Text = "가상계좌 문자 전송";
+            // 
+            // tsmiLine
+            // 
+            this.tsmiLine.Name = "tsmiLine";
+            this.tsmiLine.Text = "지역 관리";
+            this.tsmiLine.Click += new System.EventHandler(this.tsmiLine_Click);
+            // 
+            // tsmiMap
+            // 
+            this.tsmiMap.Name = "tsmiMap";
+            this.tsmiMap.Text = "지도 위치";
+            this.tsmiMap.Click += new System.EventHandler(this.tsmiMap_Click);
             // 
             // grdMemberList
             // 
@@ -1339,5 +1355,7 @@ namespace Member
         private System.Windows.Forms.ToolStripMenuItem tsmiExcelView;
         private System.Windows.Forms.ToolStripMenuItem 탈퇴ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 가상계좌문자전송ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tsmiLine;
+        private System.Windows.Forms.ToolStripMenuItem tsmiMap;
     }
 }

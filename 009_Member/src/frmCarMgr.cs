@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using UtilsClass;
+using Customer;
 
 #endregion
 
@@ -467,6 +468,20 @@ namespace Member
         private void tsmiExcelView_Click(object sender, EventArgs e)
         {
             UtilsClass.utils.SetSecurityLog("30", PROGRAM_ID, this.Text, string.Empty, grdMemberList);
+        }
+
+        private void tsmiLine_Click(object sender, EventArgs e)
+        {
+            DataRow dr = grdMemberList.GetDataRow(grdMemberList.FocusedRowHandle);
+            new dlgLine(dr == null ? string.Empty : dr["CAR_CODE"].ToString()).ShowDialog(this);
+        }
+
+        private void tsmiMap_Click(object sender, EventArgs e)
+        {
+            DataRow dr = grdMemberList.GetDataRow(grdMemberList.FocusedRowHandle);
+            if (dr == null) return;
+
+            new dlgMap(dr["CAR_CODE"].ToString(), dr["LON"].ToString(), dr["LAT"].ToString()).ShowDialog(this);
         }
         #endregion
 

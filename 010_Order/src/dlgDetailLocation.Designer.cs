@@ -8,7 +8,7 @@ namespace Order
 {
     public class dlgDetailLocation : DevExpress.XtraEditors.XtraForm
     {
-        dlgOrderDetail mOrderDetail;
+        dlgOrderDetail2 mOrderDetail;
         dlgLocation mLocation;
         public int mStartLon;
         public int mStartLat;
@@ -63,7 +63,7 @@ namespace Order
 
         private void dlgDetailLocation_FormClosing(object sender, FormClosingEventArgs e)
         {
-            mOrderDetail = this.Owner as dlgOrderDetail;
+            mOrderDetail = this.Owner as dlgOrderDetail2;
             mOrderDetail.mDetailLocationCheck = false;
         }        
         private void btnCustomerMap_Start_Click(object sender, EventArgs e)
@@ -84,7 +84,7 @@ namespace Order
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            dlgOrderDetail detail = this.Owner as dlgOrderDetail;
+            dlgOrderDetail2 detail = this.Owner as dlgOrderDetail2;
 
             if (detail != null)
             {
@@ -168,7 +168,7 @@ namespace Order
         }
         public void setOrderDetailGPS(int lon, int lat, string sido, string gungu, string dong, string ri, string addr, string xType)
         {
-            dlgOrderDetail detail = this.Owner as dlgOrderDetail;
+            dlgOrderDetail2 detail = this.Owner as dlgOrderDetail2;
 
             if (detail != null)
             {

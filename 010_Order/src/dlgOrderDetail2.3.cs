@@ -80,7 +80,7 @@ namespace Order
                         _ProxyReturn = string.Empty;
                         proxy.channel.InsertOrderCarPool("02", utils.IntParse(mCustCode)
                             , proxy.MCode, proxy.CCCode, txtCustName.Text, txtCustTel.Text.Replace("-", string.Empty)
-                            , txtCustId.Text, proxy.UserName, out iErrCode, out _ProxyReturn);
+                            , txtCustId.Text, proxy.UserName, ref iErrCode, ref _ProxyReturn);
 
                         if (_ProxyReturn != "OK")
                         {
@@ -103,7 +103,7 @@ namespace Order
                         // phone and codes from the first row overwrite whatever is in the driver
                         // fields.
                         DataTable dt = proxy.channel.GetOrderMemberInfo("03", proxy.MCode
-                            , proxy.CCCode, 0, txtDriverId.Text, out _ProxyReturn);
+                            , proxy.CCCode, 0, txtDriverId.Text, ref _ProxyReturn);
 
                         if (_ProxyReturn.Equals("OK") && dt.Rows.Count > 0)
                         {
@@ -254,11 +254,11 @@ namespace Order
                         , "N", string.Empty, string.Empty, "N", "Y", string.Empty, "N", utils.IntParse(speTruckCount.EditValue.ToString()), dtCallTime.Substring(0, 8)
                         , proxy.UserName, "T", "N", string.Empty, lueMultiLength.Text, lueMultiWeight.Text, string.Empty, string.Empty, string.Empty,txtDriverId.Text);
 
-                    // The owner is told about the change through callback c before the dialog
+                    // The owner is told about the change through callback UpdateEvent_c before the dialog
                     // closes. The dialog closes only after a save that raised no exception.
-                    if (c != null)
+                    if (UpdateEvent_c != null)
                     {
-                        c(1, null);
+                        UpdateEvent_c(1, null);
                     }
 
                     this.Close();
@@ -331,7 +331,7 @@ namespace Order
                     _ProxyReturn = string.Empty;
                     // The server checks the row's status as it was loaded against the current car
                     // code, so an order that changed elsewhere after loading is not saved over.
-                    proxy.channel.GetDOrderStatusCheck("1", mOrderSeq, mRow["STATUS"].ToString(), mCarCode, out _ProxyReturn);
+                    proxy.channel.GetDOrderStatusCheck("1", mOrderSeq, mRow["STATUS"].ToString(), mCarCode, ref _ProxyReturn);
 
                     if (_ProxyReturn.Equals("OK") == false)
                     {
@@ -345,7 +345,7 @@ namespace Order
                         _ProxyReturn = string.Empty;
                         proxy.channel.InsertOrderCarPool("02", utils.IntParse(mCustCode)
                             , proxy.MCode, proxy.CCCode, txtCustName.Text, txtCustTel.Text.Replace("-", string.Empty)
-                            , txtCustId.Text, proxy.UserName, out iErrCode, out _ProxyReturn);
+                            , txtCustId.Text, proxy.UserName, ref iErrCode, ref _ProxyReturn);
 
                         if (_ProxyReturn != "OK")
                         {
@@ -367,7 +367,7 @@ namespace Order
                         {
                             _ProxyReturn = string.Empty;
                             DataTable dt = proxy.channel.GetOrderMemberInfo("03", proxy.MCode
-                            , proxy.CCCode, 0, txtDriverId.Text, out _ProxyReturn);
+                            , proxy.CCCode, 0, txtDriverId.Text, ref _ProxyReturn);
 
                             if (_ProxyReturn.Equals("OK") && dt.Rows.Count > 0)
                             {
@@ -511,7 +511,7 @@ namespace Order
                         guGun2 = mDetailInfo.Rows[0]["DEST_GUNGU"].ToString();
                         dong2 = mDetailInfo.Rows[0]["DEST_DONG"].ToString();
                         ri2 = mDetailInfo.Rows[0]["DEST_RI"].ToString();
-                        destLocDtl = mDetailInfo.Rows[0]["START_LOC"].ToString();
+                        destLocDtl = mDetailInfo.Rows[0]["DEST_LOC"].ToString();
                         destX = utils.IntParse(mDetailInfo.Rows[0]["DEST_LON"].ToString());
                         destY = utils.IntParse(mDetailInfo.Rows[0]["DEST_LAT"].ToString());
                     }
@@ -549,9 +549,9 @@ namespace Order
                         , proxy.UserName, "T", "N", string.Empty, lueMultiLength.Text, lueMultiWeight.Text, string.Empty, string.Empty, string.Empty
                         , mRow["STATUS"].ToString(), utils.IntParse(mRow["VOICE_MENT_CNT"].ToString()), txtDriverId.Text);
 
-                    if (c != null)
+                    if (UpdateEvent_c != null)
                     {
-                        c(1, null);
+                        UpdateEvent_c(1, null);
                     }
 
                     this.Close();

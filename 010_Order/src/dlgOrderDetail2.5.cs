@@ -4,22 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.XtraGrid.Views.Printing;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Linq;
-using FenreRo_Shipper;
 using Customer;
 
 namespace Order
@@ -276,12 +268,12 @@ namespace Order
         private void dlgOrderDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
             string key = this.Tag as string;
-            if (key != null && key.Length > 0 && this.mParentWin != null)
+            if (key != null && key.Length > 0 && this.UpdateEvent_c != null)
             {
                 // Notifies the parent with code 3 and this dialog's Tag key, only when a non-empty
                 // string key and a callback exist, so the parent can forget this open order
                 // window.
-                this.mParentWin(3, new object[] { key });
+                this.UpdateEvent_c(3, new object[] { key });
             }
 
             // Undoes the cascade offset that positions each new child dialog, so the next popup

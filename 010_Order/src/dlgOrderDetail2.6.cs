@@ -298,12 +298,12 @@ namespace Order
                     dlgCidMemberList xDlg = new dlgCidMemberList(xDT);
                     if (xDlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
-                        this.txtDriverId.EditValue = xDT.Rows[0]["TRS_NO"];
-                        this.txtDriverName.EditValue = xDT.Rows[0]["DRIVER_NAME"];
-                        this.txtDriverTel.EditValue = xDT.Rows[0]["MOBILE"];
-                        this.txtDriverNum.EditValue = xDT.Rows[0]["CAR_NO"];
-                        mCarCode = utils.IntParse(xDT.Rows[0]["CAR_CODE"].ToString());
-                        mCarCode = utils.IntParse(xDT.Rows[0]["CAR_CODE"].ToString());
+                        this.txtDriverId.EditValue = xDlg.mSelectRow["TRS_NO"];
+                        this.txtDriverName.EditValue = xDlg.mSelectRow["DRIVER_NAME"];
+                        this.txtDriverTel.EditValue = xDlg.mSelectRow["MOBILE"];
+                        this.txtDriverNum.EditValue = xDlg.mSelectRow["CAR_NO"];
+                        mCarCode = utils.IntParse(xDlg.mSelectRow["CAR_CODE"].ToString());
+                        mCarCode = utils.IntParse(xDlg.mSelectRow["CAR_CODE"].ToString());
                     }
                 }
                 else if (_ProxyReturn.Equals("OK") && xDT.Rows.Count == 0)
@@ -390,15 +390,13 @@ namespace Order
                         dlgCidMemberList xDlg = new dlgCidMemberList(xDT);
                         if (xDlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
-                            // Fields are filled from the first returned row, not from anything
-                            // read back from the selection dialog.
-                            this.txtDriverId.EditValue = xDT.Rows[0]["TRS_NO"];
-                            this.txtDriverName.EditValue = xDT.Rows[0]["DRIVER_NAME"];
-                            this.txtDriverTel.EditValue = xDT.Rows[0]["MOBILE"];
-                            this.txtDriverNum.EditValue = xDT.Rows[0]["CAR_NO"];
-                            mCarCode = utils.IntParse(xDT.Rows[0]["CAR_CODE"].ToString());
-                            mCarMcode = utils.IntParse(xDT.Rows[0]["MCODE"].ToString());
-                            mCarCCode = xDT.Rows[0]["CCCODE"].ToString();
+                            this.txtDriverId.EditValue = xDlg.mSelectRow["TRS_NO"];
+                            this.txtDriverName.EditValue = xDlg.mSelectRow["DRIVER_NAME"];
+                            this.txtDriverTel.EditValue = xDlg.mSelectRow["MOBILE"];
+                            this.txtDriverNum.EditValue = xDlg.mSelectRow["CAR_NO"];
+                            mCarCode = utils.IntParse(xDlg.mSelectRow["CAR_CODE"].ToString());
+                            mCarMcode = utils.IntParse(xDlg.mSelectRow["MCODE"].ToString());
+                            mCarCCode = xDlg.mSelectRow["CCCODE"].ToString();
                             if (BaechaCheck() == false)
                             {
                                 this.txtDriverId.EditValue = string.Empty;
@@ -464,11 +462,11 @@ namespace Order
             DialogResult vResult = MessageBox.Show("오더취소 하시겠습니까?", "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (vResult == DialogResult.Yes)
             {
-                if (c != null)
+                if (UpdateEvent_c != null)
                 {
                     // Callback action 2 with status "40" cancels the order. It needs a list row
                     // and at least one detail row. The dialog closes even if no callback is set.
-                    c(2, new object[] { mRow,mDetailInfo.Rows[0],"40"});
+                    UpdateEvent_c(2, new object[] { mRow,mDetailInfo.Rows[0],"40"});
                 }
 
                 this.Close();
@@ -485,9 +483,9 @@ namespace Order
                 if (mRow["StATUS"].ToString() == "11" ||
                     mRow["StATUS"].ToString() == "12" )
                 {
-                    if (c != null)
+                    if (UpdateEvent_c != null)
                     {
-                        c(2, new object[] { mRow,mDetailInfo.Rows[0],"10" });
+                        UpdateEvent_c(2, new object[] { mRow,mDetailInfo.Rows[0],"10" });
                     }
 
                     this.Close();

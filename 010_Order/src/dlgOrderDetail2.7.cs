@@ -7,9 +7,6 @@ namespace Order
     using System.Windows.Forms;
 
 
-    using UtilityClass;
-    using PackingTranseInfo;
-    using CusTomer;
     using System.Collections.Generic;
     using FenreRo;
     using DevExpress.XtraGrid;

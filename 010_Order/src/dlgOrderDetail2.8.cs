@@ -8,7 +8,6 @@ using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using Order;
-using UtilsClass_Shipper;
 using System.Security.Cryptography;
 
 namespace Order

@@ -4,18 +4,8 @@ using System.Resources;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using Customer;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using Object;
-using Ordtran;
-using Order.controllers;
-using Order.libs;
-using Order.libs.z__create_object_to_dbt;
-using Order.views.libs;
-using Ordview;
-using Ordord;
-using shipschdtl;
 using ProxySingleton;
 
 namespace Order

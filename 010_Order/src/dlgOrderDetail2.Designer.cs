@@ -315,6 +315,8 @@ namespace Order
             this.txtDriverName.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.txtDriverName.Size = new System.Drawing.Size(237, 27);
             this.txtDriverName.TabIndex = 16;
+            this.txtDriverName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDriverName_KeyPress_1);
+            this.txtDriverName.Leave += new System.EventHandler(this.txtDriverName_Leave_2);
             // 
             // txtDriverId
             // 

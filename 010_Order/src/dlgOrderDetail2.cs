@@ -1,7 +1,6 @@
 namespace Order
 {
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraTab;
@@ -12,7 +11,6 @@ namespace Order
     using System.Data;
     using System.Threading;
     using System.Windows.Forms;
-    using FenreRo_Shipper;
     using UtilsClass;
 
     public partial class dlgOrderDetail2 : XtraForm
@@ -385,10 +383,5 @@ namespace Order
             // Sets only the phone text and leaves the customer code and name as they are.
             this.txtCustTel.Text = cid;
         }
-
-        /// <summary>
-        /// Parameterless notification raised to subscribers; it carries no data.
-        /// </summary>
-        public delegate void UpdateEventHandler();
     }
 }

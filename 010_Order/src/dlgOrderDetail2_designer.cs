@@ -83,6 +83,7 @@ namespace Order
             this.speMoney.EditValueChanged += new System.EventHandler(this.speMoney_EditValueChanged);
             this.speMoney.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.speMoney_EditValueChanging);
             this.speMoney.Leave += new System.EventHandler(this.speMoney_Leave);
+            this.speMoney.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.speMoney_KeyPress);
             // 
             // speFee
             // 
@@ -117,6 +118,7 @@ namespace Order
             this.speFee.EditValueChanged += new System.EventHandler(this.speFee_EditValueChanged);
             this.speFee.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.speFee_EditValueChanging_1);
             this.speFee.Leave += new System.EventHandler(this.speFee_Leave);
+            this.speFee.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.speFee_KeyPress);
             // 
             // labelControl1
             // 

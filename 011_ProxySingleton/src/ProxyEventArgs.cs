@@ -9,7 +9,8 @@ namespace ProxySingleton
         OnReapetedLogin,
         OnRegisterOrder,
         OnUpdateOrder,
-        OnDeleteOrder
+        OnDeleteOrder,
+        Push
     }
 
     public class ProxyEventArgs : EventArgs, IDisposable

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using DevExpress.XtraEditors.DXErrorProvider;
 using ProxySingleton;
 
 namespace SystemInfo

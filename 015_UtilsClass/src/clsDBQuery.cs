@@ -20,7 +20,7 @@ namespace UtilsClass
         public const string TYPE_SQL_QUERY = "7";
         public const string TYPE_RETURN_STRING = "8";
         public const string TYPE_RETURN_INT = "9";
-        private string HEADER_URL = "http://203.0.113.10:6666/SetProcedure?";
+        private string HEADER_URL = System.Configuration.ConfigurationManager.AppSettings["DBQueryUrl"];
 
         public DataTable mDataTable;
         public Dictionary<string, string> mOut;

@@ -42,7 +42,7 @@ namespace UtilsClass
             }
             else if (Section == "통신 설정") 
             {
-                if (Key == "내신번호")				value = String.Empty;
+                if (Key == "내선번호")				value = String.Empty;
                 else if (Key == "발신구분")			value = String.Empty;
                 else if (Key == "전화기 구분")	    value = "0";
                 else if (Key == "국선그룹")  	    value = String.Empty;
@@ -66,7 +66,8 @@ namespace UtilsClass
                 // AutoMoney multiplies entered amounts by this value.
                 if (Key == "자동입력금액")			value = "1000";
                 else if (Key == "TRS고객 자동등록")	value = "1";
-                else if (Key == "TRS접수창 위치")	value = "2";
+                else if (Key == "접수창 위치")	value = "2";
+                else if (Key == "전화번호리스트 위치")	value = "0";
                 else if (Key == "신규오더 행위치")	value = "0";
                 else if (Key == "기본결제 구분")		value = "신용";
                 else if (Key == "상차지 입력방법")	value = "시도만";
@@ -545,7 +546,7 @@ namespace UtilsClass
         /// The local file is written before the server call. Both steps share one catch, so a file
         /// failure also skips the server log, and every error is silently dropped.
         /// </summary>
-        public static void SaveErrorLog(String sWhere, String sLog, String xPrId)
+        public static void SaveErrorLog(String sWhere, String sLog, String xPrId = "")
         {
             try
             {

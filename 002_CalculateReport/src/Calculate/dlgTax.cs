@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
 using Calculate.Report;
 

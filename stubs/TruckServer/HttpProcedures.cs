@@ -1,0 +1,2 @@
+// placeholder
+namespace TruckServer { public class HttpProcedures { public HttpProcedures(Store s, string p) { } public void Stop() { } } }
