@@ -12,14 +12,6 @@ namespace Accounts
             this.Text = "기사 미정산 오더 현황";
         }
     }
-    public class frmPaymentScheduleOrderList : frmBase
-    {
-        public frmPaymentScheduleOrderList()
-        {
-            this.Name = "frmPaymentScheduleOrderList";
-            this.Text = "결제예정 오더 목록";
-        }
-    }
     public class frmReceiptAndSendOrderList : frmBase
     {
         public frmReceiptAndSendOrderList()

@@ -45,6 +45,7 @@ namespace Accounts
         private void dlgPaymentScheduleOrderTranfer_Load(object sender, EventArgs e)
         {
             Proxy.ProxyEvent += new Proxy_Singleton.ProxyEventHandler(ProxySingleton_ProxyEvent);
+            FormClosed += delegate { Proxy.ProxyEvent -= ProxySingleton_ProxyEvent; };
             _ProxyReturn = "";
 
             try
@@ -220,7 +221,7 @@ namespace Accounts
                     string CMemo = txtCarBankBookMemo.Text + "\x0018" + txtMyBankBookMemo.Text;
                     // No result is read here. ProxySingleton_ProxyEvent is the only place this
                     // dialog shows a payment-completed message and closes on a server result.
-                    Proxy.channel.UpdateDOrderEtc("09", Convert.ToInt32(mDcSelectRow["ORDER_SEQ"].ToString()), Proxy.GroupID, Convert.ToInt32(Proxy.MCode), Proxy.CCCode, Convert.ToInt32(mDcSelectRow["CAR_CODE"].ToString()), CMemo, "%", Proxy.UCode, Proxy.UserName);
+                    Proxy.UpdateDOrderEtc("09", Convert.ToInt32(mDcSelectRow["ORDER_SEQ"].ToString()), Proxy.GroupID, Convert.ToInt32(Proxy.MCode), Proxy.CCCode, Convert.ToInt32(mDcSelectRow["CAR_CODE"].ToString()), CMemo, "%", Proxy.UCode, Proxy.UserName);
                 }
                 catch (Exception ex)
                 {

@@ -426,6 +426,7 @@ namespace Order
             this.txtCustName.TabIndex = 1;
             this.txtCustName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCustName_KeyPress);
             this.txtCustName.Leave += new System.EventHandler(this.txtCustName_Leave);
+            this.txtCustName.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.txtCustName_EditValueChanging);
             // 
             // txtCustTel
             // 

@@ -163,7 +163,7 @@ namespace Order
             // colStatus
             // 
             this.colStatus.Caption = "상태";
-            this.colStatus.FieldName = "STATUS";
+            this.colStatus.FieldName = "STATUS_NAME";
             this.colStatus.Name = "colStatus";
             this.colStatus.Visible = true;
             this.colStatus.VisibleIndex = 2;

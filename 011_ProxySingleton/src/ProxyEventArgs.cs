@@ -10,7 +10,8 @@ namespace ProxySingleton
         OnRegisterOrder,
         OnUpdateOrder,
         OnDeleteOrder,
-        Push
+        Push,
+        AsyncCallCompleted4
     }
 
     public class ProxyEventArgs : EventArgs, IDisposable

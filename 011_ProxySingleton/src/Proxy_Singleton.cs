@@ -288,6 +288,19 @@ namespace ProxySingleton
         }
         #endregion
 
+        #region UpdateDOrderEtc (완료되면 AsyncCallCompleted4)
+        public void UpdateDOrderEtc(string in_job_gbn, int in_order_seq, string in_group_id, int in_mcode, string in_cccode, int in_car_code, string in_etc_memo, string in_old_status, int in_mod_ucode, string in_mod_name)
+        {
+            using (ProxyEventArgs e = new ProxyEventArgs())
+            {
+                e.eventType = EventType.AsyncCallCompleted4;
+                e.sResult = channel.UpdateDOrderEtc(in_job_gbn, in_order_seq, in_group_id, in_mcode, in_cccode, in_car_code, in_etc_memo, in_old_status, in_mod_ucode, in_mod_name);
+
+                OnProxyEvent(e);
+            }
+        }
+        #endregion
+
         private void OnProxyEvent(ProxyEventArgs e)
         {
             if (ProxyEvent != null)

@@ -28,12 +28,4 @@ namespace SalesAndFeeMgr
             this.Text = "회비 납부 내역서";
         }
     }
-    public class frmFeeTaxMgr : frmBase
-    {
-        public frmFeeTaxMgr()
-        {
-            this.Name = "frmFeeTaxMgr";
-            this.Text = "세금 계산서 관리";
-        }
-    }
 }

@@ -143,6 +143,27 @@ namespace SMS
             return resultString;
         }
 
+        private void btnFileRead_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Filter = "텍스트 파일 (*.txt)|*.txt|모든 파일 (*.*)|*.*";
+            if (dlg.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            // 번호는 쉼표로 나눠 적는다 (ReadText 는 줄을 이어 붙인다).
+            foreach (string num in ReadText(dlg.FileName).Split(','))
+            {
+                txtAddTelNo.Text = num.Trim();
+                if (this.Check_MobileNumber(txtAddTelNo.Text))
+                {
+                    btnAdd_Click(null, null);
+                }
+            }
+            txtAddTelNo.Text = "";
+        }
+
         private void btnDelete_Click(object sender, EventArgs e)
         {
             DialogResult Result;

@@ -28,14 +28,6 @@ namespace SystemInfo
             this.Text = "인터넷 전화 관리";
         }
     }
-    public class frmProgramManage : frmBase
-    {
-        public frmProgramManage()
-        {
-            this.Name = "frmProgramManage";
-            this.Text = "프로그램 권한 관리";
-        }
-    }
     public class frmVersionMgr : frmBase
     {
         public frmVersionMgr()

@@ -78,7 +78,7 @@ namespace SystemInfo
             rowState["Name"] = "폐기";
             tblState.Rows.Add(rowState);
             lueState.Properties.DataSource = tblState;
-            lueState.EditValue = "Y";
+            lueState.EditValue = "1";
 
             //---------- User Level 
 

@@ -51,7 +51,7 @@ namespace SystemInfo
             {
                 DataTable carTypeList = new DataTable();
                 DataRow tmpRow;
-                DataTable proxyTable = Proxy.channel.GetCarTypeList("1", Proxy.MCode, out responseMsg);
+                DataTable proxyTable = Proxy.channel.GetCarTypeList("1", Proxy.MCode, ref responseMsg);
 
                 /* 차 종 조회 */
                 carTypeList.Columns.Add("Code");
@@ -72,7 +72,7 @@ namespace SystemInfo
                 carTypeList = new DataTable();
                 carTypeList.Columns.Add("Code");
                 carTypeList.Columns.Add("Name");
-                proxyTable = Proxy.channel.GetCarWeightList("1", Proxy.MCode ,out responseMsg);
+                proxyTable = Proxy.channel.GetCarWeightList("1", Proxy.MCode ,ref responseMsg);
                 foreach (DataRow dr in proxyTable.Rows)
                 {
                     tmpRow = carTypeList.NewRow();
@@ -97,7 +97,7 @@ namespace SystemInfo
                 string type = "01";
 
                 _ProxyReturn = string.Empty;
-                temp = Proxy.channel.GetEtcCodeList(type, Proxy.MCode, out _ProxyReturn);
+                temp = Proxy.channel.GetEtcCodeList(type, Proxy.MCode, ref _ProxyReturn);
 
                 // The list is bound only on "OK". Any other reply is shown to the user as is.
                 if (_ProxyReturn.Equals("OK"))
@@ -118,7 +118,7 @@ namespace SystemInfo
             try
             {
                 _ProxyReturn = string.Empty;
-                temp = Proxy.channel.GetSidoGunguList("1", string.Empty, out _ProxyReturn);
+                temp = Proxy.channel.GetSidoGunguList("1", string.Empty, ref _ProxyReturn);
 
                 if (_ProxyReturn.Equals("OK"))
                 {

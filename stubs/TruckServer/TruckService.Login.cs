@@ -26,9 +26,6 @@ namespace TruckServer
         public void DisConnect()
         {
             Console.WriteLine("[WCF] disconnect " + (mUser == null ? "" : S(mUser["USER_ID"])));
-            // The session ends here: close its channel, so that the client's Close does not wait for it.
-            System.ServiceModel.IContextChannel ch = System.ServiceModel.OperationContext.Current.Channel;
-            System.Threading.ThreadPool.QueueUserWorkItem(_ => { try { ch.Close(TimeSpan.FromSeconds(2)); } catch { ch.Abort(); } });
         }
 
         public bool ConfirmIsConnected() { return true; }
@@ -76,15 +73,15 @@ namespace TruckServer
             return t;
         }
 
-        public DataTable GetCarTypeList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("CAR_TYPE", "TYPE_NAME")); }
+        public DataTable GetCarTypeList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("CAR_TYPES", "TYPE_NAME")); }
 
-        public DataTable GetCarWeightList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("CAR_WEIGHT", "CAR_WEIGHT_NAME")); }
+        public DataTable GetCarWeightList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("CAR_WEIGHTS", "CAR_WEIGHT_NAME")); }
 
-        public DataTable GetGoodsTypeList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("GOODS_TYPE", "GOODS_TYPE_NAME")); }
+        public DataTable GetGoodsTypeList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("GOODS_TYPES", "GOODS_TYPE_NAME")); }
 
-        public DataTable GetMultiSizeList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("MULTI_SIZE", "NAME")); }
+        public DataTable GetMultiSizeList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("MULTI_SIZES", "NAME")); }
 
-        public DataTable GetMultiWeightList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("MULTI_WEIGHT", "NAME")); }
+        public DataTable GetMultiWeightList(string in_job_gbn, int in_mcode, ref string out_ok) { return Q(ref out_ok, () => CodeList("MULTI_WEIGHTS", "NAME")); }
 
         /// <summary>Other codes by group (07 pay type, 08 pay day, 03 member type, 04 charge type, 10 program section…): CAR_TYPE = code, TYPE_NAME = name.</summary>
         public DataTable GetEtcCodeList(string in_job_gbn, int in_mcode, ref string out_ok)
@@ -164,9 +161,10 @@ namespace TruckServer
                     DataRow m = Rows(Db.T("CARPOOL")).FirstOrDefault(r => S(r["CAR_CODE"]) == in_car_code);
                     return m == null ? "0" : I(m["REMAIN_AMT"]).ToString();
                 }
-                DataRow cc = CallCenter(in_cccode);
-                if (cc == null) throw new Fail("콜센터 정보가 없습니다.");
-                return I(cc[in_job_gbn == "3" ? "REMAIN_SMS" : "REMAIN_AMT"]).ToString();
+                string col = in_job_gbn == "3" ? "REMAIN_SMS" : "REMAIN_AMT";
+                var centers = Rows(Db.T("CALLCENTER")).Where(r => Like(r["CCCODE"], in_cccode) && (mUser == null || S(r["MCODE"]) == S(mUser["MCODE"]))).ToList();
+                if (centers.Count == 0) throw new Fail("콜센터 정보가 없습니다.");
+                return centers.Sum(r => I(r[col])).ToString();
             });
         }
 
@@ -216,7 +214,7 @@ namespace TruckServer
             {
                 DataRow cc = CallCenter(S(r["CCCODE"]));
                 r["CCNAME"] = cc == null ? "" : cc["CCNAME"];
-                DataRow ct = Rows(Db.T("CAR_TYPE")).FirstOrDefault(x => S(x["CAR_TYPE"]) == S(r["CAR_TYPE"]));
+                DataRow ct = Rows(Db.T("CAR_TYPES")).FirstOrDefault(x => S(x["CAR_TYPE"]) == S(r["CAR_TYPE"]));
                 r["CAR_TYPE_NAME"] = ct == null ? "" : ct["TYPE_NAME"];
                 DataRow mt = Rows(Db.T("ETC_CODE")).FirstOrDefault(x => S(x["GBN"]) == "03" && S(x["CAR_TYPE"]) == S(r["MGM_TYPE"]));
                 r["MGM_TYPE_NAME"] = mt == null ? "" : mt["TYPE_NAME"];

@@ -32,7 +32,7 @@ namespace TruckServer
             }
             catch (Exception e)
             {
-                Console.WriteLine("[WCF] " + e);
+                Console.WriteLine("[WCF] " + (e is Fail ? e.Message : e.ToString()));
                 out_ok = e is Fail ? e.Message : "서버 오류: " + e.Message;
                 return NewTable("ERROR", "ERR_MSG");
             }
@@ -49,7 +49,7 @@ namespace TruckServer
             }
             catch (Exception e)
             {
-                Console.WriteLine("[WCF] " + e);
+                Console.WriteLine("[WCF] " + (e is Fail ? e.Message : e.ToString()));
                 out_ok = e is Fail ? e.Message : "서버 오류: " + e.Message;
                 return out_ok;
             }
@@ -94,6 +94,21 @@ namespace TruckServer
             for (int i = 0; i < values.Length; i++) r[i] = S(values[i]);
             t.Rows.Add(r);
             return r;
+        }
+
+        /// <summary>Sets column/value pairs on a row; returns the changes as {column, before, after}.</summary>
+        private static List<string[]> Set(DataRow r, params object[] kv)
+        {
+            List<string[]> changes = new List<string[]>();
+            for (int i = 0; i + 1 < kv.Length; i += 2)
+            {
+                string col = (string)kv[i];
+                string v = S(kv[i + 1]);
+                string old = r.Table.Columns.Contains(col) ? S(r[col]) : string.Empty;
+                Store.Put(r, col, v);
+                if (old != v) changes.Add(new[] { col, old, v });
+            }
+            return changes;
         }
 
         private static string Now() { return DateTime.Now.ToString("yyyyMMddHHmmss"); }

@@ -44,14 +44,6 @@ namespace Calculate
             this.Text = "차량별 정산";
         }
     }
-    public class frmCreditCustomer : frmBase
-    {
-        public frmCreditCustomer()
-        {
-            this.Name = "frmCreditCustomer";
-            this.Text = "거래명세서 및 계산서발행";
-        }
-    }
     public class frmCustomerAccount : frmBase
     {
         public frmCustomerAccount()

@@ -81,10 +81,9 @@ namespace Calculate
 
             if (dt.Rows.Count > 0)
             {
-                // Dashes are dropped, so a "yyyy-MM-dd" value is stored as "yyyyMMdd", the same
-                // form sent as I_GEN_TM. Only row 0 is updated. Other rows keep their own
-                // ACCOUNTDATE, which is sent per item.
-                dt.Rows[0]["ACCOUNTDATE"] = daeBill.Text.Replace("-", string.Empty);
+                // Stored as "yyyy-MM-dd", the form rptTax.setGoodsList cuts at (5,2) and (8,2).
+                // Only row 0 is updated. Other rows keep their own ACCOUNTDATE, which is sent per item.
+                dt.Rows[0]["ACCOUNTDATE"] = daeBill.Text;
             }
         }
 		

@@ -42,7 +42,6 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemClick;
         public int Id { get; set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public Image Glyph { get; set; }
         public Image LargeGlyph { get; set; }
@@ -211,7 +210,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateToolStripItem(LinkPlace place)
         {
-            ToolStripDropDownButton button = new ToolStripDropDownButton { TextImageRelation = TextImageRelation.ImageAboveText, ImageScaling = ToolStripItemImageScaling.None };
+            ToolStripDropDownButton button = new ToolStripDropDownButton { AutoToolTip = false, TextImageRelation = TextImageRelation.ImageAboveText, ImageScaling = ToolStripItemImageScaling.None };
             button.DropDownOpening += delegate
             {
                 button.DropDownItems.Clear();

@@ -18,8 +18,6 @@ namespace DevExpress.XtraLayout.Utils
     }
 }
 
-namespace DevExpress.XtraLayout.Helpers { }
-
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }

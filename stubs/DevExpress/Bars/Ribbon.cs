@@ -48,7 +48,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         string text = ""; bool visible = true;
         public RibbonPage() { Groups = new RibbonPageGroupCollection(g => { g.Page = this; Changed(); }); }
-        public RibbonPage(string text) : this() { this.text = text; }
         internal RibbonControl Ribbon { get; set; }
         public RibbonPageGroupCollection Groups { get; private set; }
         public string Name { get; set; }
@@ -61,7 +60,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         string text = ""; bool visible = true;
         public RibbonPageGroup() { ItemLinks = new RibbonPageGroupItemLinkCollection((i, b) => Changed()); }
-        public RibbonPageGroup(string text) : this() { this.text = text; }
         internal RibbonPage Page { get; set; }
         public RibbonPageGroupItemLinkCollection ItemLinks { get; private set; }
         public string Name { get; set; }
@@ -117,7 +115,6 @@ namespace DevExpress.XtraBars.Ribbon
         internal void Rebuild()
         {
             if (initializing) return;
-            SuspendLayout();
             foreach (ToolStripItem old in ToList(pageStrip.Items))
                 if (!headerLinks.Contains(old)) { pageStrip.Items.Remove(old); old.Dispose(); }
             // page-header items are made once (their editors keep what the user typed); right-aligned strip
@@ -145,10 +142,17 @@ namespace DevExpress.XtraBars.Ribbon
                 pageStrip.Items.Insert(at++, tab);
             }
             foreach (Control old in ToList(groupPanel.Controls)) old.Dispose();
+            int groupHeight = 0;
             if (selectedPage != null)
                 foreach (RibbonPageGroup group in selectedPage.Groups)
-                    if (group.Visible) groupPanel.Controls.Add(new GroupBox(group));
-            ResumeLayout(true);
+                    if (group.Visible)
+                    {
+                        GroupBox box = new GroupBox(group);
+                        groupPanel.Controls.Add(box);
+                        groupHeight = Math.Max(groupHeight, box.Height);
+                    }
+            // the ribbon is as high as its page strip and groups (buttons with large images make it higher)
+            Height = pageStrip.PreferredSize.Height + Math.Max(groupHeight, 40) + groupPanel.Padding.Vertical + 4;
         }
 
         static List<T> ToList<T>(System.Collections.IEnumerable items)
@@ -164,19 +168,27 @@ namespace DevExpress.XtraBars.Ribbon
         class GroupBox : Panel
         {
             readonly string caption;
+            readonly ToolStrip strip;
             public GroupBox(RibbonPageGroup group)
             {
                 caption = group.Text;
                 Margin = new Padding(0, 0, 4, 0);
-                ToolStrip strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, RenderMode = ToolStripRenderMode.System, AutoSize = true, CanOverflow = false };
+                strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, RenderMode = ToolStripRenderMode.System, AutoSize = true, CanOverflow = false };
                 for (int i = 0; i < group.ItemLinks.Count; i++)
                 {
                     if (group.ItemLinks.BeginGroups[i] && i > 0) strip.Items.Add(new ToolStripSeparator());
                     strip.Items.Add(group.ItemLinks[i].CreateLink(LinkPlace.Group));
                 }
-                Controls.Add(strip);
+                // sized before the strip docks in, so that the strip lays its items out over the whole width
                 int textWidth = TextRenderer.MeasureText(caption, Font).Width + 12;
-                Size = new Size(Math.Max(strip.PreferredSize.Width, textWidth) + 6, 96);
+                Size = new Size(Math.Max(strip.PreferredSize.Width, textWidth) + 6, strip.PreferredSize.Height + 24);
+                Controls.Add(strip);
+            }
+            protected override void Dispose(bool disposing)
+            {
+                // the links leave their items' lists as they are disposed
+                if (disposing) foreach (ToolStripItem tsi in ToList(strip.Items)) tsi.Dispose();
+                base.Dispose(disposing);
             }
             protected override void OnPaint(PaintEventArgs e)
             {

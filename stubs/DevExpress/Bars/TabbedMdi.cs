@@ -43,14 +43,25 @@ namespace DevExpress.XtraTabbedMdi
             get { return mdiParent; }
             set
             {
-                if (mdiParent != null) { mdiParent.MdiChildActivate -= ParentMdiChildActivate; mdiParent.Controls.Remove(strip); }
+                if (mdiParent != null) { mdiParent.MdiChildActivate -= ParentMdiChildActivate; mdiParent.ControlAdded -= ParentControlAdded; mdiParent.Controls.Remove(strip); }
                 mdiParent = value;
-                if (mdiParent != null) { mdiParent.MdiChildActivate += ParentMdiChildActivate; mdiParent.Controls.Add(strip); }
+                if (mdiParent == null) return;
+                mdiParent.MdiChildActivate += ParentMdiChildActivate;
+                mdiParent.ControlAdded += ParentControlAdded;
+                mdiParent.Controls.Add(strip);
+                foreach (Control c in mdiParent.Controls) ParentControlAdded(mdiParent, new ControlEventArgs(c));
             }
         }
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Children join the MDI area maximized (before they show), as tabbed pages fill it.</summary>
+        void ParentControlAdded(object sender, ControlEventArgs e)
+        {
+            if (e.Control is MdiClient client)
+                client.ControlAdded += (s, a) => { if (a.Control is Form child) child.WindowState = FormWindowState.Maximized; };
+        }
 
         void ParentMdiChildActivate(object sender, EventArgs e)
         {
@@ -71,7 +82,6 @@ namespace DevExpress.XtraTabbedMdi
             pages.Add(page);
             strip.Items.Insert(pages.Count - 1, page.Button);
             strip.Visible = true;
-            if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
         }
 
         void RemovePage(XtraMdiTabPage page)

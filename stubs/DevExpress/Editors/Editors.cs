@@ -165,7 +165,6 @@ namespace DevExpress.XtraEditors
     {
         protected readonly TextBox Box;
         bool updating, editing, typing;
-        Color backColor = Color.Empty;
 
         public TextEdit()
         {
@@ -185,15 +184,16 @@ namespace DevExpress.XtraEditors
             get { return Box.Text; }
             set { EditValue = value; }
         }
+        /// <summary>The editor's colours are those of Properties.Appearance.</summary>
         public override Color BackColor
         {
-            get { return base.BackColor; }
-            set { base.BackColor = value; backColor = value; ApplyAppearance(); }
+            get { return Properties.Appearance.BackColor.IsEmpty ? SystemColors.Window : Properties.Appearance.BackColor; }
+            set { Properties.Appearance.BackColor = value; }
         }
         public override Color ForeColor
         {
-            get { return base.ForeColor; }
-            set { base.ForeColor = value; ApplyAppearance(); }
+            get { return Properties.Appearance.ForeColor.IsEmpty ? base.ForeColor : Properties.Appearance.ForeColor; }
+            set { Properties.Appearance.ForeColor = value; }
         }
         public int SelectionStart { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
         public int SelectionLength { get { return Box.SelectionLength; } set { Box.SelectionLength = value; } }
@@ -233,7 +233,6 @@ namespace DevExpress.XtraEditors
             if (Box == null) return;
             RepositoryItem p = Properties;
             Color back = Color.Empty, fore = Color.Empty;
-            if (!backColor.IsEmpty) back = backColor;
             if (p.Appearance.Options.UseBackColor && !p.Appearance.BackColor.IsEmpty) back = p.Appearance.BackColor;
             if (p.Appearance.Options.UseForeColor && !p.Appearance.ForeColor.IsEmpty) fore = p.Appearance.ForeColor;
             if (p.ReadOnly && !p.AppearanceReadOnly.BackColor.IsEmpty) back = p.AppearanceReadOnly.BackColor;
@@ -337,11 +336,35 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Button editor with a drop-down (ToolStripDropDown) below the edit box; subclasses provide the drop-down content.</summary>
+    /// <summary>Borderless window the drop-downs show in; hides on a click outside it and its editor, on losing activation or on Escape.</summary>
+    class PopupWindow : Form, IMessageFilter
+    {
+        readonly Control editor;
+        public PopupWindow(Control editor) { this.editor = editor; FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; ControlBox = false; }
+        protected override void OnDeactivate(EventArgs e) { base.OnDeactivate(e); if (Visible) Hide(); }
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible) Application.AddMessageFilter(this); else Application.RemoveMessageFilter(this);
+            base.OnVisibleChanged(e);
+        }
+        public bool PreFilterMessage(ref Message m)
+        {
+            if (m.Msg != 0x201 && m.Msg != 0x204 && m.Msg != 0x207 && m.Msg != 0xA1 && m.Msg != 0xA4) return false;   // mouse button down
+            for (Control c = Control.FromChildHandle(m.HWnd); c != null; c = c.Parent) if (c == this || c == editor) return false;
+            Hide();
+            return false;
+        }
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Escape) { Hide(); return true; }
+            return base.ProcessDialogKey(keyData);
+        }
+    }
+
+    /// <summary>Button editor with a drop-down window below the edit box; subclasses provide the drop-down content.</summary>
     public class PopupBaseEdit : ButtonEdit
     {
-        ToolStripDropDown dropDown;
-        ToolStripControlHost host;
+        PopupWindow popup;
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
@@ -349,12 +372,12 @@ namespace DevExpress.XtraEditors
         public event EventHandler Popup;
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Closed;
-        public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
+        public bool IsPopupOpen { get { return popup != null && popup.Visible; } }
 
         /// <summary>The control to show in the drop-down (null: nothing to show).</summary>
         protected virtual Control GetPopupContent() { return null; }
         protected virtual void OnPopupShown() { }
-        protected virtual void OnPopupClosed() { }
+        protected virtual void OnPopupClosed() { if (FocusedInner != null && FocusedInner.CanFocus) FocusedInner.Focus(); }
 
         public override void PerformClick(EditorButton button)
         {
@@ -372,29 +395,32 @@ namespace DevExpress.XtraEditors
             if (q.Cancel) return;
             Control content = GetPopupContent();
             if (content == null) return;
-            if (dropDown == null)
+            if (popup == null)
             {
-                dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty, DropShadowEnabled = false };
-                dropDown.Closed += (s, e) => { OnPopupClosed(); Closed?.Invoke(this, EventArgs.Empty); Properties.RaiseClosed(this); };
-            }
-            if (host == null || host.Control != content)
-            {
-                dropDown.Items.Clear();
-                content.Visible = true;
-                host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
-                dropDown.Items.Add(host);
+                popup = new PopupWindow(this);
+                popup.VisibleChanged += (s, e) => { if (!popup.Visible) { OnPopupClosed(); Closed?.Invoke(this, EventArgs.Empty); Properties.RaiseClosed(this); } };
             }
             Size sz = content.Size;
             if (sz.Width < Properties.PopupFormMinSize.Width) sz.Width = Properties.PopupFormMinSize.Width;
             if (sz.Height < Properties.PopupFormMinSize.Height) sz.Height = Properties.PopupFormMinSize.Height;
-            host.Size = sz;
+            if (content.Parent != popup) { popup.Controls.Clear(); popup.Controls.Add(content); }
+            content.Location = Point.Empty;
             content.Size = sz;
+            content.Visible = true;
+            popup.ClientSize = sz;
+            Rectangle screen = Screen.FromControl(this).WorkingArea;
+            Point p = PointToScreen(new Point(0, Height));
+            if (p.Y + sz.Height > screen.Bottom) p.Y = PointToScreen(Point.Empty).Y - sz.Height;
+            if (p.X + sz.Width > screen.Right) p.X = Math.Max(screen.Left, screen.Right - sz.Width);
+            popup.Location = p;
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.RaisePopup(this);
-            dropDown.Show(this, new Point(0, Height));
+            popup.Owner = TopLevelControl as Form;
+            popup.Show();
+            popup.Activate();
             OnPopupShown();
         }
-        public virtual void ClosePopup() { if (dropDown != null && dropDown.Visible) dropDown.Close(ToolStripDropDownCloseReason.CloseCalled); }
+        public virtual void ClosePopup() { if (popup != null && popup.Visible) popup.Hide(); }
         public void CancelPopup() { ClosePopup(); }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -405,7 +431,7 @@ namespace DevExpress.XtraEditors
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && dropDown != null) { dropDown.Items.Clear(); dropDown.Dispose(); dropDown = null; }
+            if (disposing && popup != null) { popup.Controls.Clear(); popup.Dispose(); popup = null; }
             base.Dispose(disposing);
         }
     }
@@ -429,8 +455,7 @@ namespace DevExpress.XtraEditors
             if (c != null) c.OwnerEdit = this;
             return c;
         }
-        protected override void OnPopupShown() { Properties.PopupControl?.Focus(); }
-        protected override void OnPopupClosed() { if (FocusedInner != null && FocusedInner.CanFocus) FocusedInner.Focus(); }
+        protected override void OnPopupShown() { Properties.PopupControl?.SelectNextControl(null, true, true, true, true); }
     }
 
     public class MemoEdit : TextEdit
@@ -439,6 +464,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
         public string[] Lines { get { return Box.Lines; } set { EditValue = string.Join(Environment.NewLine, value); } }
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); if (Box != null) Box.Bounds = ClientRectangle; }
         protected override void UpdateDisplay()
         {
             base.UpdateDisplay();
@@ -751,12 +777,16 @@ namespace DevExpress.XtraEditors
                 list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Choose(); else if (e.KeyCode == Keys.Escape) ClosePopup(); };
             }
             list.BeginUpdate();
-            list.Items.Clear(); list.Columns.Clear();
+            list.Items.Clear();
             list.HeaderStyle = Properties.ShowHeader ? ColumnHeaderStyle.Nonclickable : ColumnHeaderStyle.None;
             list.Font = Properties.AppearanceDropDown.Font ?? Font;
             var cols = Properties.GetShownColumns();
             IList rows = Properties.GetRows();
-            foreach (LookUpColumnInfo c in cols) list.Columns.Add(c.Caption, 20, c.Alignment == HorzAlignment.Far ? HorizontalAlignment.Right : c.Alignment == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left);
+            if (list.Columns.Count != cols.Count)
+            {
+                list.Columns.Clear();
+                foreach (LookUpColumnInfo c in cols) list.Columns.Add(c.Caption, 20, c.Alignment == HorzAlignment.Far ? HorizontalAlignment.Right : c.Alignment == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left);
+            }
             foreach (object r in rows)
             {
                 ListViewItem it = new ListViewItem(cols[0].GetDisplayText(RepositoryItemLookUpEditBase.GetFieldValue(r, cols[0].FieldName)));
@@ -773,7 +803,8 @@ namespace DevExpress.XtraEditors
             }
             list.EndUpdate();
             int idx = ItemIndex;
-            if (idx >= 0 && idx < list.Items.Count) { list.Items[idx].Selected = true; list.Items[idx].Focused = true; list.EnsureVisible(idx); }
+            list.SelectedIndices.Clear();
+            if (idx >= 0 && idx < list.Items.Count) { list.Items[idx].Selected = true; list.FocusedItem = list.Items[idx]; list.EnsureVisible(idx); }
             int rowH = Math.Max(list.Font.Height + 4, 16);
             int shown = Math.Max(1, Math.Min(rows.Count, Properties.DropDownRows > 0 ? Properties.DropDownRows : 7));
             list.Size = new Size(Math.Max(Width, width + SystemInformation.VerticalScrollBarWidth), rowH * shown + (Properties.ShowHeader ? rowH + 4 : 0) + 6);
@@ -786,7 +817,6 @@ namespace DevExpress.XtraEditors
             ClosePopup();
         }
         protected override void OnPopupShown() { list?.Focus(); }
-        protected override void OnPopupClosed() { if (FocusedInner != null && FocusedInner.CanFocus) FocusedInner.Focus(); }
     }
 
     /// <summary>Lookup whose designer view is a grid view; here its drop-down is the lookup list of the DisplayMember.</summary>
