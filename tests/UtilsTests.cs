@@ -1,11 +1,11 @@
 using System;
-using System.IO;
 using UtilsClass;
 using Xunit;
 
 namespace JaldeTor.Tests
 {
     // 015_UtilsClass: the formatting and parse rules the screens rest on, and the ini file through the kernel32 stand-in.
+    [Collection("App")]
     public class UtilsTests
     {
         [Theory]
@@ -56,8 +56,6 @@ namespace JaldeTor.Tests
         [Fact]
         public void IniValuesAreWrittenAndReadBackWithDefaultsForMissingKeys()
         {
-            string file = Path.Combine(System.Windows.Forms.Application.StartupPath, "ElroTra2013.ini");
-            File.Delete(file);
             Assert.Equal("1000", utils.ReadValue("주문접수", "자동입력금액"));
             Assert.Equal("0", utils.ReadValue("주문접수", "전화번호리스트 위치"));
             Assert.Equal(15000, utils.AutoMoney("15"));
@@ -65,11 +63,11 @@ namespace JaldeTor.Tests
             utils.WriteValue("통신 설정", "내선번호", "201");
             utils.WriteValue("주문접수", "자동입력금액", "100");
             utils.WriteValue("통신 설정", "내선번호", "202");
-
             Assert.Equal("202", utils.ReadValue("통신 설정", "내선번호"));
             Assert.Equal(1500, utils.AutoMoney(15));
-            Assert.Equal("", utils.ReadValue("통신 설정", "텔서버아이피"));
-            File.Delete(file);
+
+            utils.WriteValue("주문접수", "자동입력금액", "");
+            Assert.Equal("1000", utils.ReadValue("주문접수", "자동입력금액"));
         }
     }
 }

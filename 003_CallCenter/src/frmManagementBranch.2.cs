@@ -373,7 +373,7 @@ namespace CallCenter
             System.Text.Encoding euckr;
             euckr = System.Text.Encoding.Default;
 
-            int _byteCount = euckr.GetByteCount(mmeSMSText.Text);
+            int _byteCount = euckr.GetByteCount(Convert.ToString(e.NewValue));
 
             // Over the 80-byte limit the change is cancelled, so the editor keeps its previous
             // text and the label is not updated.

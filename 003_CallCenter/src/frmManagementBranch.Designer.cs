@@ -358,6 +358,7 @@ namespace CallCenter
             this.tabPageBranchInformation.Controls.Add(this.groupControl1);
             this.tabPageBranchInformation.Controls.Add(this.groupControl2);
             this.tabPageBranchInformation.Controls.Add(this.groupControl3);
+            this.tabPageBranchInformation.AutoScroll = true;
             this.tabPageBranchInformation.Name = "tabPageBranchInformation";
             this.tabPageBranchInformation.Text = "지사 정보";
             // 

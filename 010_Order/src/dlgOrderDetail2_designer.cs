@@ -202,7 +202,6 @@ namespace Order
             this.btnDetailinfo.TabIndex = 9;
             this.btnDetailinfo.TabStop = false;
             this.btnDetailinfo.Text = "상세정보\r\n";
-            this.btnDetailinfo.Visible = false;
             this.btnDetailinfo.Click += new System.EventHandler(this.btnDetailinfo_Click);
             // 
             // tbMain

@@ -36,6 +36,7 @@ namespace Order
 
         private void frmOrder_Load(object sender, EventArgs e)
         {
+            this.grdOrder.Columns["ORDER_TIME"].DisplayFormat.Format = new clsDateTimeFormatter();
             this.grdOrder.Columns["ORDER_TELNO"].DisplayFormat.Format = new clsPhoneNumberFormatter();
             this.timOrderSelect.Start();
         }
@@ -106,31 +107,20 @@ namespace Order
         /// </summary>
         private void setOrderStatus(DataRow xDetail, string xStatus)
         {
-            int xCharge = utils.IntParse(xDetail["CHARGE_AMT"].ToString());
-            int xFee = utils.IntParse(xDetail["FEE_AMT"].ToString());
-            int xTake = utils.IntParse(xDetail["TAKE_AMT"].ToString());
-            bool xAllocCancel = xStatus == "10";
-
-            clsDBQuery dbQuery = new clsDBQuery();
-            dbQuery.setParameter("in_job_gbn", "2");
-            dbQuery.setParameter("in_order_seq", utils.IntParse(xDetail["ORDER_SEQ"].ToString()));
-            dbQuery.setParameter("in_status", xStatus);
-            dbQuery.setParameter("in_car_mcode", xAllocCancel ? 0 : utils.IntParse(xDetail["CAR_MCODE"].ToString()));
-            dbQuery.setParameter("in_car_cccode", xAllocCancel ? string.Empty : xDetail["CAR_CCCODE"].ToString());
-            dbQuery.setParameter("in_car_code", xAllocCancel ? 0 : utils.IntParse(xDetail["CAR_CODE"].ToString()));
-            dbQuery.setParameter("in_mod_ucode", proxy.UCode);
-            dbQuery.setParameter("in_mod_name", proxy.UserName);
-            dbQuery.setParameter("in_old_status", xDetail["STATUS"].ToString());
-            dbQuery.setParameter("in_order_pay_gbn", xDetail["PAY_GBN"].ToString());
-            dbQuery.setParameter("in_order_charge_amt", xCharge);
-            dbQuery.setParameter("in_order_fee_amt", xFee);
-            dbQuery.setParameter("in_order_take_amt", xTake);
-            dbQuery.setParameter("in_order_car_amt", xCharge - xFee - xTake);
-            dbQuery.setPlatformExecuteReader();
-
-            if (dbQuery.runProcedure("PKG_ANEW_ORDER.update_dorder_center_alloc2") == false || dbQuery.mReturnCode != "0")
+            try
             {
-                MessageBox.Show(dbQuery.mReturnMsg, xAllocCancel ? "배차취소 오류" : "오더취소 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                bool xAllocCancel = xStatus == "10";
+                string xResult = proxy.channel.UpdateDOrderStatusUpdate("1", xDetail["CCCODE"].ToString(), utils.IntParse(xDetail["ORDER_SEQ"].ToString()), xStatus,
+                    xAllocCancel ? 0 : utils.IntParse(xDetail["CAR_MCODE"].ToString()), xAllocCancel ? string.Empty : xDetail["CAR_CCCODE"].ToString(),
+                    xAllocCancel ? 0 : utils.IntParse(xDetail["CAR_CODE"].ToString()), proxy.UCode, proxy.UserName, xDetail["STATUS"].ToString());
+                if (xResult != "OK")
+                {
+                    MessageBox.Show(xResult, xAllocCancel ? "배차취소 오류" : "오더취소 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            catch (Exception ex)
+            {
+                utils.SaveErrorLog("[" + this.Name + "]setOrderStatus", ex.Message, string.Empty);
             }
         }
 

@@ -333,7 +333,8 @@ namespace ProxySingleton
             {
                 channel.DisConnect();
 
-                (channel as IDisposable).Dispose();    // 추가한 이유: ObjectDisposedException 발생
+                // Abort, not Dispose: under Mono a duplex channel's Close waits out its whole close timeout.
+                ((ICommunicationObject)channel).Abort();
             }
             finally
             {

@@ -86,7 +86,7 @@ namespace SMS
             // gridColumn2
             // 
             this.gridColumn2.Caption = "성명";
-            this.gridColumn2.FieldName = "CAR_NAME";
+            this.gridColumn2.FieldName = "DRIVER_NAME";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 1;

@@ -78,7 +78,7 @@ namespace SystemInfo
             try
             {
                 _ProxyReturn = string.Empty;
-                DataTable dt = Proxy.channel.GetProgIdList("1", xSysCd, xPrgCode, "%", "%", "%", "%", ref _ProxyReturn);
+                DataTable dt = Proxy.channel.GetProgIdList("2", xSysCd, xPrgCode, string.Empty, string.Empty, string.Empty, string.Empty, ref _ProxyReturn);
                 if (!_ProxyReturn.Equals("OK") || dt.Rows.Count == 0) return;
 
                 foreach (DataRow row in list.Rows)

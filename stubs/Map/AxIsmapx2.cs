@@ -12,12 +12,12 @@ using System.Windows.Forms;
 namespace AxISMAPX2Lib
 {
     /// <summary>
-    /// Coordinates are ints in millionths of a degree. The address answers come from addresses.txt (embedded):
+    /// Coordinates are ints in seconds of arc (degrees × 3600, the unit of the map's Deg2Sec). The address answers come from addresses.txt (embedded):
     /// areas by code SS GGG DDD RR (sido, gungu, dong, ri) and land lots of the finest areas.
     /// </summary>
     public class AxIsmapx2 : Control, ISupportInitialize
     {
-        private const double Unit = 1000000.0;
+        private const double Unit = 3600.0;
         private const double NearDeg = 0.05; // GetMapUmdName names the nearest area within this many degrees
         private static readonly int[] PartStart = { 0, 0, 2, 5, 8 }, PartLen = { 0, 2, 3, 3, 2 }, PrefixLen = { 0, 2, 5, 8, 10 };
 

@@ -31,8 +31,8 @@ namespace TruckServer
                     {
                         switch (w[0].ToLower())
                         {
-                            case "ring": Console.WriteLine("seqno " + server.Ring(w[1], w[2])); break;
-                            case "pickup": server.PickUp(w[1], w[2]); Console.WriteLine("sent"); break;
+                            case "ring": Console.WriteLine("call log SEQNO " + server.Ring(w[1], w[2])); break;
+                            case "pickup": Console.WriteLine("CMD_PICKUP sent to " + server.PickUp(w[1], w[2]) + " client(s)"); break;
                             case "clients": Console.WriteLine(server.TelClientCount + " phone client(s)"); break;
                             case "help": Help(); break;
                             case "quit": case "exit": return;

@@ -31,18 +31,18 @@ namespace TruckServer
 
         public int TelClientCount { get { return mTel.ClientCount; } }
 
-        /// <summary>An incoming call: stores it in today's call log and sends CMD_RECEIVE. Returns the log's SEQNO.</summary>
+        /// <summary>An incoming call: stores it in today's call log (returns its SEQNO) and sends CMD_RECEIVE to the phone clients.</summary>
         public int Ring(string ext, string number)
         {
             int seq = Store.AddCall(ext, number);
-            mTel.Send("CMD_RECEIVE|" + ext + "|" + seq + "|" + number + "|");
+            Console.WriteLine("[CTI] CMD_RECEIVE sent to " + mTel.Send("CMD_RECEIVE|" + ext + "|" + seq + "|" + number + "|") + " client(s)");
             return seq;
         }
 
-        /// <summary>The operator picks the call up: sends CMD_PICKUP.</summary>
-        public void PickUp(string ext, string number)
+        /// <summary>The operator picks the call up: sends CMD_PICKUP; returns how many phone clients got it.</summary>
+        public int PickUp(string ext, string number)
         {
-            mTel.Send("CMD_PICKUP|" + ext + "|" + Store.LastCallSeq(number) + "|" + number + "|");
+            return mTel.Send("CMD_PICKUP|" + ext + "|" + Store.LastCallSeq(number) + "|" + number + "|");
         }
 
         public void Stop()

@@ -16,9 +16,11 @@ namespace TruckServer
             string today = DateTime.Now.ToString("yyyyMMdd");
             foreach (DataTable t in Data.Tables)
             {
+                foreach (DataColumn c in t.Columns) c.DefaultValue = string.Empty;
                 foreach (DataRow r in t.Rows)
                     foreach (DataColumn c in t.Columns)
-                        if (r[c] is string && ((string)r[c]).Contains("@TODAY")) r[c] = ((string)r[c]).Replace("@TODAY", today);
+                        if (r[c] == DBNull.Value) r[c] = string.Empty;
+                        else if (((string)r[c]).Contains("@TODAY")) r[c] = ((string)r[c]).Replace("@TODAY", today);
                 t.AcceptChanges();
             }
         }
@@ -28,14 +30,14 @@ namespace TruckServer
         {
             DataTable t = Data.Tables[name] ?? Data.Tables.Add(name);
             foreach (string c in cols)
-                if (!t.Columns.Contains(c)) t.Columns.Add(c, typeof(string));
+                if (!t.Columns.Contains(c)) t.Columns.Add(new DataColumn(c, typeof(string)) { DefaultValue = string.Empty });
             return t;
         }
 
         /// <summary>Sets a cell, adding the column when the table lacks it.</summary>
         public static void Put(DataRow r, string col, object value)
         {
-            if (!r.Table.Columns.Contains(col)) r.Table.Columns.Add(col, typeof(string));
+            if (!r.Table.Columns.Contains(col)) r.Table.Columns.Add(new DataColumn(col, typeof(string)) { DefaultValue = string.Empty });
             r[col] = value == null ? string.Empty : value.ToString();
         }
 

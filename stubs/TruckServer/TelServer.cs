@@ -62,8 +62,8 @@ namespace TruckServer
             Console.WriteLine("[CTI] client left");
         }
 
-        /// <summary>Sends one message (UTF-8, one write) to the clients logged in with the message's extension, or to all when none is.</summary>
-        public void Send(string msg)
+        /// <summary>Sends one message (UTF-8, one write) to the clients logged in with the message's extension, or to all when none is. Returns how many got it.</summary>
+        public int Send(string msg)
         {
             string ext = msg.Split('|')[1];
             byte[] data = Encoding.UTF8.GetBytes(msg);
@@ -73,12 +73,12 @@ namespace TruckServer
                 to = mClients.FindAll(c => c.Ext == ext);
                 if (to.Count == 0) to = new List<Client>(mClients);
             }
-            if (to.Count == 0) throw new InvalidOperationException("no phone client connected");
             foreach (Client c in to)
             {
                 try { c.Tcp.GetStream().Write(data, 0, data.Length); c.Tcp.GetStream().Flush(); } catch { }
             }
             Thread.Sleep(200);
+            return to.Count;
         }
 
         public void Stop()

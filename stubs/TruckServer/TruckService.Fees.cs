@@ -50,7 +50,7 @@ namespace TruckServer
                     return t;
                 }
                 return Result("CC_TRANS", TransTable, Rows(TransTable).Where(r => I(r["MCODE"]) == in_mcode && S(r["CCCODE"]) == in_cccode
-                    && (in_fr_dt == "%" || string.Compare(S(r["TRAN_DATE"]), in_fr_dt) >= 0) && (in_to_dt == "%" || string.Compare(S(r["TRAN_DATE"]), in_to_dt) <= 0)
+                    && Between(r["TRAN_DATE"], in_fr_dt, in_to_dt)
                     && Has(r["MEMO"], in_memo)).Reverse());
             });
         }
@@ -73,7 +73,7 @@ namespace TruckServer
             return Q(ref out_ok, () =>
             {
                 var rows = Rows(Orders).Where(r => I(r["MCODE"]) == in_mcode && Like(r["CCCODE"], in_cccode) && "11 12 30".Contains(S(r["STATUS"])) && I(r["CAR_CODE"]) > 0
-                    && S(r["SEND_AMT_GBN"]) != "Y" && string.Compare(S(r["ORDER_DATE"]), in_fr_date) >= 0 && string.Compare(S(r["ORDER_DATE"]), in_to_data) <= 0 && Has(r["CAR_TRS_NO"], in_trs_no));
+                    && S(r["SEND_AMT_GBN"]) != "Y" && Between(r["ORDER_DATE"], in_fr_date, in_to_data) && Has(r["CAR_TRS_NO"], in_trs_no));
                 DataTable t = OrderView("ORDER_AC", rows.OrderBy(r => I(r["ORDER_SEQ"])));
                 t.Columns.Add("CAR_NAME", typeof(string));
                 foreach (DataRow r in t.Rows) r["CAR_NAME"] = r["CAR_TYPE_NAME"];
@@ -99,7 +99,7 @@ namespace TruckServer
         public DataTable GetCarMonthFeeList(string in_job_gbn, int in_mcode, string in_cccode, string in_use_gbn, string in_fr_ym, string in_to_ym, string in_fr_trs, string in_to_trs, string in_cms_code, string in_prt_yn, string in_status, ref string out_ok)
         {
             return Q(ref out_ok, () => FeeView("FEE_TAX", Rows(FeeTax).Where(r => I(r["MCODE"]) == in_mcode && Like(r["CCCODE"], in_cccode)
-                && string.Compare(S(r["FEE_YM"]), in_fr_ym) >= 0 && string.Compare(S(r["FEE_YM"]), in_to_ym) <= 0 && Like(r["PRT_YN"], in_prt_yn) && Like(r["STATUS"], in_status))
+                && Between(r["FEE_YM"], in_fr_ym, in_to_ym) && Like(r["PRT_YN"], in_prt_yn) && Like(r["STATUS"], in_status))
                 .OrderBy(r => S(r["TAX_NO"]))));
         }
 
@@ -170,7 +170,7 @@ namespace TruckServer
             return Q(ref out_ok, () =>
             {
                 var rows = Rows(Orders).Where(r => I(r["MCODE"]) == in_mcode && Like(r["CCCODE"], in_cccode) && S(r["PAY_GBN"]) == "3" && S(r["STATUS"]) != "40"
-                    && string.Compare(S(r["ORDER_DATE"]), in_fr_dt) >= 0 && string.Compare(S(r["ORDER_DATE"]), in_to_dt) <= 0
+                    && Between(r["ORDER_DATE"], in_fr_dt, in_to_dt)
                     && Like(r["ORDER_CUST_NAME"], in_cust_name) && Like(r["DRIVER"], in_driver)).OrderBy(r => S(r["ORDER_CUST"])).ThenBy(r => I(r["ORDER_SEQ"]));
                 DataTable t = OrderView("CALC_ORDER", rows);
                 foreach (string c in new[] { "CUST_CODE", "CUST_NAME", "SUPPLY_VALUE", "SUR_TAX" }) t.Columns.Add(c, typeof(string));
@@ -196,7 +196,7 @@ namespace TruckServer
                 DataRow cc = CallCenter(in_cccode);
                 if (cc == null) throw new Fail("콜센터 정보가 없습니다.");
                 int sum = Rows(Orders).Where(r => I(r["ORDER_CUST"]) == in_car_code && S(r["PAY_GBN"]) == "3" && S(r["STATUS"]) != "40"
-                    && string.Compare(S(r["ORDER_DATE"]), in_fr_dt) >= 0 && string.Compare(S(r["ORDER_DATE"]), in_to_dt) <= 0).Sum(r => I(r["CHARGE_AMT"]));
+                    && Between(r["ORDER_DATE"], in_fr_dt, in_to_dt)).Sum(r => I(r["CHARGE_AMT"]));
                 DataTable t = NewTable("CUST_INFO", "CUST_CODE", "RECV_REG_NO", "RECV_CCNAME", "RECV_OWNER", "RECV_ADDR", "RECV_TYPE", "RECV_BUSSITEM", "RECV_EMAIL", "RECV_MOBILE",
                                        "SEND_REG_NO", "SEND_CCNAME", "SEND_OWNER", "SEND_ADDR", "SEND_TYPE", "SEND_BUSSITEM", "VACC_NUMBER", "SUPPLY_VALUE", "SUR_TAX");
                 AddRow(t, in_car_code, c["BUSS_REG_NO"], S(c["COMP_NAME"]).Length > 0 ? c["COMP_NAME"] : c["DRIVER_NAME"], c["CAR_OWNER"], c["BUSS_ADDR"], c["BUSS_TYPE"], c["BUSS_ITEM"], c["EMAIL"], c["MOBILE"],

@@ -8,7 +8,16 @@ namespace TruckServer
 {
     public partial class TruckService
     {
-        private DataTable CarPool { get { return Db.T("CARPOOL", "CAR_CODE", "MCODE", "CCCODE", "TRS_NO", "CAR_NO", "DRIVER_NAME", "MGM_TYPE", "USE_GBN", "CAR_TYPE", "CAR_WEIGHT", "TELNO", "MOBILE", "CID", "LINE_NAME", "REMARK", "REMAIN_AMT", "VACC_BANK", "VACC_ACCOUNT", "LON", "LAT", "ADDR", "FAX_NO", "MEMO"); } }
+        private static readonly string[] CarPoolCols =
+        {
+            "CAR_CODE", "MCODE", "CCCODE", "CAR_NO", "DRIVER_NAME", "MGM_TYPE", "USE_GBN", "DRIVER_REG_NO", "DRIVER_LICENSE", "CAR_TYPE", "CAR_WEIGHT", "REMARK",
+            "VAT_TYPE", "TELNO", "MOBILE", "CID", "EMAIL", "BUSS_REG_NO", "COMP_NAME", "BUSS_ADDR", "BUSS_ZIPCODE", "CAR_OWNER", "BUSS_TYPE", "BUSS_ITEM", "CAR_ADDR",
+            "CAR_ZIPCODE", "BANKCODE", "BANK_ACC", "ACC_OWNER", "ISRT_NAME", "MOD_NAME", "LINE_NAME", "CARRY_BOX", "CAR_GROUP", "RETIRE_DATE", "TRS_NO", "SIDO_NAME",
+            "GUNGU_NAME", "DONG_NAME", "RI_NAME", "LOCATION", "CHARGE_GBN", "USER_ID", "USER_PASS", "CMS_CODE", "CAR_LOC", "SHARE_ALLOC_GBN", "CMS_TRANS_DAY",
+            "SINGO_CORP_YN", "SINGO_CAR_TYPE", "SINGO_UPTAE", "SEND_AMT_POINT", "FAX_NO", "ISRT_DATE", "REMAIN_AMT", "VACC_BANK", "VACC_ACCOUNT", "LON", "LAT", "ADDR"
+        };
+
+        private DataTable CarPool { get { return Db.T("CARPOOL", CarPoolCols); } }
 
         private DataRow Member(int carCode)
         {

@@ -13,7 +13,22 @@ namespace TruckServer
             { "00", "문의" }, { "10", "접수" }, { "20", "대기" }, { "11", "배차" }, { "12", "운행" }, { "30", "완료" }, { "40", "취소" }, { "90", "예약" }
         };
 
-        private DataTable Orders { get { return Db.T("ORDERS", "ORDER_SEQ", "MCODE", "CCCODE", "ORDER_DATE", "ORDER_TIME", "STATUS", "ORDER_CUST", "ORDER_CUST_NAME", "ORDER_TELNO", "ORDER_TRS_NO", "START_ADDR", "DEST_ADDR", "CAR_TYPE", "CAR_WEIGHT", "GOODS_NAME", "MEMO", "PAY_GBN", "CHARGE_AMT", "TAKE_AMT", "FEE_AMT", "CAR_AMT", "CAR_MCODE", "CAR_CCCODE", "CAR_CODE", "CAR_NO", "DRIVER", "DRIVER_MOBILE", "CAR_TRS_NO", "SHARE_GBN", "RESERVE_GBN", "HEADER", "ALLOC_DATE", "VOICE_MENT_CNT", "ETC_MEMO", "MOD_NAME", "MOD_DATE"); } }
+        private static readonly string[] OrderCols =
+        {
+            "ORDER_SEQ", "MCODE", "ORDER_DATE", "ORDER_TIME", "CCCODE", "RECEIPT_NAME", "RECEIPT_GBN", "STATUS", "ORDER_CUST", "ORDER_CUST_NAME", "ORDER_TELNO",
+            "ORDER_TRS_NO", "ORDER_DEPT", "ORDER_CHARGE", "START_CUST", "START_CUST_NAME", "START_ADDR", "START_TELNO", "START_DEPT", "START_CHARGE", "START_SIDO",
+            "START_GUNGU", "START_DONG", "START_RI", "START_LOC", "START_LON", "START_LAT", "DEST_CUST", "DEST_CUST_NAME", "DEST_ADDR", "DEST_TELNO", "DEST_DEPT",
+            "DEST_CHARGE", "DEST_SIDO", "DEST_GUNGU", "DEST_DONG", "DEST_RI", "DEST_LOC", "DEST_LON", "DEST_LAT", "CAR_TYPE", "CAR_WEIGHT", "GOODS_NAME", "GOODS_CNT",
+            "WEIGHT", "BULK", "UP_DATE", "DOWN_DATE", "GOODS_MEMO", "MEMO", "RESERVE_GBN", "RESERVE_TIME", "RELEASE_TIME", "INV_GET_DATE", "INV_SEND_DATE", "INV_TYPE",
+            "MULTI_GBN", "SHARE_GBN", "PAY_GBN", "CHARGE_AMT", "TAKE_AMT", "FEE_AMT", "CAR_AMT", "CAR_MCODE", "CAR_CCCODE", "CAR_CODE", "CAR_NO", "DRIVER",
+            "DRIVER_MOBILE", "ORG_ORDER_TIME", "MOD_NAME", "UP_SIGN_NAME", "OK_SIGN_NAME", "RECEIPT_CODE", "ALLOC_DIST", "MONEY_GBN", "SHARE_ALLOC_GBN", "ALLOC_DATE",
+            "START_STOPOVER", "DEST_STOPOVER", "ALLOC_GBN", "GOODS_TYPE", "INS_CAR_CODE", "INS_CAR_INFO", "INS_CAR_MCODE", "INS_CAR_CCCODE", "TWO_PILE", "PAY_DD",
+            "SEND_AMT_GBN", "HEADER", "DEST_HEADER", "TAX_GBN", "ALLOC_SMS", "PROC_DATE", "TRS_ALLOC", "CALL_CNT", "MOD_DATE", "CENTER_MOD_NAME", "SYSTEM_GBN",
+            "CAR_FEE_CHARGE_YN", "CAR_FEE_CHARGE_DATE", "MULTI_SIZE", "MULTI_WEIGHT", "SINGO_GOODS_TYPE", "SINGO_UNIT", "SINGO_ITEM", "VOICE_MENT_CNT", "CAR_TRS_NO",
+            "ETC_MEMO"
+        };
+
+        private DataTable Orders { get { return Db.T("ORDERS", OrderCols); } }
 
         private DataRow Order(int seq)
         {
@@ -72,7 +87,7 @@ namespace TruckServer
             return Q(ref out_ok, () =>
             {
                 var rows = Rows(Orders).Where(r => I(r["MCODE"]) == in_mcode && Like(r["CCCODE"], in_cccode)
-                    && string.Compare(S(r["ORDER_DATE"]), in_fr_date ?? "") >= 0 && (string.IsNullOrEmpty(in_to_date) || string.Compare(S(r["ORDER_DATE"]), in_to_date) <= 0)
+                    && Between(r["ORDER_DATE"], in_fr_date, in_to_date)
                     && Like(r["STATUS"], in_status) && Like(r["CAR_TYPE"], in_car_type) && Like(r["PAY_GBN"], in_pay_gbn) && Like(r["RESERVE_GBN"], in_reserve_gbn)
                     && Like(r["ORDER_CUST_NAME"], in_cust_name) && Like(r["ORDER_TELNO"], in_tel_no) && Like(r["START_ADDR"], in_start) && Like(r["CAR_NO"], in_car_no)
                     && Like(r["GOODS_NAME"], in_goods_name) && Like(r["MEMO"], in_memo) && (Like(r["ORDER_TRS_NO"], in_trs_no) || Like(r["CAR_TRS_NO"], in_trs_no))

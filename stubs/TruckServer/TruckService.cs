@@ -68,6 +68,14 @@ namespace TruckServer
             return Regex.IsMatch(S(value), re, RegexOptions.Singleline);
         }
 
+        /// <summary>from &lt;= value &lt;= to as text (dates yyyyMMdd, months yyyyMM); null, "" and "%" leave that end open.</summary>
+        private static bool Between(object value, string from, string to)
+        {
+            string v = S(value);
+            return (string.IsNullOrEmpty(from) || from == "%" || string.CompareOrdinal(v, from) >= 0)
+                && (string.IsNullOrEmpty(to) || to == "%" || string.CompareOrdinal(v.Substring(0, Math.Min(v.Length, to.Length)), to) <= 0);
+        }
+
         private static IEnumerable<DataRow> Rows(DataTable t) { return t.Rows.Cast<DataRow>(); }
 
         /// <summary>A detached copy of the rows with all columns of the table (plus the given ones), named for WCF.</summary>

@@ -66,8 +66,8 @@ namespace Calculate
                 labSendCompanyName.Text = lueSendCorporation.GetColumnValue("CCNAME").ToString();
                 labSendCeoName.Text = lueSendCorporation.GetColumnValue("OWNER").ToString();
                 labSendAddress.Text = lueSendCorporation.GetColumnValue("ADDR").ToString();
-                labSendBusinessType.Text = lueSendCorporation.GetColumnValue("BUSS_ITEM").ToString();
-                labSendBusinessCategory.Text = lueSendCorporation.GetColumnValue("BUSS_TYPE").ToString();
+                labSendBusinessType.Text = lueSendCorporation.GetColumnValue("BUSS_TYPE").ToString();
+                labSendBusinessCategory.Text = lueSendCorporation.GetColumnValue("BUSS_ITEM").ToString();
                 txtSendEmail.Text = lueSendCorporation.GetColumnValue("EMAIL").ToString();
                 txtSendMobile.Text = lueSendCorporation.GetColumnValue("MOBILE").ToString();
             }

@@ -555,7 +555,7 @@ namespace Calculate
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "dlgTax";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "세금계산서 발행";
             ((System.ComponentModel.ISupportInitialize)(this.grpSend)).EndInit();
             this.grpSend.ResumeLayout(false);

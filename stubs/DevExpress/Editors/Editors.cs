@@ -49,7 +49,6 @@ namespace DevExpress.XtraEditors
         public bool AutoSizeInLayoutControl { get; set; }
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
-        public bool IsModified { get; set; }
         public bool IsLoading { get { return initCount > 0; } }
 
         /// <summary>The value of the editor. Raises EditValueChanging (cancelable) before and EditValueChanged after a change.</summary>
@@ -71,7 +70,6 @@ namespace DevExpress.XtraEditors
                 if (e.Cancel) { UpdateDisplay(); return false; }
             }
             editValue = e.NewValue;
-            IsModified = true;
             UpdateDisplay();
             if (initCount == 0) OnEditValueChanged();
             return true;
@@ -100,14 +98,9 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The text shown for the value when not editing.</summary>
         public virtual string DisplayText { get { return properties.GetDisplayText(EditValue); } }
-        public virtual bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
 
         public virtual void BeginInit() { initCount++; }
         public virtual void EndInit() { if (initCount > 0 && --initCount == 0) UpdateDisplay(); }
-        public virtual void Reset() { EditValue = null; }
-        public virtual void SelectAll() { }
-        public void DoValidate() { Validate(); }
-        protected virtual void Validate() { }
 
         /// <summary>Makes the keys, mouse clicks and focus of an inner control look like the editor's own.</summary>
         protected void HookInner(Control inner)
@@ -117,15 +110,13 @@ namespace DevExpress.XtraEditors
             inner.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled) properties.RaiseKeyPress(this, e); if (e.KeyChar == '\r' && EnterMoveNextControl) e.Handled = true; };
             inner.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
             inner.Click += (s, e) => { OnClick(e); properties.RaiseClick(this, e); };
-            inner.DoubleClick += (s, e) => { OnDoubleClick(e); properties.RaiseDoubleClick(this, e); };
+            inner.DoubleClick += (s, e) => OnDoubleClick(e);
             inner.MouseDown += (s, e) => OnMouseDown(TranslateMouse(inner, e));
             inner.MouseUp += (s, e) => OnMouseUp(TranslateMouse(inner, e));
             inner.MouseClick += (s, e) => OnMouseClick(TranslateMouse(inner, e));
             inner.MouseDoubleClick += (s, e) => OnMouseDoubleClick(TranslateMouse(inner, e));
             inner.GotFocus += (s, e) => { FocusedInner = inner; OnInnerGotFocus(); };
             inner.LostFocus += (s, e) => OnInnerLostFocus();
-            inner.Enter += (s, e) => properties.RaiseEnter(this, e);
-            inner.Leave += (s, e) => properties.RaiseLeave(this, e);
         }
         MouseEventArgs TranslateMouse(Control inner, MouseEventArgs e)
         {
@@ -134,7 +125,6 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>The inner control that takes the focus when the editor is focused.</summary>
         protected Control FocusedInner { get; set; }
-        public bool EditorContainsFocus { get { return ContainsFocus; } }
         protected virtual void OnInnerGotFocus() { }
         protected virtual void OnInnerLostFocus() { }
         /// <summary>Asks the editor (and a program subclass overriding IsInputKey) whether a key goes to the editor.</summary>
@@ -195,13 +185,6 @@ namespace DevExpress.XtraEditors
             get { return Properties.Appearance.ForeColor.IsEmpty ? base.ForeColor : Properties.Appearance.ForeColor; }
             set { Properties.Appearance.ForeColor = value; }
         }
-        public int SelectionStart { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
-        public int SelectionLength { get { return Box.SelectionLength; } set { Box.SelectionLength = value; } }
-        public string SelectedText { get { return Box.SelectedText; } set { Box.SelectedText = value; } }
-        public override void SelectAll() { Box.SelectAll(); }
-        public void DeselectAll() { Box.SelectionLength = 0; }
-        public void Select(int start, int length) { Box.Select(start, length); }
-        public void ScrollToCaret() { Box.ScrollToCaret(); }
 
         /// <summary>Whether the text box is being typed in (focused): then it shows the edit text, else the display text.</summary>
         protected bool Editing { get { return editing; } }
@@ -292,8 +275,6 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemButtonEdit(); }
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
-        public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
 
         protected override bool TextEditable { get { return base.TextEditable && Properties.TextEditStyle == TextEditStyles.Standard; } }
         /// <summary>The buttons shown: the designer's Properties.Buttons, else a default one.</summary>
@@ -326,22 +307,16 @@ namespace DevExpress.XtraEditors
             base.OnSizeChanged(e);
             foreach (Control c in buttonPanel.Controls) c.Height = Math.Max(16, Height);
         }
-        /// <summary>What pressing an editor button does (raises ButtonPressed/ButtonClick).</summary>
-        public virtual void PerformClick(EditorButton button)
-        {
-            ButtonPressedEventArgs e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(this, e);
-            ButtonClick?.Invoke(this, e);
-            Properties.RaiseButtonClick(this, e);
-        }
+        /// <summary>What pressing an editor button does.</summary>
+        public virtual void PerformClick(EditorButton button) { }
     }
 
-    /// <summary>Borderless window the drop-downs show in; hides on a click outside it and its editor, on losing activation or on Escape.</summary>
+    /// <summary>Borderless window the drop-downs show in, without taking the focus from the editor; hides on a click outside it and its editor, or on Escape.</summary>
     class PopupWindow : Form, IMessageFilter
     {
         readonly Control editor;
         public PopupWindow(Control editor) { this.editor = editor; FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; ControlBox = false; }
-        protected override void OnDeactivate(EventArgs e) { base.OnDeactivate(e); if (Visible) Hide(); }
+        protected override bool ShowWithoutActivation { get { return true; } }
         protected override void OnVisibleChanged(EventArgs e)
         {
             if (Visible) Application.AddMessageFilter(this); else Application.RemoveMessageFilter(this);
@@ -370,14 +345,17 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
         protected override IList GetShownButtons() { return Properties.Buttons.Count > 0 ? (IList)Properties.Buttons : new[] { new EditorButton(ButtonPredefines.Combo) }; }
         public event EventHandler Popup;
-        public event CancelEventHandler QueryPopUp;
         public event EventHandler Closed;
         public bool IsPopupOpen { get { return popup != null && popup.Visible; } }
 
         /// <summary>The control to show in the drop-down (null: nothing to show).</summary>
         protected virtual Control GetPopupContent() { return null; }
-        protected virtual void OnPopupShown() { }
-        protected virtual void OnPopupClosed() { if (FocusedInner != null && FocusedInner.CanFocus) FocusedInner.Focus(); }
+        protected virtual void OnPopupClosed() { FocusEditor(); }
+        void FocusEditor()
+        {
+            (TopLevelControl as Form)?.Activate();
+            if (FocusedInner != null && FocusedInner.CanFocus) FocusedInner.Focus();
+        }
 
         public override void PerformClick(EditorButton button)
         {
@@ -390,9 +368,6 @@ namespace DevExpress.XtraEditors
         public virtual void ShowPopup()
         {
             if (!Enabled || Properties.ReadOnly || IsPopupOpen) return;
-            CancelEventArgs q = new CancelEventArgs();
-            QueryPopUp?.Invoke(this, q);
-            if (q.Cancel) return;
             Control content = GetPopupContent();
             if (content == null) return;
             if (popup == null)
@@ -417,17 +392,16 @@ namespace DevExpress.XtraEditors
             Properties.RaisePopup(this);
             popup.Owner = TopLevelControl as Form;
             popup.Show();
-            popup.Activate();
-            OnPopupShown();
+            FocusEditor();   // the keys stay with the editor while the drop-down is open
         }
         public virtual void ClosePopup() { if (popup != null && popup.Visible) popup.Hide(); }
-        public void CancelPopup() { ClosePopup(); }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
             if (e.Handled) return;
-            if ((e.KeyCode == Keys.Down && e.Alt) || e.KeyCode == Keys.F4) { ShowPopup(); e.Handled = true; }
+            if ((e.KeyCode == Keys.Down && e.Alt) || e.KeyCode == Keys.F4) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Escape && IsPopupOpen) { ClosePopup(); e.Handled = true; }
         }
         protected override void Dispose(bool disposing)
         {
@@ -455,7 +429,6 @@ namespace DevExpress.XtraEditors
             if (c != null) c.OwnerEdit = this;
             return c;
         }
-        protected override void OnPopupShown() { Properties.PopupControl?.SelectNextControl(null, true, true, true, true); }
     }
 
     public class MemoEdit : TextEdit
@@ -463,7 +436,6 @@ namespace DevExpress.XtraEditors
         public MemoEdit() { Box.Multiline = true; Box.AutoSize = false; Box.AcceptsReturn = true; Box.WordWrap = true; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
-        public string[] Lines { get { return Box.Lines; } set { EditValue = string.Join(Environment.NewLine, value); } }
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); if (Box != null) Box.Bounds = ClientRectangle; }
         protected override void UpdateDisplay()
         {
@@ -594,7 +566,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Date editor: EditValue is a DateTime (or null); a MonthCalendar drops down; typed text is read as a date.</summary>
     public class DateEdit : PopupBaseEdit
     {
-        MonthCalendar calendar;
+        CalendarPanel calendar;
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
         public DateTime DateTime
@@ -602,7 +574,6 @@ namespace DevExpress.XtraEditors
             get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; }
             set { EditValue = value; }
         }
-        public DateTime DateTimeOffset { get { return DateTime; } }
 
         /// <summary>A value as a DateTime (strings read with the format, else any date form); null/"" stays null; unreadable keeps the old value.</summary>
         internal static object ToDate(object value, string format, object old)
@@ -642,18 +613,68 @@ namespace DevExpress.XtraEditors
         {
             if (calendar == null)
             {
-                calendar = new MonthCalendar { MaxSelectionCount = 1 };
-                calendar.DateSelected += (s, e) =>
+                calendar = new CalendarPanel();
+                calendar.DatePicked += d =>
                 {
                     DateTime old = DateTime;
-                    EditValue = old == DateTime.MinValue ? e.Start.Date : e.Start.Date.Add(old.TimeOfDay);
+                    EditValue = old == DateTime.MinValue ? d : d.Add(old.TimeOfDay);
                     ClosePopup();
                 };
             }
-            if (Properties.MinValue != DateTime.MinValue) calendar.MinDate = Properties.MinValue.Date;
-            if (EditValue is DateTime d && d >= calendar.MinDate && d <= calendar.MaxDate) calendar.SetDate(d);
-            calendar.Size = calendar.PreferredSize;
+            calendar.ShowMonth(EditValue is DateTime ? (DateTime)EditValue : DateTime.Today, EditValue is DateTime, Properties.MinValue);
             return calendar;
+        }
+    }
+
+    /// <summary>Month grid of clickable days with previous/next month arrows (the drop-down of DateEdit).</summary>
+    class CalendarPanel : Panel
+    {
+        readonly Label title = new Label { TextAlign = ContentAlignment.MiddleCenter };
+        readonly Label[] days = new Label[42];
+        DateTime month, selected, min;
+        public event Action<DateTime> DatePicked;
+        public CalendarPanel()
+        {
+            const int w = 28, h = 20;
+            BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            BackColor = SystemColors.Window;
+            Size = new Size(7 * w + 6, 2 * h + 6 * h + 10);
+            Label prev = new Label { Text = "◀", Bounds = new Rectangle(2, 2, w, h), TextAlign = ContentAlignment.MiddleCenter, Cursor = Cursors.Hand };
+            Label next = new Label { Text = "▶", Bounds = new Rectangle(2 + 6 * w, 2, w, h), TextAlign = ContentAlignment.MiddleCenter, Cursor = Cursors.Hand };
+            prev.Click += (s, e) => { month = month.AddMonths(-1); Fill(); };
+            next.Click += (s, e) => { month = month.AddMonths(1); Fill(); };
+            title.Bounds = new Rectangle(2 + w, 2, 5 * w, h);
+            Controls.AddRange(new Control[] { prev, next, title });
+            string[] names = CultureInfo.CurrentCulture.DateTimeFormat.AbbreviatedDayNames;
+            for (int c = 0; c < 7; c++) Controls.Add(new Label { Text = names[c], TextAlign = ContentAlignment.MiddleCenter, Bounds = new Rectangle(2 + c * w, 4 + h, w, h), ForeColor = SystemColors.GrayText });
+            for (int i = 0; i < 42; i++)
+            {
+                Label b = new Label { Bounds = new Rectangle(2 + i % 7 * w, 6 + 2 * h + i / 7 * h, w, h), TextAlign = ContentAlignment.MiddleCenter, Cursor = Cursors.Hand };
+                b.Click += (s, e) => { if (((Label)s).Enabled) DatePicked?.Invoke((DateTime)((Label)s).Tag); };
+                days[i] = b;
+                Controls.Add(b);
+            }
+        }
+        public void ShowMonth(DateTime date, bool isSelected, DateTime minValue)
+        {
+            selected = isSelected ? date.Date : DateTime.MinValue;
+            min = minValue.Date;
+            month = new DateTime(date.Year, date.Month, 1);
+            Fill();
+        }
+        void Fill()
+        {
+            title.Text = month.ToString("Y", CultureInfo.CurrentCulture);
+            DateTime d = month.AddDays(-(int)month.DayOfWeek);
+            foreach (Label b in days)
+            {
+                b.Text = d.Day.ToString(); b.Tag = d;
+                b.Enabled = d >= min;
+                b.ForeColor = d.Month == month.Month ? SystemColors.ControlText : SystemColors.GrayText;
+                b.BackColor = d == selected ? SystemColors.Highlight : d == DateTime.Today ? SystemColors.Info : SystemColors.Window;
+                if (d == selected) b.ForeColor = SystemColors.HighlightText;
+                d = d.AddDays(1);
+            }
         }
     }
 
@@ -699,11 +720,17 @@ namespace DevExpress.XtraEditors
             list.Size = new Size(Width, list.ItemHeight * Math.Min(Properties.Items.Count, Math.Max(1, Properties.DropDownRows)) + 4);
             return list;
         }
-        protected override void OnPopupShown() { list?.Focus(); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (e.Handled || IsPopupOpen || Properties.ReadOnly || Properties.Items.Count == 0) return;
+            if (e.Handled || Properties.ReadOnly || Properties.Items.Count == 0) return;
+            if (IsPopupOpen)
+            {
+                // while the list is down the keys move in it and Enter takes the item
+                if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) { list.SelectedIndex = Math.Max(0, Math.Min(list.Items.Count - 1, list.SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1))); e.Handled = true; }
+                else if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) { SelectedIndex = list.SelectedIndex; ClosePopup(); e.Handled = true; }
+                return;
+            }
             if (e.KeyCode == Keys.Down && !e.Alt) { SelectedIndex = Math.Min(selectedIndex + 1, Properties.Items.Count - 1); e.Handled = true; }
             else if (e.KeyCode == Keys.Up) { SelectedIndex = Math.Max(selectedIndex - 1, 0); e.Handled = true; }
         }
@@ -816,7 +843,21 @@ namespace DevExpress.XtraEditors
             ItemIndex = list.SelectedIndices[0];
             ClosePopup();
         }
-        protected override void OnPopupShown() { list?.Focus(); }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.Handled || !IsPopupOpen || list.Items.Count == 0) return;
+            // while the list is down the keys move in it and Enter takes the row
+            if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
+            {
+                int i = list.SelectedIndices.Count > 0 ? list.SelectedIndices[0] : -1;
+                i = Math.Max(0, Math.Min(list.Items.Count - 1, i + (e.KeyCode == Keys.Down ? 1 : -1)));
+                list.SelectedIndices.Clear();
+                list.Items[i].Selected = true; list.FocusedItem = list.Items[i]; list.EnsureVisible(i);
+                e.Handled = true;
+            }
+            else if (e.KeyCode == Keys.Enter) { Choose(); e.Handled = true; }
+        }
     }
 
     /// <summary>Lookup whose designer view is a grid view; here its drop-down is the lookup list of the DisplayMember.</summary>
@@ -835,7 +876,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
         public event EventHandler CheckedChanged;
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
 
         public bool Checked
         {

@@ -80,13 +80,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; private set; }
-    }
-    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
-
     public class EditorButton
     {
         public EditorButton() : this(ButtonPredefines.Combo) { }
@@ -169,7 +162,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(LookUpColumnInfo[] columns) { foreach (LookUpColumnInfo c in columns) Add(c); }
         public LookUpColumnInfo this[string fieldName] { get { foreach (LookUpColumnInfo c in this) if (c.FieldName == fieldName) return c; return null; } }
-        public int VisibleCount { get { int n = 0; foreach (LookUpColumnInfo c in this) if (c.Visible) n++; return n; } }
     }
 
     public class RadioGroupItem
@@ -241,9 +233,6 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
         public event EventHandler Click;
-        public event EventHandler DoubleClick;
-        public event EventHandler Enter;
-        public event EventHandler Leave;
 
         public string Name { get; set; } = "";
         public object Tag { get; set; }
@@ -290,9 +279,6 @@ namespace DevExpress.XtraEditors.Repository
         public void RaiseKeyUp(object sender, KeyEventArgs e) { KeyUp?.Invoke(sender, e); }
         public void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
         public void RaiseClick(object sender, EventArgs e) { Click?.Invoke(sender, e); }
-        public void RaiseDoubleClick(object sender, EventArgs e) { DoubleClick?.Invoke(sender, e); }
-        public void RaiseEnter(object sender, EventArgs e) { Enter?.Invoke(sender, e); }
-        public void RaiseLeave(object sender, EventArgs e) { Leave?.Invoke(sender, e); }
     }
 
     public class RepositoryItemCollection : Collection<RepositoryItem>
@@ -334,9 +320,6 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
         public BorderStyles ButtonsStyle { get; set; }
-        public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        public void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); ButtonClick?.Invoke(sender, e); }
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit

@@ -47,24 +47,21 @@ namespace DevExpress.Utils
     /// <summary>Colours, font and text layout of a control part; Changed fires when a colour or the font is set.</summary>
     public class AppearanceObject
     {
-        Font font; Color foreColor = Color.Empty, backColor = Color.Empty, backColor2 = Color.Empty, borderColor = Color.Empty;
+        Font font; Color foreColor = Color.Empty, backColor = Color.Empty, borderColor = Color.Empty;
         public event EventHandler Changed;
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         public Font Font { get { return font; } set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get { return backColor; } set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
-        public Color BackColor2 { get { return backColor2; } set { backColor2 = value; OnChanged(); } }
         public Color BorderColor { get { return borderColor; } set { borderColor = value; Options.UseBorderColor = !value.IsEmpty; OnChanged(); } }
-        public Image Image { get; set; }
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public virtual void Assign(AppearanceObject source)
         {
-            font = source.font; foreColor = source.foreColor; backColor = source.backColor; backColor2 = source.backColor2; borderColor = source.borderColor;
+            font = source.font; foreColor = source.foreColor; backColor = source.backColor; borderColor = source.borderColor;
             TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;
             OnChanged();
         }
-        public void Reset() { font = null; foreColor = backColor = backColor2 = borderColor = Color.Empty; OnChanged(); }
 
         /// <summary>Puts the set colours/font on a control.</summary>
         public void ApplyTo(Control c)
@@ -127,12 +124,9 @@ namespace DevExpress.LookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         string skinName = "DevExpress Style";
-        public event EventHandler StyleChanged;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public string SkinName { get { return UseDefaultLookAndFeel && this != Default ? Default.SkinName : skinName; } set { skinName = value; StyleChanged?.Invoke(this, EventArgs.Empty); } }
+        public string SkinName { get { return UseDefaultLookAndFeel && this != Default ? Default.SkinName : skinName; } set { skinName = value; } }
         public void SetSkinStyle(string skinName) { Style = LookAndFeelStyle.Skin; UseDefaultLookAndFeel = false; SkinName = skinName; }
-        public string ActiveSkinName { get { return SkinName; } }
     }
 }

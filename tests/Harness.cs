@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using UtilsClass;
+using Xunit;
+
+namespace JaldeTor.Tests
+{
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<AppFixture> { }
+
+    /// <summary>
+    /// The back-end stand-in on the tests' own ports, and one UI thread on which the program's forms live.
+    /// Message boxes the program shows are recorded in Messages and answered with their default button.
+    /// </summary>
+    public sealed class AppFixture : IDisposable
+    {
+        public readonly TruckServer.Server Server;
+        public readonly List<string> Messages = new List<string>();
+        private Thread mThread;
+        private Control mUi;
+
+        public AppFixture()
+        {
+            string telPort = ConfigurationManager.AppSettings["TelPort"];
+            Server = TruckServer.Server.Start(ConfigurationManager.AppSettings["Addr"], ConfigurationManager.AppSettings["DBQueryUrl"],
+                int.Parse(telPort), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
+            PointIniAtThePhoneServer(telPort);
+        }
+
+        // Apart from the constructor: Mono runs utils' static initializer (which connects the proxy) when a method
+        // using it is compiled, and the server must be listening by then.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void PointIniAtThePhoneServer(string telPort)
+        {
+            File.Delete(utils.path.Replace('\\', '/'));
+            utils.WriteValue("통신 설정", "텔서버아이피", "127.0.0.1");
+            utils.WriteValue("통신 설정", "텔서버포트", telPort);
+        }
+
+        private void StartUi()
+        {
+            ManualResetEvent ready = new ManualResetEvent(false);
+            mThread = new Thread(() =>
+            {
+                mUi = new Control();
+                mUi.CreateControl();
+                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) => AnswerMessageBoxes();
+                answer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            mThread.SetApartmentState(ApartmentState.STA);
+            mThread.IsBackground = true;
+            mThread.Start();
+            ready.WaitOne();
+        }
+
+        private void AnswerMessageBoxes()
+        {
+            List<Form> open = new List<Form>();
+            foreach (Form f in Application.OpenForms) open.Add(f);
+            foreach (Form f in open)
+            {
+                if (f.GetType().Name != "MessageBoxForm") continue;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                lock (Messages) Messages.Add(f.Text + ": " + (text != null ? text.GetValue(f) : ""));
+                f.DialogResult = DialogResult.OK;
+                f.Close();
+            }
+        }
+
+        /// <summary>Runs f on the UI thread (started again if the program ended its message loop).</summary>
+        public T Ui<T>(Func<T> f)
+        {
+            if (mThread == null || !mThread.IsAlive) StartUi();
+            return (T)mUi.Invoke(f);
+        }
+
+        public void Ui(Action a) { Ui<object>(() => { a(); return null; }); }
+
+        /// <summary>Waits, letting the UI thread work, until cond (run on the UI thread) holds.</summary>
+        public bool WaitFor(Func<bool> cond, int seconds = 30)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (DateTime.Now < end)
+            {
+                if (Ui(cond)) return true;
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+
+        public string LastMessage() { lock (Messages) return Messages.Count > 0 ? Messages[Messages.Count - 1] : ""; }
+
+        /// <summary>The log-in window filled in and its button pressed, as an operator does; returns the window.</summary>
+        public dlgLogin LogIn(string id, string password)
+        {
+            dlgLogin login = Ui(() => { dlgLogin d = new dlgLogin(); d.Show(); return d; });
+            Assert.True(WaitFor(() => Get<frmMain>(login, "Mainform") != null), "the log-in window creates the main window");
+            Ui(() =>
+            {
+                Get<Control>(login, "txtID").Text = id;
+                Get<Control>(login, "txtPassword").Text = password;
+                Call(login, "btnLogin_Click", null, EventArgs.Empty);
+            });
+            return login;
+        }
+
+        private frmMain mMain;
+
+        /// <summary>The main window of a logged-in operator (admin), logging in once if needed.</summary>
+        public frmMain Main()
+        {
+            if (mMain == null || Ui(() => mMain.IsDisposed))
+            {
+                dlgLogin login = LogIn("admin", "1234");
+                Assert.True(WaitFor(() => Get<frmMain>(login, "Mainform").Visible && Application.OpenForms["frmOrder"] != null));
+                mMain = Get<frmMain>(login, "Mainform");
+            }
+            return mMain;
+        }
+
+        /// <summary>Forgets the logged-in main window (after a test that ended the session).</summary>
+        public void Reset()
+        {
+            if (mMain != null) Ui(() => mMain.Dispose());
+            mMain = null;
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (f != null) return (T)f.GetValue(o);
+                PropertyInfo p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (p != null) return (T)p.GetValue(o);
+            }
+            throw new MissingMemberException(o.GetType().Name, name);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (m.Name == name && m.GetParameters().Length == args.Length) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, name);
+        }
+
+        public void Dispose()
+        {
+            Server.Stop();
+        }
+    }
+}
