@@ -23,6 +23,7 @@ namespace JaldeTor.Tests
         public readonly List<string> Messages = new List<string>();
         private Thread mThread;
         private Control mUi;
+        private System.Windows.Forms.Timer mAnswer;
 
         public AppFixture()
         {
@@ -49,9 +50,9 @@ namespace JaldeTor.Tests
             {
                 mUi = new Control();
                 mUi.CreateControl();
-                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
-                answer.Tick += (s, e) => AnswerMessageBoxes();
-                answer.Start();
+                mAnswer = new System.Windows.Forms.Timer { Interval = 100 };   // a field: Mono does not keep a running timer alive
+                mAnswer.Tick += (s, e) => AnswerMessageBoxes();
+                mAnswer.Start();
                 ready.Set();
                 Application.Run();
             });
@@ -79,7 +80,14 @@ namespace JaldeTor.Tests
         public T Ui<T>(Func<T> f)
         {
             if (mThread == null || !mThread.IsAlive) StartUi();
-            return (T)mUi.Invoke(f);
+            IAsyncResult call = mUi.BeginInvoke(f);
+            while (!call.AsyncWaitHandle.WaitOne(100))
+            {
+                if (mThread.IsAlive) continue;
+                StartUi();
+                call = mUi.BeginInvoke(f);
+            }
+            return (T)mUi.EndInvoke(call);
         }
 
         public void Ui(Action a) { Ui<object>(() => { a(); return null; }); }
@@ -131,6 +139,8 @@ namespace JaldeTor.Tests
         {
             if (mMain != null) Ui(() => mMain.Dispose());
             mMain = null;
+            // After a log-out the proxy has no channel until the program is started again.
+            if (ProxySingleton.Proxy_Singleton.GetInstance().channel == null) ProxySingleton.Proxy_Singleton.GetInstance().InitProxy();
         }
 
         public static T Get<T>(object o, string name)

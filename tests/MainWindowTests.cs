@@ -1,7 +1,12 @@
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using Order;
 using ProxySingleton;
 using Xunit;
 
@@ -45,6 +50,103 @@ namespace JaldeTor.Tests
                 main.Dispose();
                 login.Dispose();
             });
+            app.Reset();
+        }
+
+        private List<dlgOrderDetail2> OrderPopups()
+        {
+            return Application.OpenForms.Cast<Form>().OfType<dlgOrderDetail2>().ToList();
+        }
+
+        [Fact]
+        public void ACallFromThePhoneServerIsListedAndItsPickUpOpensANewOrder()
+        {
+            frmMain main = app.Main();
+            Assert.True(app.WaitFor(() => app.Server.TelClientCount > 0), "the main window's phone link logs in to the phone server");
+            app.Server.Ring("201", "01055512345");
+            Assert.True(app.WaitFor(() => AppFixture.Get<DataTable>(main, "mTelLog").Select("TELNO = '01055512345'").Length == 1), "the call is listed");
+
+            int before = app.Ui(() => OrderPopups().Count);
+            app.Server.PickUp("201", "01055512345");
+            Assert.True(app.WaitFor(() => OrderPopups().Count == before + 1), "the pick-up opens an order");
+            app.Ui(() =>
+            {
+                dlgOrderDetail2 popup = OrderPopups().Last();
+                Assert.Equal("01055512345", AppFixture.Get<BaseEdit>(popup, "txtCustTel").EditValue);
+                Assert.Equal("201", AppFixture.Get<DataTable>(main, "mTelLog").Select("TELNO = '01055512345'")[0]["EXTENSION_NUMBER"].ToString());
+                popup.Close();
+            });
+        }
+
+        [Fact]
+        public void TheCallerIdBoxLooksTheCallerUpAndOpensAnOrderForThem()
+        {
+            frmMain main = app.Main();
+            int before = app.Ui(() => OrderPopups().Count);
+            app.Ui(() =>
+            {
+                AppFixture.Get<BarEditItem>(main, "barCid").EditValue = "0234567890";
+                AppFixture.Call(main, "labCid_ItemClick", null, null);
+            });
+            Assert.True(app.WaitFor(() => OrderPopups().Count == before + 1));
+            app.Ui(() =>
+            {
+                dlgOrderDetail2 popup = OrderPopups().Last();
+                Assert.Equal("(주)대한상사", AppFixture.Get<BaseEdit>(popup, "txtCustName").EditValue);
+                popup.Close();
+            });
+        }
+
+        [Fact]
+        public void TheCallListSearchFiltersTodaysCalls()
+        {
+            frmMain main = app.Main();
+            app.Ui(() =>
+            {
+                AppFixture.Get<TextEdit>(main, "txtSearchTel").Text = "0234567890";
+                AppFixture.Call(main, "btnSearchTel_Click", null, System.EventArgs.Empty);
+                GridControl grid = AppFixture.Get<GridControl>(main, "grcTel");
+                DataTable shown = (DataTable)grid.DataSource;
+                Assert.True(shown.Rows.Count > 0);
+                Assert.All(shown.Rows.Cast<DataRow>(), r => Assert.Contains("0234567890", r["TELNO"].ToString()));
+                AppFixture.Get<TextEdit>(main, "txtSearchTel").Text = "";
+                AppFixture.Call(main, "btnSearchTel_Click", null, System.EventArgs.Empty);
+                Assert.True(((DataTable)grid.DataSource).Rows.Count > shown.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void EveryRibbonButtonOpensItsScreen()
+        {
+            frmMain main = app.Main();
+            List<string> silent = app.Ui(() =>
+            {
+                List<string> failed = new List<string>();
+                foreach (RibbonPage page in main.Ribbon.Pages.Where(p => p.Visible))
+                    foreach (RibbonPageGroup group in page.Groups.Where(g => g.Visible))
+                        foreach (BarButtonItem button in group.ItemLinks.OfType<BarButtonItem>())
+                        {
+                            if (!button.Enabled || button.Visibility == BarItemVisibility.Never || button.Name == "btnOrder") continue;
+                            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+                            button.PerformClick();
+                            List<Form> opened = Application.OpenForms.Cast<Form>().Except(before).ToList();
+                            if (opened.Count == 0) failed.Add(button.Caption);
+                            foreach (Form f in opened) f.Close();
+                        }
+                return failed;
+            });
+            Assert.Empty(silent);
+        }
+
+        [Fact]
+        public void ClosingTheMainWindowLogsOut()
+        {
+            frmMain main = app.Main();
+            DataTable log = app.Server.Store.Data.Tables["LOGIN_LOG"];
+            int before = log.Rows.Count;
+            app.Ui(() => main.Close());
+            Assert.True(app.WaitFor(() => log.Rows.Count > before));
+            Assert.Equal("O", log.Rows[log.Rows.Count - 1]["IO_GBN"]);
             app.Reset();
         }
     }

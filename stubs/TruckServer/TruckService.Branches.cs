@@ -92,11 +92,11 @@ namespace TruckServer
             });
         }
 
-        /// <summary>SMS recipients: members by car number, line, id.</summary>
+        /// <summary>SMS recipients: members (drivers, not customers) by car number, line, id.</summary>
         public DataTable GetMsgCarPoolList(string in_job_gbn, int in_mcode, int in_cccode, string in_mgm_type, string in_cms_gbn, string in_car_no, string in_car_loc, string in_line_name, string in_trs_no, ref string out_ok)
         {
             return Q(ref out_ok, () => Members("MSG_CARPOOL", Rows(CarPool).Where(r => I(r["MCODE"]) == in_mcode && (in_cccode == 0 || I(r["CCCODE"]) == in_cccode) && S(r["USE_GBN"]) != "N"
-                && S(r["TRS_NO"]) != "000" && Like(r["MGM_TYPE"], in_mgm_type) && Has(r["CAR_NO"], in_car_no) && Has(r["CAR_LOC"], in_car_loc) && Like(r["LINE_NAME"], in_line_name) && Has(r["TRS_NO"], in_trs_no))));
+                && S(r["TRS_NO"]) != "000" && S(r["MGM_TYPE"]) != "3" && Like(r["MGM_TYPE"], in_mgm_type) && Has(r["CAR_NO"], in_car_no) && Has(r["CAR_LOC"], in_car_loc) && Like(r["LINE_NAME"], in_line_name) && Has(r["TRS_NO"], in_trs_no))));
         }
 
         public DataTable GetMsgCarPoolList2(string in_job_gbn, int in_mcode, int in_cccode, string in_mgm_type, string in_car_no, string in_line_name, string in_trs_no, string in_car_type, string in_car_weight, ref string out_ok)

@@ -17,7 +17,7 @@ namespace TruckServer
             AddRow(TransTable, Db.Next(TransTable, "TRAN_SEQNO"), mcode, cccode, Today(), DateTime.Now.ToString("HHmmss"), io, amt, cc == null ? "0" : S(cc["REMAIN_AMT"]), memo, carCode, orderSeq, ucode);
         }
 
-        /// <summary>Pays a driver out of the branch's saved money (io "O"): the order's driver gets in_amt on his balance.</summary>
+        /// <summary>Pays a driver out of the branch's saved money (io "O"): the order's driver gets in_amt on his balance and the order counts as paid.</summary>
         public string InsertCallcenterCharge(string in_job_gbn, int in_mcode, string in_cccode, int in_ucode, int in_tran_mcode, string in_tran_cccode, int in_car_code, string in_io_gbn, int in_amt, string in_memo, int in_order_seq, ref string out_ok)
         {
             return X(ref out_ok, () =>
@@ -32,6 +32,8 @@ namespace TruckServer
                 if (car != null) Set(car, "REMAIN_AMT", I(car["REMAIN_AMT"]) - sign * in_amt);
                 Set(cc, "REMAIN_AMT", I(cc["REMAIN_AMT"]) + sign * in_amt);
                 Trans(in_mcode, in_cccode, in_io_gbn, in_amt, in_memo, carCode, in_order_seq, in_ucode);
+                if (in_order_seq > 0)
+                    History(in_order_seq, "이체", Set(Order(in_order_seq), "SEND_AMT_GBN", "Y", "CAR_FEE_CHARGE_YN", "Y", "CAR_FEE_CHARGE_DATE", Today()), UserName);
                 return "OK";
             });
         }
@@ -81,9 +83,9 @@ namespace TruckServer
             });
         }
 
-        private DataTable FeeTax { get { return Db.T("FEE_TAX", "MCODE", "CCCODE", "CAR_CODE", "TAX_NO", "FEE_YM", "ISSYMD", "SUPAMT", "VATAMT", "AMT", "MEMO", "ETAX_YN", "PRT_YN", "STATUS_REM", "ETAX_SEQ", "STATUS"); } }
+        private DataTable FeeTax { get { return Db.T("FEE_TAX", "MCODE", "CCCODE", "CAR_CODE", "TAX_NO", "FEE_YM", "ISSYMD", "SUPAMT", "VATAMT", "AMT", "MEMO", "ETAX_YN", "PRT_YN", "STATUS_REM", "ETAX_SEQ", "STATUS", "CAN_REASON"); } }
 
-        /// <summary>Monthly-fee tax bills with the member's business data.</summary>
+        /// <summary>Monthly-fee tax bills with the member's business data (on the bill BUSS_TYPE is 업태, BUSS_ITEM 종목; the member keeps them the other way round).</summary>
         private DataTable FeeView(string name, IEnumerable<DataRow> rows)
         {
             string[] cols = { "TRS_NO", "CAR_NO", "DRIVER_NAME", "CAR_OWNER", "COMP_NAME", "BUSS_REG_NO", "BUSS_TYPE", "BUSS_ITEM", "BUSS_ADDR", "EMAIL", "MOBILE" };
@@ -92,6 +94,7 @@ namespace TruckServer
             {
                 DataRow m = Rows(CarPool).FirstOrDefault(x => S(x["CAR_CODE"]) == S(r["CAR_CODE"]));
                 if (m != null) foreach (string c in cols) if (m.Table.Columns.Contains(c)) r[c] = m[c];
+                if (m != null) { r["BUSS_TYPE"] = m["BUSS_ITEM"]; r["BUSS_ITEM"] = m["BUSS_TYPE"]; }
             }
             return t;
         }
@@ -123,41 +126,41 @@ namespace TruckServer
             return Q(ref out_ok, () => FeeView("FEE_TAX_DETAIL", new[] { Fee(in_car_code, in_tax_no) }));
         }
 
-        /// <summary>Job "2": saves the bill's date, amounts and memo (not once it is issued).</summary>
+        /// <summary>Job "2": saves the bill's date, amounts and memo (not while it is issued, PRT_YN "Y").</summary>
         public string SetCarMonthFeeTaxMast(string in_job_gbn, string in_send_type, int in_mcode, string in_cccode, int in_car_code, string in_tax_date, string in_tax_gbn, string in_sale_gbn,
                                             int in_sup_amt, int in_vat, int in_amt, string in_memo, string in_tax_no, int in_taxbill_seq, int in_ucode, ref string out_ok)
         {
             return X(ref out_ok, () =>
             {
                 DataRow r = Fee(in_car_code, in_tax_no);
-                if (S(r["ETAX_YN"]) == "Y") throw new Fail("전자발행된 세금계산서는 수정할 수 없습니다.");
+                if (S(r["PRT_YN"]) == "Y") throw new Fail("전자발행된 세금계산서는 수정할 수 없습니다.");
                 if (in_sup_amt + in_vat != in_amt) throw new Fail("공급가액과 세액의 합이 합계금액과 다릅니다.");
                 Set(r, "ISSYMD", in_tax_date, "SUPAMT", in_sup_amt, "VATAMT", in_vat, "AMT", in_amt, "MEMO", in_memo);
                 return "OK";
             });
         }
 
-        /// <summary>Job "1" issues the electronic bill (in_send_type), "2" cancels it, "3" sends it to the tax office.</summary>
+        /// <summary>Job "1" issues the electronic bill (STATUS becomes in_send_type, e.g. SND), "2" cancels it (CAN), "3" sends it to the tax office (ACK).</summary>
         public string SetCarMonthFeeTaxBill(string in_job_gbn, string in_send_type, int in_mcode, string in_cccode, int in_car_code, string in_tax_no, int in_taxbill_seq, int in_ucode, ref string out_ok)
         {
             return X(ref out_ok, () =>
             {
                 DataRow r = Fee(in_car_code, in_tax_no);
-                bool issued = S(r["ETAX_YN"]) == "Y";
+                bool issued = S(r["PRT_YN"]) == "Y";
                 switch (in_job_gbn)
                 {
                     case "1":
                         if (issued) throw new Fail("이미 전자발행된 세금계산서입니다.");
-                        Set(r, "ETAX_YN", "Y", "PRT_YN", "Y", "STATUS", "1", "STATUS_REM", "전자발행(" + in_send_type + ")", "ETAX_SEQ", Rows(FeeTax).Max(x => I(x["ETAX_SEQ"])) + 1);
+                        Set(r, "PRT_YN", "Y", "STATUS", in_send_type, "STATUS_REM", "전자발행(" + in_send_type + ")", "CAN_REASON", "", "ETAX_SEQ", Rows(FeeTax).Max(x => I(x["ETAX_SEQ"])) + 1);
                         break;
                     case "2":
                         if (!issued) throw new Fail("발행되지 않은 세금계산서입니다.");
-                        if (S(r["STATUS"]) == "2") throw new Fail("국세청에 전송된 세금계산서는 취소할 수 없습니다.");
-                        Set(r, "ETAX_YN", "N", "PRT_YN", "N", "STATUS", "9", "STATUS_REM", "발행취소");
+                        if (S(r["STATUS"]) == "ACK") throw new Fail("국세청에 전송된 세금계산서는 취소할 수 없습니다.");
+                        Set(r, "PRT_YN", "N", "STATUS", "CAN", "STATUS_REM", "발행취소");
                         break;
                     default:
                         if (!issued) throw new Fail("발행되지 않은 세금계산서입니다.");
-                        Set(r, "STATUS", "2", "STATUS_REM", "국세청 전송완료");
+                        Set(r, "STATUS", "ACK", "STATUS_REM", "국세청 전송완료");
                         break;
                 }
                 return "OK";
@@ -200,7 +203,7 @@ namespace TruckServer
                 DataTable t = NewTable("CUST_INFO", "CUST_CODE", "RECV_REG_NO", "RECV_CCNAME", "RECV_OWNER", "RECV_ADDR", "RECV_TYPE", "RECV_BUSSITEM", "RECV_EMAIL", "RECV_MOBILE",
                                        "SEND_REG_NO", "SEND_CCNAME", "SEND_OWNER", "SEND_ADDR", "SEND_TYPE", "SEND_BUSSITEM", "VACC_NUMBER", "SUPPLY_VALUE", "SUR_TAX");
                 AddRow(t, in_car_code, c["BUSS_REG_NO"], S(c["COMP_NAME"]).Length > 0 ? c["COMP_NAME"] : c["DRIVER_NAME"], c["CAR_OWNER"], c["BUSS_ADDR"], c["BUSS_TYPE"], c["BUSS_ITEM"], c["EMAIL"], c["MOBILE"],
-                       cc["REG_NO"], cc["CCNAME"], cc["OWNER"], cc["ADDR"], cc["BUSS_TYPE"], cc["BUSS_ITEM"], c["VACC_ACCOUNT"], sum, sum / 10);
+                       cc["REG_NO"], cc["CCNAME"], cc["OWNER"], cc["ADDR"], cc["BUSS_ITEM"], cc["BUSS_TYPE"], c["VACC_ACCOUNT"], sum, sum / 10);
                 return t;
             });
         }

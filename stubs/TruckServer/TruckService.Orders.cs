@@ -128,10 +128,10 @@ namespace TruckServer
             });
         }
 
-        /// <summary>Regions to start from (the order view's area list).</summary>
+        /// <summary>Regions to start from (the order view's area list, filtered by SSTART).</summary>
         public DataTable GetOrderStartList(string in_job_gbn, string in_group_id, int in_mcode, ref string out_ok)
         {
-            return Q(ref out_ok, () => { DataTable reg = Db.T("REGION"); DataTable t = Result("START_AREA", reg, Rows(reg), "NAME"); foreach (DataRow r in t.Rows) r["NAME"] = S(r["SIDO_NAME"]) + " " + S(r["GUNGU"]) + " " + S(r["DONG"]); return t; });
+            return Q(ref out_ok, () => { DataTable reg = Db.T("REGION"); DataTable t = Result("START_AREA", reg, Rows(reg), "NAME", "SSTART"); foreach (DataRow r in t.Rows) r["NAME"] = r["SSTART"] = S(r["SIDO_NAME"]) + " " + S(r["GUNGU"]) + " " + S(r["DONG"]); return t; });
         }
 
         /// <summary>A new order; returns its ORDER_SEQ.</summary>

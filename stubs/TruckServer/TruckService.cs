@@ -27,6 +27,7 @@ namespace TruckServer
                 lock (Db) t = f();
                 if (string.IsNullOrEmpty(t.TableName)) t.TableName = "RESULT";
                 if (t.Columns.Count == 0) t.Columns.Add("RESULT", typeof(string));
+                t.AcceptChanges();
                 out_ok = "OK";
                 return t;
             }

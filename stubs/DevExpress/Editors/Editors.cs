@@ -148,6 +148,8 @@ namespace DevExpress.XtraEditors
         readonly BaseEdit owner;
         public InnerTextBox(BaseEdit owner) { this.owner = owner; }
         protected override bool IsInputKey(Keys keyData) { return owner.IsEditorInputKey(keyData) || base.IsInputKey(keyData); }
+        // Mono takes a click on this box soon after one at the same spot of another box for a double click, which does not focus: focus here.
+        protected override void OnMouseDown(MouseEventArgs e) { if (!Focused && CanFocus) Focus(); base.OnMouseDown(e); }
     }
 
     /// <summary>Text editor: an inner TextBox showing the display text, and the edit text while focused.</summary>
@@ -508,7 +510,7 @@ namespace DevExpress.XtraEditors
         {
             object v = EditValue;
             if (!(v is decimal)) return base.GetEditingText();
-            string mask = Properties.Mask.EditMask;
+            string mask = Properties.Mask.GetFormatString();
             return string.IsNullOrEmpty(mask) || mask.StartsWith("n") || mask.Contains(",") ? ((decimal)v).ToString(Properties.IsFloatValue ? "0.############" : "0", CultureInfo.CurrentCulture) : ((decimal)v).ToString(mask, CultureInfo.CurrentCulture);
         }
         public override void PerformClick(EditorButton button)

@@ -45,9 +45,10 @@ namespace DevExpress.XtraEditors.Mask
             return true;
         }
 
-        /// <summary>The .NET format string the mask stands for, where it stands for one (Numeric/DateTime).</summary>
+        /// <summary>The .NET format string the mask stands for, where it stands for one (Numeric/DateTime); a numeric "d"/"dN" (whole digits) as "0…".</summary>
         public string GetFormatString()
         {
+            if (MaskType == MaskType.Numeric && Regex.IsMatch(EditMask ?? "", "^[dD][0-9]*$")) return new string('0', Math.Max(1, EditMask.Length > 1 ? int.Parse(EditMask.Substring(1)) : 1));
             if (MaskType == MaskType.Numeric || MaskType == MaskType.DateTime || MaskType == MaskType.DateTimeAdvancingCaret) return EditMask;
             return "";
         }
@@ -357,8 +358,8 @@ namespace DevExpress.XtraEditors.Repository
         }
         public override string GetDisplayText(object editValue)
         {
-            if (DisplayFormat.IsEmpty && editValue != null && !(editValue is DBNull) && Mask.EditMask != "")
-                return new FormatInfo { FormatType = FormatType.Numeric, FormatString = Mask.EditMask }.GetDisplayText(editValue);
+            if (DisplayFormat.IsEmpty && editValue != null && !(editValue is DBNull) && Mask.GetFormatString() != "")
+                return new FormatInfo { FormatType = FormatType.Numeric, FormatString = Mask.GetFormatString() }.GetDisplayText(editValue);
             return base.GetDisplayText(editValue);
         }
     }
@@ -389,7 +390,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        ScrollBars scrollBars;
+        ScrollBars scrollBars = ScrollBars.Vertical;
         public ScrollBars ScrollBars { get { return scrollBars; } set { scrollBars = value; OnPropertiesChanged(); } }
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;

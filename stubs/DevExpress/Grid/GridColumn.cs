@@ -1,4 +1,5 @@
 // Stands in for DevExpress.XtraGrid.Columns (grid columns, their options and sort info) on plain WinForms.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -54,6 +55,8 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The text this column shows for a value: the column editor's text unless the column has its own format.</summary>
         public string GetDisplayText(object value)
         {
+            // a lookup value that is not in the lookup's list shows no text in a cell
+            if (ColumnEdit is RepositoryItemLookUpEditBase lookup && value != null && !(value is DBNull) && lookup.GetIndexByKeyValue(value) < 0) return "";
             if (ColumnEdit != null && DisplayFormat.IsEmpty) return ColumnEdit.GetDisplayText(value);
             return DisplayFormat.GetDisplayText(value);
         }

@@ -8,6 +8,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
@@ -268,7 +270,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 foreach (var c in Columns) c.Shown = null;
                 foreach (var c in VisibleColumns)
                 {
-                    var dc = new DataGridViewTextBoxColumn
+                    var dc = new DataGridViewColumn(CellButton(c) != null ? (DataGridViewCell)new DataGridViewButtonCell() : new DataGridViewTextBoxCell())
                     {
                         Name = c.FieldName, HeaderText = c.Caption, Width = Math.Max(c.Width, 5), FillWeight = Math.Max(c.Width, 5), Tag = c,
                         MinimumWidth = Math.Max(c.MinWidth, 5),
@@ -284,6 +286,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             finally { syncing = false; }
             SyncRows();
+        }
+
+        /// <summary>The button that a button editor without a text box shows in the column's cells (null: the cells show text).</summary>
+        static EditorButton CellButton(GridColumn c)
+        {
+            var be = c.ColumnEdit as RepositoryItemButtonEdit;
+            return be != null && be.TextEditStyle != TextEditStyles.Standard && be.Buttons.Count > 0 ? be.Buttons[0] : null;
         }
 
         static DataGridViewContentAlignment Align(TextOptions o)
@@ -586,12 +595,39 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (Dgv != g) return;
                 var c = ColumnAt(e.ColumnIndex);
                 // Editability is checked here, when an edit starts, so that options changed at run time count.
-                if (c == null || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly) { e.Cancel = true; return; }
+                if (!CanEdit(c)) { e.Cancel = true; return; }
                 var ce = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, ce);
                 e.Cancel = ce.Cancel;
+                editorStarting = !e.Cancel;
+            };
+            // The column's repository item gets the in-cell editor's events: a click in the cell, keys and text changes while editing.
+            g.CellClick += (s, e) =>
+            {
+                var c = Dgv == g && e.RowIndex >= 0 ? ColumnAt(e.ColumnIndex) : null;
+                if (c != null && c.ColumnEdit != null && CanEdit(c)) c.ColumnEdit.RaiseClick(g.EditingControl ?? (object)this, e);
+            };
+            g.EditingControlShowing += (s, e) =>
+            {
+                editorStarting = false;
+                if (hookedEditor == e.Control) return;
+                hookedEditor = e.Control;
+                Control editor = e.Control;
+                editor.KeyDown += (s2, e2) => EditingColumnEdit(g)?.RaiseKeyDown(editor, e2);
+                editor.TextChanged += (s2, e2) => { if (!editorStarting) EditingColumnEdit(g)?.RaiseEditValueChanged(editor, e2); };
             };
             g.ColumnHeaderMouseClick += (s, e) => { if (Dgv == g && e.Button == MouseButtons.Left) SortBy(e.ColumnIndex); };
+        }
+
+        Control hookedEditor;
+        bool editorStarting;
+
+        bool CanEdit(GridColumn c) { return c != null && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; }
+
+        /// <summary>The repository item of the column whose cell is being edited (null: none).</summary>
+        RepositoryItem EditingColumnEdit(DataGridView g)
+        {
+            return Dgv == g && g.IsCurrentCellInEditMode ? ColumnAt(g.CurrentCell.ColumnIndex)?.ColumnEdit : null;
         }
 
         GridColumn ColumnAt(int index)
@@ -605,7 +641,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = ColumnAt(e.ColumnIndex);
             if (c == null || e.RowIndex < 0) return;
             object v = GetRowCellValue(e.RowIndex, c);
-            e.Value = c.GetDisplayText(v);
+            e.Value = CellButton(c)?.GetText() ?? c.GetDisplayText(v);
             e.FormattingApplied = true;
             if (RowStyle == null && RowCellStyle == null) return;
             var app = new AppearanceObject();
