@@ -62,16 +62,35 @@ namespace JaldeTor.Tests
             ready.WaitOne();
         }
 
+        /// <summary>Answers for the next message boxes (a box not answered here gets its first button: Yes, OK …).</summary>
+        public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        private readonly List<KeyValuePair<Type, Action<Form>>> mOnShown = new List<KeyValuePair<Type, Action<Form>>>();
+
+        /// <summary>Runs act (on the UI thread) once a form of type T is open, e.g. to fill in and close a modal dialog.</summary>
+        public void OnShown<T>(Action<T> act) where T : Form
+        {
+            lock (mOnShown) mOnShown.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+        }
+
         private void AnswerMessageBoxes()
         {
             List<Form> open = new List<Form>();
             foreach (Form f in Application.OpenForms) open.Add(f);
             foreach (Form f in open)
             {
+                KeyValuePair<Type, Action<Form>> handler;
+                lock (mOnShown) handler = mOnShown.Find(h => h.Key.IsInstanceOfType(f) && f.Visible);
+                if (handler.Value != null)
+                {
+                    lock (mOnShown) mOnShown.Remove(handler);
+                    handler.Value(f);
+                    continue;
+                }
                 if (f.GetType().Name != "MessageBoxForm") continue;
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                lock (Messages) Messages.Add(f.Text + ": " + (text != null ? text.GetValue(f) : ""));
-                f.DialogResult = DialogResult.OK;
+                BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
+                lock (Messages) Messages.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", field).GetValue(f));
+                Button[] buttons = (Button[])f.GetType().GetField("buttons", field).GetValue(f);
+                f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : buttons[0].DialogResult;
                 f.Close();
             }
         }
