@@ -139,6 +139,26 @@ namespace JaldeTor.Tests
         }
 
         [Fact]
+        public void EveryCallBarTileHandsItsClickToTheMainWindow()
+        {
+            frmMain main = app.Main();
+            app.Ui(() =>
+            {
+                Control entry = AppFixture.Get<Control>(main, "panBottomTRSInfo");
+                entry.Visible = true;
+                foreach (int n in new[] { 1, 12, 20 })
+                {
+                    UtilsClass.ucrCallBarItem tile = AppFixture.Get<UtilsClass.ucrCallBarItem>(main, "ucrCallBarItem" + n);
+                    tile.trs_no = "1001";
+                    AppFixture.Get<TextEdit>(main, "txtCustId").EditValue = "";
+                    AppFixture.Call(tile, "labTrsNo_Click", null, System.EventArgs.Empty);
+                    Assert.Equal("1001", AppFixture.Get<TextEdit>(main, "txtCustId").Text);
+                }
+                entry.Visible = false;
+            });
+        }
+
+        [Fact]
         public void ClosingTheMainWindowLogsOut()
         {
             frmMain main = app.Main();

@@ -20,6 +20,7 @@ namespace JaldeTor
 			this.ucrCallBarItem14.seqno = "";
 			this.ucrCallBarItem14.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem14.TabIndex = 11;
+			this.ucrCallBarItem14.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem14.tel_no = "";
 			this.ucrCallBarItem14.trs_no = "";
 			this.ucrCallBarItem14.trs_type = "";
@@ -44,6 +45,7 @@ namespace JaldeTor
 			this.ucrCallBarItem13.seqno = "";
 			this.ucrCallBarItem13.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem13.TabIndex = 9;
+			this.ucrCallBarItem13.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem13.tel_no = "";
 			this.ucrCallBarItem13.trs_no = "";
 			this.ucrCallBarItem13.trs_type = "";
@@ -68,6 +70,7 @@ namespace JaldeTor
 			this.ucrCallBarItem12.seqno = "";
 			this.ucrCallBarItem12.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem12.TabIndex = 8;
+			this.ucrCallBarItem12.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem12.tel_no = "";
 			this.ucrCallBarItem12.trs_no = "";
 			this.ucrCallBarItem12.trs_type = "";
@@ -92,6 +95,7 @@ namespace JaldeTor
 			this.ucrCallBarItem11.seqno = "";
 			this.ucrCallBarItem11.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem11.TabIndex = 7;
+			this.ucrCallBarItem11.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem11.tel_no = "";
 			this.ucrCallBarItem11.trs_no = "";
 			this.ucrCallBarItem11.trs_type = "";
@@ -116,6 +120,7 @@ namespace JaldeTor
 			this.ucrCallBarItem10.seqno = "";
 			this.ucrCallBarItem10.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem10.TabIndex = 6;
+			this.ucrCallBarItem10.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem10.tel_no = "";
 			this.ucrCallBarItem10.trs_no = "";
 			this.ucrCallBarItem10.trs_type = "";
@@ -140,6 +145,7 @@ namespace JaldeTor
 			this.ucrCallBarItem9.seqno = "";
 			this.ucrCallBarItem9.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem9.TabIndex = 5;
+			this.ucrCallBarItem9.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem9.tel_no = "";
 			this.ucrCallBarItem9.trs_no = "";
 			this.ucrCallBarItem9.trs_type = "";
@@ -164,6 +170,7 @@ namespace JaldeTor
 			this.ucrCallBarItem8.seqno = "";
 			this.ucrCallBarItem8.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem8.TabIndex = 4;
+			this.ucrCallBarItem8.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem8.tel_no = "";
 			this.ucrCallBarItem8.trs_no = "";
 			this.ucrCallBarItem8.trs_type = "";
@@ -188,6 +195,7 @@ namespace JaldeTor
 			this.ucrCallBarItem7.seqno = "";
 			this.ucrCallBarItem7.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem7.TabIndex = 3;
+			this.ucrCallBarItem7.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem7.tel_no = "";
 			this.ucrCallBarItem7.trs_no = "";
 			this.ucrCallBarItem7.trs_type = "";
@@ -212,6 +220,7 @@ namespace JaldeTor
 			this.ucrCallBarItem6.seqno = "";
 			this.ucrCallBarItem6.Size = new System.Drawing.Size(84, 75);
 			this.ucrCallBarItem6.TabIndex = 2;
+			this.ucrCallBarItem6.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
 			this.ucrCallBarItem6.tel_no = "";
 			this.ucrCallBarItem6.trs_no = "";
 			this.ucrCallBarItem6.trs_type = "";

@@ -691,6 +691,7 @@ namespace JaldeTor
             this.ucrCallBarItem20.seqno = "";
             this.ucrCallBarItem20.Size = new System.Drawing.Size(84, 75);
             this.ucrCallBarItem20.TabIndex = 17;
+            this.ucrCallBarItem20.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
             this.ucrCallBarItem20.tel_no = "";
             this.ucrCallBarItem20.trs_no = "";
             this.ucrCallBarItem20.trs_type = "";
@@ -715,6 +716,7 @@ namespace JaldeTor
             this.ucrCallBarItem19.seqno = "";
             this.ucrCallBarItem19.Size = new System.Drawing.Size(84, 75);
             this.ucrCallBarItem19.TabIndex = 16;
+            this.ucrCallBarItem19.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
             this.ucrCallBarItem19.tel_no = "";
             this.ucrCallBarItem19.trs_no = "";
             this.ucrCallBarItem19.trs_type = "";
@@ -739,6 +741,7 @@ namespace JaldeTor
             this.ucrCallBarItem18.seqno = "";
             this.ucrCallBarItem18.Size = new System.Drawing.Size(84, 75);
             this.ucrCallBarItem18.TabIndex = 15;
+            this.ucrCallBarItem18.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
             this.ucrCallBarItem18.tel_no = "";
             this.ucrCallBarItem18.trs_no = "";
             this.ucrCallBarItem18.trs_type = "";
@@ -763,6 +766,7 @@ namespace JaldeTor
             this.ucrCallBarItem17.seqno = "";
             this.ucrCallBarItem17.Size = new System.Drawing.Size(84, 75);
             this.ucrCallBarItem17.TabIndex = 14;
+            this.ucrCallBarItem17.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
             this.ucrCallBarItem17.tel_no = "";
             this.ucrCallBarItem17.trs_no = "";
             this.ucrCallBarItem17.trs_type = "";
@@ -787,6 +791,7 @@ namespace JaldeTor
             this.ucrCallBarItem16.seqno = "";
             this.ucrCallBarItem16.Size = new System.Drawing.Size(84, 75);
             this.ucrCallBarItem16.TabIndex = 13;
+            this.ucrCallBarItem16.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
             this.ucrCallBarItem16.tel_no = "";
             this.ucrCallBarItem16.trs_no = "";
             this.ucrCallBarItem16.trs_type = "";
@@ -811,6 +816,7 @@ namespace JaldeTor
             this.ucrCallBarItem15.seqno = "";
             this.ucrCallBarItem15.Size = new System.Drawing.Size(84, 75);
             this.ucrCallBarItem15.TabIndex = 12;
+            this.ucrCallBarItem15.Item_Click += new UtilsClass.ucrCallBarItem.ItemClick(this.ucrCallBarItem_Item_Click);
             this.ucrCallBarItem15.tel_no = "";
             this.ucrCallBarItem15.trs_no = "";
             this.ucrCallBarItem15.trs_type = "";

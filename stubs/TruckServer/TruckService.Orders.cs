@@ -233,6 +233,23 @@ namespace TruckServer
             return ok == "OK" ? s : ok;
         }
 
+        /// <summary>The centre sets an order's status: "40" cancels the order (its car stays), "10" cancels the allocation (car 0/""/0 takes the car off); refused when the status is no longer in_old_status.</summary>
+        public string UpdateDOrderStatusUpdate(string in_job_gbn, string in_cccode, int in_order_seq, string in_status, int in_car_mcode, string in_car_cccode, int in_car_code, int in_mod_ucode, string in_mod_name, string in_old_status)
+        {
+            string ok = null;
+            string s = X(ref ok, () =>
+            {
+                DataRow r = Order(in_order_seq);
+                if (S(r["STATUS"]) != in_old_status) throw new Fail("주문 상태가 변경되었습니다. 다시 조회하세요.");
+                List<string[]> c = Set(r, "STATUS", in_status, "MOD_NAME", in_mod_name, "MOD_DATE", Today());
+                if (in_car_code == 0)
+                    c.AddRange(Set(r, "CAR_MCODE", "", "CAR_CCCODE", "", "CAR_CODE", "", "CAR_NO", "", "DRIVER", "", "DRIVER_MOBILE", "", "CAR_TRS_NO", "", "ALLOC_DATE", ""));
+                History(in_order_seq, in_status == "40" ? "오더취소" : "배차취소", c, in_mod_name);
+                return "OK";
+            });
+            return ok == "OK" ? s : ok;
+        }
+
         /// <summary>OK when the order still has the status the screen read.</summary>
         public string GetDOrderStatusCheck(string in_job_gbn, int in_order_seq, string in_ori_status, int in_car_code, ref string out_ok)
         {
