@@ -56,11 +56,15 @@ namespace JaldeTor.Tests
 
         private void Close(Form form) { app.Ui(() => form.Close()); }
 
+        /// <summary>Clicks after the harness's timer tick that found the dialog (Mono does not tick a timer again inside its own tick, so a message box the click shows would wait).</summary>
+        internal static void Later(Form d, Action click) { d.BeginInvoke(click); }
+
         [Fact]
         public void ABranchIsFoundEditedAndSaved()
         {
             DataRow branch = NewBranch("0091", "편집시험지사");
             frmManagementBranch form = OpenBranch("편집시험", "0091");
+            app.Answers.Enqueue(DialogResult.Yes);
             app.Ui(() =>
             {
                 Assert.Equal("이순신", AppFixture.Get<TextEdit>(form, "txtCEO").Text);
@@ -109,10 +113,11 @@ namespace JaldeTor.Tests
             branch["REMAIN_AMT"] = "1000";
             branch["REMAIN_SMS"] = "5";
             frmManagementBranch form = OpenBranch("충전시험", "0093");
+            app.Answers.Enqueue(DialogResult.Yes);
             app.OnShown<dlgSMSCharge>(d =>
             {
                 AppFixture.Get<SpinEdit>(d, "speSMSAmount").EditValue = 20;
-                AppFixture.Call(d, "btnSave_Click", null, EventArgs.Empty);
+                Later(d, () => AppFixture.Call(d, "btnSave_Click", null, EventArgs.Empty));
             });
             app.Ui(() => AppFixture.Call(form, "btnSMSTransfer_Click", null, EventArgs.Empty));
             Assert.Equal("확인: 충전되었습니다.", app.LastMessage());

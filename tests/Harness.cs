@@ -72,6 +72,9 @@ namespace JaldeTor.Tests
             lock (mOnShown) mOnShown.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
         }
 
+        // The first button of each MessageBoxButtons value: OK, OKCancel, AbortRetryIgnore, YesNoCancel, YesNo, RetryCancel.
+        private static readonly DialogResult[] FirstButton = { DialogResult.OK, DialogResult.OK, DialogResult.Abort, DialogResult.Yes, DialogResult.Yes, DialogResult.Retry };
+
         private void AnswerMessageBoxes()
         {
             List<Form> open = new List<Form>();
@@ -83,14 +86,16 @@ namespace JaldeTor.Tests
                 if (handler.Value != null)
                 {
                     lock (mOnShown) mOnShown.Remove(handler);
+                    // Runs inside the tick, and Mono fires no tick while one runs: a handler whose click shows a message
+                    // box posts that click (BeginInvoke), so the box is answered by a later tick.
                     handler.Value(f);
                     continue;
                 }
                 if (f.GetType().Name != "MessageBoxForm") continue;
                 BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
                 lock (Messages) Messages.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", field).GetValue(f));
-                Button[] buttons = (Button[])f.GetType().GetField("buttons", field).GetValue(f);
-                f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : buttons[0].DialogResult;
+                MessageBoxButtons buttons = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", field).GetValue(f);
+                f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : FirstButton[(int)buttons];
                 f.Close();
             }
         }

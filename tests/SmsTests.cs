@@ -44,6 +44,7 @@ namespace JaldeTor.Tests
         private List<string> Send(dlgSMSMessageSend dlg, string message)
         {
             int before = RemainingSms();
+            app.Answers.Enqueue(DialogResult.Yes);
             app.Ui(() =>
             {
                 AppFixture.Get<MemoEdit>(dlg, "memSMS").Text = message;
@@ -86,7 +87,7 @@ namespace JaldeTor.Tests
                 AppFixture.Get<ComboBox>(open, "fileNameComboBox").Text = file;
                 AppFixture.Call(open, "OnClickOpenSaveButton", null, EventArgs.Empty);
             });
-            Assert.True(click.Wait(30000));
+            Assert.True(app.WaitFor(() => click.IsCompleted));
             File.Delete(file);
             Assert.Equal(new[] { "01012340011", "01012340012", "01012340013" }, Send(dlg, "파일 번호 시험"));
         }

@@ -46,7 +46,7 @@ namespace DevExpress.XtraGrid
             Grid.KeyUp += (s, e) => OnKeyUp(e);
             Grid.KeyPress += (s, e) => { View?.RaiseKeyPress(e); if (!e.Handled) OnKeyPress(e); };
             Grid.Click += (s, e) => { View?.RaiseClick(e); OnClick(e); };
-            Grid.DoubleClick += (s, e) => { View?.RaiseDoubleClick(e); OnDoubleClick(e); };
+            ((GridDataView)Grid).DoubleClicked = e => { View?.RaiseDoubleClick(e); if (!IsDisposed) OnDoubleClick(e); };
             Grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(Moved(e));
             Grid.MouseDown += (s, e) => OnMouseDown(Moved(e));
             Grid.MouseUp += (s, e) => OnMouseUp(Moved(e));
@@ -100,6 +100,18 @@ namespace DevExpress.XtraGrid
     /// <summary>The inner table: Enter closes the cell editor and stays on the row (it does not move down).</summary>
     class GridDataView : DataGridView
     {
+        /// <summary>Raised after the table's own double-click work; a handler may close the form, and then the table does no more.</summary>
+        internal Action<EventArgs> DoubleClicked;
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            if (!IsDisposed) DoubleClicked?.Invoke(e);
+        }
+
+        protected override void OnMouseDoubleClick(MouseEventArgs e) { if (!IsDisposed) base.OnMouseDoubleClick(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { if (!IsDisposed) base.OnMouseUp(e); }
+
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (e.KeyCode != Keys.Enter) return base.ProcessDataGridViewKey(e);

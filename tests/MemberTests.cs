@@ -1,0 +1,304 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Customer;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Member;
+using Xunit;
+
+namespace JaldeTor.Tests
+{
+    // 009_Member: the car (member) list, its detail, memo, address, lines and map position dialogs.
+    [Collection("App")]
+    public class MemberTests
+    {
+        private readonly AppFixture app;
+
+        public MemberTests(AppFixture app) { this.app = app; }
+
+        private DataTable CarPool { get { return app.Server.Store.Data.Tables["CARPOOL"]; } }
+
+        private DataRow[] ServerRows(string filter) { lock (app.Server.Store) return CarPool.Select(filter); }
+
+        /// <summary>A member of the test's own on the server; returns its CAR_CODE.</summary>
+        internal static int ServerMember(AppFixture app, string trsNo, string name, string mgmType, params string[] colValues)
+        {
+            lock (app.Server.Store)
+            {
+                DataTable t = app.Server.Store.Data.Tables["CARPOOL"];
+                int code = app.Server.Store.Next(t, "CAR_CODE");
+                DataRow r = app.Server.Store.Add(t);
+                r["CAR_CODE"] = code.ToString(); r["MCODE"] = "1"; r["CCCODE"] = "0001"; r["TRS_NO"] = trsNo; r["DRIVER_NAME"] = name;
+                r["MGM_TYPE"] = mgmType; r["USE_GBN"] = "Y"; r["CAR_TYPE"] = "01"; r["CAR_WEIGHT"] = "5톤"; r["VAT_TYPE"] = "1"; r["ISRT_DATE"] = "20240101";
+                for (int i = 0; i < colValues.Length; i += 2) r[colValues[i]] = colValues[i + 1];
+                t.AcceptChanges();
+                return code;
+            }
+        }
+
+        private frmCarMgr OpenCarMgr()
+        {
+            frmMain main = app.Main();
+            app.Ui(() => { foreach (frmCarMgr old in Application.OpenForms.OfType<frmCarMgr>().ToList()) old.Close(); });   // left open by a failed test
+            app.Ui(() => AppFixture.Get<BarButtonItem>(main, "btnMemberMgr").PerformClick());
+            Assert.True(app.WaitFor(() => Application.OpenForms.OfType<frmCarMgr>().Any(f => f.Visible)));
+            return app.Ui(() => Application.OpenForms.OfType<frmCarMgr>().First());
+        }
+
+        /// <summary>Searches the car list by id (all states) and focuses the first row.</summary>
+        private void SearchById(frmCarMgr frm, string id)
+        {
+            app.Ui(() =>
+            {
+                AppFixture.Get<TextEdit>(frm, "txtId").Text = id;
+                AppFixture.Get<LookUpEdit>(frm, "lueUse").EditValue = "%";
+                frm.btnSearch_Click(null, null);
+                GridView grid = AppFixture.Get<GridView>(frm, "grdMemberList");
+                Assert.Equal(1, grid.RowCount);
+                grid.FocusedRowHandle = 0;
+            });
+        }
+
+        /// <summary>Opens a form of type T that open() shows modally; returns it once visible (open() is posted, so the test goes on).</summary>
+        private T OpenModal<T>(Control owner, Action open) where T : Form
+        {
+            T shown = null;
+            app.OnShown<T>(d => shown = d);
+            app.Ui(() => owner.BeginInvoke(open));
+            Assert.True(app.WaitFor(() => shown != null), typeof(T).Name + " opens");
+            return shown;
+        }
+
+        private dlgCarMgr OpenDetail(frmCarMgr frm, string handler)
+        {
+            int before = app.Ui(() => Application.OpenForms.OfType<dlgCarMgr>().Count());
+            app.Ui(() => AppFixture.Call(frm, handler, null, EventArgs.Empty));
+            Assert.True(app.WaitFor(() => Application.OpenForms.OfType<dlgCarMgr>().Count() == before + 1));
+            return app.Ui(() => Application.OpenForms.OfType<dlgCarMgr>().Last());
+        }
+
+        private void FillNewMember(dlgCarMgr dlg, string id, string name, string mobile)
+        {
+            AppFixture.Get<TextEdit>(dlg, "txtId").Text = id;
+            AppFixture.Get<TextEdit>(dlg, "txtName").Text = name;
+            AppFixture.Get<TextEdit>(dlg, "txtCarNo").Text = "서울99바" + id;
+            AppFixture.Get<TextEdit>(dlg, "txtPhon").Text = mobile;
+            AppFixture.Get<LookUpEdit>(dlg, "lueBank").EditValue = "04";
+            AppFixture.Get<LookUpEdit>(dlg, "lueArea").EditValue = "1";
+            AppFixture.Get<LookUpEdit>(dlg, "lueChargeGbn").EditValue = "1";
+        }
+
+        [Fact]
+        public void SearchListsTheMembersByNameAndState()
+        {
+            ServerMember(app, "9100", "휴업기사", "1", "MOBILE", "01091000000", "USE_GBN", "N");
+            frmCarMgr frm = OpenCarMgr();
+            app.Ui(() =>
+            {
+                GridView grid = AppFixture.Get<GridView>(frm, "grdMemberList");
+                AppFixture.Get<TextEdit>(frm, "txtName").Text = "박영희";
+                frm.btnSearch_Click(null, null);
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("경기34나5678", grid.GetRowCellValue(0, "CAR_NO"));
+
+                AppFixture.Get<TextEdit>(frm, "txtName").Text = "휴업기사";   // not in use: the default state filter leaves him out
+                frm.btnSearch_Click(null, null);
+                Assert.Equal(0, grid.RowCount);
+                AppFixture.Get<LookUpEdit>(frm, "lueUse").EditValue = "%";
+                frm.btnSearch_Click(null, null);
+                Assert.Equal(1, grid.RowCount);
+                frm.Close();
+            });
+        }
+
+        [Fact]
+        public void AddingAMemberStoresItOnTheServer()
+        {
+            frmCarMgr frm = OpenCarMgr();
+            dlgCarMgr dlg = OpenDetail(frm, "btnAdd_Click");
+            app.Ui(() =>
+            {
+                FillNewMember(dlg, "9101", "신규기사", "01091010001");
+                app.Answers.Enqueue(DialogResult.Yes);
+                AppFixture.Call(dlg, "btnSave_Click", null, EventArgs.Empty);
+            });
+            Assert.StartsWith("알림: 저장완료", app.LastMessage());
+            DataRow row = ServerRows("TRS_NO = '9101'").Single();
+            Assert.Equal("신규기사", row["DRIVER_NAME"]);
+            Assert.Equal("01091010001", row["MOBILE"]);
+            Assert.Equal("1", row["MGM_TYPE"]);
+            app.Ui(() =>
+            {
+                Assert.True(dlg.IsDisposed);
+                frm.Close();
+            });
+        }
+
+        [Fact]
+        public void EditingAMemberSavesTheChangedFields()
+        {
+            ServerMember(app, "9102", "수정전기사", "1", "MOBILE", "01091020002", "CAR_NO", "서울99바9102");
+            frmCarMgr frm = OpenCarMgr();
+            SearchById(frm, "9102");
+            dlgCarMgr dlg = OpenDetail(frm, "btnMemberMgr_Click");
+            app.Ui(() =>
+            {
+                Assert.Equal("수정전기사", AppFixture.Get<TextEdit>(dlg, "txtName").Text);
+                AppFixture.Get<TextEdit>(dlg, "txtName").Text = "수정후기사";
+                AppFixture.Get<TextEdit>(dlg, "txtCarLoc").Text = "수원";
+                app.Answers.Enqueue(DialogResult.Yes);
+                AppFixture.Call(dlg, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal("수정후기사", AppFixture.Get<GridView>(frm, "grdMemberList").GetRowCellValue(0, "DRIVER_NAME"));
+                frm.Close();
+            });
+            DataRow row = ServerRows("TRS_NO = '9102'").Single();
+            Assert.Equal("수정후기사", row["DRIVER_NAME"]);
+            Assert.Equal("수원", row["CAR_LOC"]);
+            Assert.Equal("01091020002", row["MOBILE"]);
+        }
+
+        [Fact]
+        public void DeletingAMemberRemovesItFromTheServerAndTheList()
+        {
+            ServerMember(app, "9103", "삭제기사", "1", "MOBILE", "01091030003");
+            frmCarMgr frm = OpenCarMgr();
+            SearchById(frm, "9103");
+            app.Ui(() =>
+            {
+                AppFixture.Call(frm, "btnDelete_Click", null, EventArgs.Empty);
+                Assert.Equal(0, AppFixture.Get<GridView>(frm, "grdMemberList").RowCount);
+                frm.Close();
+            });
+            Assert.Empty(ServerRows("TRS_NO = '9103'"));
+        }
+
+        [Fact]
+        public void SavingWithAnIdInUseIsRefusedWithTheServersMessage()
+        {
+            frmCarMgr frm = OpenCarMgr();
+            dlgCarMgr dlg = OpenDetail(frm, "btnAdd_Click");
+            int before = ServerRows("TRS_NO = '1001'").Length;
+            app.Ui(() =>
+            {
+                FillNewMember(dlg, "1001", "중복기사", "01091040004");
+                AppFixture.Call(dlg, "btnSave_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal("회원 저장 오류: 이미 등록된 회원 ID 입니다. (1001 김철수)", app.LastMessage());
+            Assert.Equal(before, ServerRows("TRS_NO = '1001'").Length);
+            app.Ui(() =>
+            {
+                Assert.False(dlg.IsDisposed);
+                dlg.Close();
+                frm.Close();
+            });
+        }
+
+        [Theory]
+        [InlineData("txtTel", "0212345678", "이미 등록된 전화번호 입니다. (1001 김철수)")]   // "04" for the phone
+        [InlineData("txtPhon", "01033334444", "이미 등록된 전화번호 입니다. (1002 박영희)")]  // "04" for the mobile
+        [InlineData("txtCid", "01055556666", "이미 등록된 CID 입니다. (1003 최민수)")]       // "06"
+        public void APhoneOrCidInUseByAnotherMemberIsRefused(string field, string value, string message)
+        {
+            frmCarMgr frm = OpenCarMgr();
+            dlgCarMgr dlg = OpenDetail(frm, "btnAdd_Click");
+            app.Ui(() =>
+            {
+                FillNewMember(dlg, "9105", "중복검사", "01091050005");
+                AppFixture.Get<TextEdit>(dlg, field).Text = value;
+                AppFixture.Call(dlg, "btnSave_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal("회원 저장 오류: " + message, app.LastMessage());
+            Assert.Empty(ServerRows("TRS_NO = '9105'"));
+            app.Ui(() => { dlg.Close(); frm.Close(); });
+        }
+
+        [Fact]
+        public void AMemoIsWrittenAndDeleted()
+        {
+            int code = ServerMember(app, "9106", "메모기사", "1", "MOBILE", "01091060006");
+            DataTable memos = app.Server.Store.Data.Tables["CAR_MEMO"];
+            Func<DataRow[]> mine = () => { lock (app.Server.Store) return memos.Select("CAR_CODE = '" + code + "'"); };
+            frmCarMgr frm = OpenCarMgr();
+            SearchById(frm, "9106");
+            app.Ui(() => AppFixture.Call(frm, "btnMemberMemo_Click", null, EventArgs.Empty));
+            Assert.True(app.WaitFor(() => Application.OpenForms.OfType<dlgMemberMemo>().Any(f => f.Visible)));
+            dlgMemberMemo memo = app.Ui(() => Application.OpenForms.OfType<dlgMemberMemo>().First());
+            app.Ui(() =>
+            {
+                Assert.Equal("차량관리", memo.Text);
+                AppFixture.Call(memo, "btnMemberMeom_Insert_Click", null, EventArgs.Empty);
+                AppFixture.Get<TextEdit>(memo, "txtMemberMemo_Detail").Text = "서류 보완 요청";
+                AppFixture.Call(memo, "btnMemberMemo_Save_Click", null, EventArgs.Empty);
+                Assert.Equal(1, AppFixture.Get<GridView>(memo, "grdMemberMemoList").RowCount);
+            });
+            DataRow saved = mine().Single();
+            Assert.Equal("서류 보완 요청", saved["MEMO"]);
+            Assert.Equal("관리자", saved["ISRT_NAME"]);
+            app.Ui(() =>
+            {
+                GridView grid = AppFixture.Get<GridView>(memo, "grdMemberMemoList");
+                grid.FocusedRowHandle = 0;
+                AppFixture.Call(memo, "grdMemberMemoList_FocusedRowChanged", grid, null);
+                app.Answers.Enqueue(DialogResult.Yes);
+                AppFixture.Call(memo, "btnMemberMemo_Delete_Click", null, EventArgs.Empty);
+                Assert.Equal(0, grid.RowCount);
+                memo.Close();
+                frm.Close();
+            });
+            Assert.Empty(mine());
+        }
+
+        [Fact]
+        public void DraggingTheMapAndConfirmingStoresTheMembersPosition()
+        {
+            ServerMember(app, "9107", "지도기사", "1", "MOBILE", "01091070007", "LON", "457331", "LAT", "135002");
+            frmCarMgr frm = OpenCarMgr();
+            SearchById(frm, "9107");
+            dlgMap map = OpenModal<dlgMap>(frm, () => AppFixture.Call(frm, "tsmiMap_Click", null, EventArgs.Empty));
+            int lon = 0, lat = 0;
+            string name = null;
+            app.Ui(() =>
+            {
+                AxISMAPX2Lib.AxIsmapx2 view = AppFixture.Get<AxISMAPX2Lib.AxIsmapx2>(map, "axIsmapx_View");
+                Assert.Equal(457331, view.GetMapCenterLon());
+                AppFixture.Call(view, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
+                AppFixture.Call(view, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 90, 95, 0));
+                AppFixture.Call(view, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 90, 95, 0));
+                lon = view.GetMapCenterLon();
+                lat = view.GetMapCenterLat();
+                name = view.GetMapUmdName(lon, lat, 0, 1);
+                AppFixture.Call(map, "btnLonLat_Click", null, EventArgs.Empty);
+                map.Close();
+                frm.Close();
+            });
+            Assert.NotEqual(457331, lon);
+            Assert.NotEqual("", name);
+            DataRow row = ServerRows("TRS_NO = '9107'").Single();
+            Assert.Equal(lon.ToString(), row["LON"]);
+            Assert.Equal(lat.ToString(), row["LAT"]);
+            Assert.Equal(name, row["ADDR"]);
+        }
+
+        [Fact]
+        public void RegistrationAndZipNumbersAreShownWithTheirHyphens()
+        {
+            ServerMember(app, "9108", "형식기사", "1", "MOBILE", "01091080008", "DRIVER_REG_NO", "8507071234567", "BUSS_ZIPCODE", "123456", "TELNO", "0291089108");
+            frmCarMgr frm = OpenCarMgr();
+            SearchById(frm, "9108");
+            dlgCarMgr dlg = OpenDetail(frm, "btnMemberMgr_Click");
+            app.Ui(() =>
+            {
+                Assert.Equal("850707-1234567", AppFixture.Get<GridView>(frm, "grdMemberList").GetRowCellDisplayText(0, "DRIVER_REG_NO"));
+                Assert.Equal("850707-1234567", AppFixture.Get<TextEdit>(dlg, "txtRegisterNum").DisplayText);
+                Assert.Equal("123-456", dlg.txtZipCode.DisplayText);
+                Assert.Equal("0291089108", AppFixture.Get<TextEdit>(dlg, "txtTel").DisplayText);   // not 13 digits: as it is
+                dlg.Close();
+                frm.Close();
+            });
+        }
+    }
+}
