@@ -6,6 +6,7 @@ namespace TruckServer
 {
     public partial class TruckService
     {
+        public DataTable GetOrderStartList(string in_job_gbn, string in_group_id, int in_mcode, ref string out_ok) { throw new NotSupportedException("GetOrderStartList"); }
         public DataTable GetUserList(string in_job_gbn, int in_mcode, string in_cccode, ref string out_ok) { throw new NotSupportedException("GetUserList"); }
         public DataTable GetGroupMemberList(string in_job_gbn, string in_group_id, ref string out_ok) { throw new NotSupportedException("GetGroupMemberList"); }
         public DataTable GetSmsResultCodeList(string in_job_gbn, ref string out_ok) { throw new NotSupportedException("GetSmsResultCodeList"); }
