@@ -284,6 +284,65 @@ namespace JaldeTor.Tests
         }
 
         [Fact]
+        public void AnAddressPickedFromTheZipSearchFillsTheMembersZipAndAddress()
+        {
+            frmCarMgr frm = OpenCarMgr();
+            dlgCarMgr dlg = OpenDetail(frm, "btnAdd_Click");
+            dlgAddress find = OpenModal<dlgAddress>(dlg, () => AppFixture.Call(dlg, "btnFindAddr_Click", null, EventArgs.Empty));
+            app.OnShown<dlgZipInput>(z => { AppFixture.Get<TextEdit>(z, "txtDetail").Text = "101호"; AppFixture.Call(z, "btnOk_Click", null, EventArgs.Empty); });
+            app.Ui(() =>
+            {
+                AppFixture.Get<TextEdit>(find, "txtAddress_Such").Text = "역삼";
+                AppFixture.Call(find, "bntAddress_Such_Click", null, EventArgs.Empty);
+                GridControl grid = AppFixture.Get<GridControl>(find, "grcZipCode");
+                GridView view = AppFixture.Get<GridView>(find, "grdZipCode");
+                Assert.Equal(1, view.RowCount);
+                view.FocusedRowHandle = 0;
+                // The grid hides its row indicator, so the row is double-clicked right of its cells.
+                System.Drawing.Point row = Enumerable.Range(0, grid.Width / 4).SelectMany(x => Enumerable.Range(0, grid.Height / 4), (x, y) => new System.Drawing.Point(grid.Width - 4 * x, 4 * y))
+                    .First(pt => view.CalcHitInfo(pt).HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row);
+                Cursor.Position = grid.PointToScreen(row);
+                AppFixture.Call(find, "grcZipCode_MouseDoubleClick", grid, new MouseEventArgs(MouseButtons.Left, 2, row.X, row.Y, 0));
+                Assert.False(find.Visible);
+                Assert.Equal("10000", dlg.txtZipCode.EditValue);
+                Assert.Equal("서울특별시 강남구 역삼동 101호", dlg.txtAddr.EditValue);
+                dlg.Close();
+                frm.Close();
+            });
+        }
+
+        [Fact]
+        public void ALineIsAddedRenamedAndDeleted()
+        {
+            DataTable lines = app.Server.Store.Data.Tables["CAR_LINE"];
+            Func<string, int> count = name => { lock (app.Server.Store) return lines.Select("CODE_NAME = '" + name + "'").Length; };
+            frmCarMgr frm = OpenCarMgr();
+            dlgLine dlg = OpenModal<dlgLine>(frm, () => AppFixture.Call(frm, "tsmiLine_Click", null, EventArgs.Empty));
+            app.Ui(() =>
+            {
+                GridView grid = AppFixture.Get<GridView>(dlg, "grdLine");
+                DataGridView cells = AppFixture.Get<DataGridView>(AppFixture.Get<GridControl>(dlg, "grcLine"), "Grid");
+                AppFixture.Call(dlg, "bntLine_Insert_Click", null, EventArgs.Empty);
+                cells.EditingControl.Text = "충청";   // typed into the cell the Add button opens
+                AppFixture.Call(dlg, "bntLine_Save_Click", null, EventArgs.Empty);
+                Assert.Equal(1, count("충청"));
+                int row = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "NEW_CODE_NAME") == "충청");
+                grid.FocusedRowHandle = row;
+                grid.FocusedColumn = grid.Columns["NEW_CODE_NAME"];
+                grid.ShowEditor();
+                cells.EditingControl.Text = "충남";
+                AppFixture.Call(dlg, "bntLine_Save_Click", null, EventArgs.Empty);     // the box "저장하시겠습니까?" gets OK
+                Assert.Equal(0, count("충청"));
+                Assert.Equal(1, count("충남"));
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "NEW_CODE_NAME") == "충남");
+                AppFixture.Call(dlg, "bntLine_Delete_Click", null, EventArgs.Empty);
+                dlg.Close();
+                frm.Close();
+            });
+            Assert.Equal(0, count("충남"));
+        }
+
+        [Fact]
         public void RegistrationAndZipNumbersAreShownWithTheirHyphens()
         {
             ServerMember(app, "9108", "형식기사", "1", "MOBILE", "01091080008", "DRIVER_REG_NO", "8507071234567", "BUSS_ZIPCODE", "123456", "TELNO", "0291089108");

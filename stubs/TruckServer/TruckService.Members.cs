@@ -245,9 +245,10 @@ namespace TruckServer
         {
             return Q(ref out_ok, () =>
             {
-                DataTable t = NewTable("CAR_LINE", "CODE", "OLD_CODE_NAME", "NEW_CODE_NAME", "NAME");
+                // Column order as dlgLine's Add button fills a new row: MCODE, group, then three blanks.
+                DataTable t = NewTable("CAR_LINE", "MCODE", "GROUP_ID", "CODE", "OLD_CODE_NAME", "NEW_CODE_NAME");
                 foreach (DataRow r in Rows(Lines).Where(r => I(r["MCODE"]) == in_mcode && Has(r["CODE_NAME"], in_search)))
-                    AddRow(t, r["CODE"], r["CODE_NAME"], r["CODE_NAME"], r["CODE_NAME"]);
+                    AddRow(t, r["MCODE"], "CAR_LINE", r["CODE"], r["CODE_NAME"], r["CODE_NAME"]);
                 return t;
             });
         }
@@ -266,9 +267,9 @@ namespace TruckServer
                     AddRow(Lines, in_mcode, mine.Select(r => I(r["CODE"])).DefaultIfEmpty(0).Max() + 1, in_new_name);
                     return "OK";
                 }
-                if (old == null) throw new Fail("지역 정보가 없습니다. (" + in_old_name + ")");
-                if (in_job_gbn == "2") old["CODE_NAME"] = in_new_name;
-                else Lines.Rows.Remove(old);
+                // As an UPDATE/DELETE by name: a name no longer there changes nothing (dlgLine's save renames twice).
+                if (old != null && in_job_gbn == "2") old["CODE_NAME"] = in_new_name;
+                else if (old != null) Lines.Rows.Remove(old);
                 return "OK";
             });
         }
