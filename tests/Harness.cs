@@ -27,6 +27,7 @@ namespace JaldeTor.Tests
 
         public AppFixture()
         {
+            StartUi();   // before the server's and the proxy's sockets: the X display is opened while nothing else opens or closes a file
             string telPort = ConfigurationManager.AppSettings["TelPort"];
             Server = TruckServer.Server.Start(ConfigurationManager.AppSettings["Addr"], ConfigurationManager.AppSettings["DBQueryUrl"],
                 int.Parse(telPort), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
@@ -46,20 +47,26 @@ namespace JaldeTor.Tests
         private void StartUi()
         {
             ManualResetEvent ready = new ManualResetEvent(false);
+            Exception failed = null;
             mThread = new Thread(() =>
             {
-                mUi = new Control();
-                mUi.CreateControl();
-                mAnswer = new System.Windows.Forms.Timer { Interval = 100 };   // a field: Mono does not keep a running timer alive
-                mAnswer.Tick += (s, e) => AnswerMessageBoxes();
-                mAnswer.Start();
+                try
+                {
+                    mUi = new Control();
+                    mUi.CreateControl();
+                    mAnswer = new System.Windows.Forms.Timer { Interval = 100 };   // a field: Mono does not keep a running timer alive
+                    mAnswer.Tick += (s, e) => AnswerMessageBoxes();
+                    mAnswer.Start();
+                }
+                catch (Exception e) { failed = e; }
                 ready.Set();
-                Application.Run();
+                if (failed == null) Application.Run();
             });
             mThread.SetApartmentState(ApartmentState.STA);
             mThread.IsBackground = true;
             mThread.Start();
-            ready.WaitOne();
+            Assert.True(ready.WaitOne(60000), "the UI thread starts");
+            if (failed != null) throw new InvalidOperationException("the UI thread did not start", failed);
         }
 
         /// <summary>Answers for the next message boxes (a box not answered here gets its first button: Yes, OK …).</summary>
