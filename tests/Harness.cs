@@ -27,7 +27,7 @@ namespace JaldeTor.Tests
 
         public AppFixture()
         {
-            StartUi();   // before the server's and the proxy's sockets: the X display is opened while nothing else opens or closes a file
+            StartUi();   // first: opened after the server and the proxy, the X display now and then failed to open under load
             string telPort = ConfigurationManager.AppSettings["TelPort"];
             Server = TruckServer.Server.Start(ConfigurationManager.AppSettings["Addr"], ConfigurationManager.AppSettings["DBQueryUrl"],
                 int.Parse(telPort), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
