@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -27,6 +28,7 @@ namespace JaldeTor.Tests
 
         public AppFixture()
         {
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("ko-KR");   // the program's culture, as LANG=ko_KR.UTF-8 gives it (README)
             StartUi();   // first: opened after the server and the proxy, the X display now and then failed to open under load
             string telPort = ConfigurationManager.AppSettings["TelPort"];
             Server = TruckServer.Server.Start(ConfigurationManager.AppSettings["Addr"], ConfigurationManager.AppSettings["DBQueryUrl"],

@@ -35,6 +35,19 @@ namespace JaldeTor.Tests
                 Assert.NotEqual("", AppFixture.Get<BarStaticItem>(main, "labSavedMoney2").Caption);
                 Assert.Equal("%", AppFixture.Get<BarEditItem>(main, "lueCallCenter").EditValue);
             });
+            Assert.True(app.WaitFor(() => (AppFixture.Get<BarButtonItem>(main, "btnNowTime").Caption ?? "").Contains(System.DateTime.Now.Year.ToString())),
+                        "the status bar's clock shows the time");
+        }
+
+        [Fact]
+        public void TheQuickBalanceComesFromTheProcedureGateway()
+        {
+            frmMain main = app.Main();
+            DataRow centre = app.Server.Store.Data.Tables["CALLCENTER"].Select("CCCODE = '0001'")[0];
+            app.Ui(() => AppFixture.Call(main, "timQuickCallCenterInfo_Tick", null, System.EventArgs.Empty));
+            Assert.True(app.WaitFor(() => AppFixture.Get<BarStaticItem>(main, "labQuickSavedMoney").Caption
+                == string.Format("{0:n0}", int.Parse(centre["REMAIN_AMT"].ToString()))));
+            Assert.Equal(centre["VACC_ACCOUNT"].ToString(), app.Ui(() => AppFixture.Get<BarStaticItem>(main, "labQuickAccountNumber").Caption));
         }
 
         [Fact]
@@ -85,14 +98,15 @@ namespace JaldeTor.Tests
             int before = app.Ui(() => OrderPopups().Count);
             app.Ui(() =>
             {
-                AppFixture.Get<BarEditItem>(main, "barCid").EditValue = "0234567890";
+                AppFixture.Get<BarEditItem>(main, "barCid").EditValue = "0317654321";
                 AppFixture.Call(main, "labCid_ItemClick", null, null);
             });
             Assert.True(app.WaitFor(() => OrderPopups().Count == before + 1));
             app.Ui(() =>
             {
                 dlgOrderDetail2 popup = OrderPopups().Last();
-                Assert.Equal("(주)대한상사", AppFixture.Get<BaseEdit>(popup, "txtCustName").EditValue);
+                Assert.Equal("미래전자", AppFixture.Get<BaseEdit>(popup, "txtCustName").EditValue);
+                Assert.Equal("01090002222", AppFixture.Get<BaseEdit>(popup, "txtCustTel").EditValue);   // the area code 02 is cut from the front only
                 popup.Close();
             });
         }
@@ -113,6 +127,7 @@ namespace JaldeTor.Tests
                 AppFixture.Call(main, "btnSearchTel_Click", null, System.EventArgs.Empty);
                 Assert.True(((DataTable)grid.DataSource).Rows.Count > shown.Rows.Count);
             });
+            lock (app.Server.Store) Assert.Empty(app.Server.Store.Data.Tables["ERR_LOG"]?.Select("FUNCTION_NM LIKE '%btnSearchTel_Click'") ?? new DataRow[0]);
         }
 
         [Fact]

@@ -154,6 +154,7 @@ namespace JaldeTor.Tests
                 AppFixture.Call(popup, "speMoney_Leave", null, EventArgs.Empty);
                 Field<SpinEdit>(popup, "speFee").EditValue = 30;
                 AppFixture.Call(popup, "speFee_Leave", null, EventArgs.Empty);
+                Field<LookUpEdit>(popup, "lueMultiLength").EditValue = "2m";   // a mixed-load size checks 혼적
                 Key(popup, Keys.F1);
             });
             Assert.True(app.WaitFor(() => popup.IsDisposed), "F1 saves and closes the popup");
@@ -167,6 +168,8 @@ namespace JaldeTor.Tests
             Assert.Equal("1", saved["CAR_CODE"]);
             Assert.Equal("11", saved["STATUS"]);   // a new order with a car is allocated at once
             Assert.Equal("경기평택시", saved["DEST_ADDR"]);
+            Assert.Equal("5", saved["MULTI_GBN"]);
+            Assert.StartsWith("혼적 2m ", saved["GOODS_NAME"].ToString());
             Assert.Contains(Search(orders, 1, "01090001111").Rows.Cast<DataRow>(), r => r["ORDER_SEQ"].Equals(saved["ORDER_SEQ"]));
         }
 
@@ -180,6 +183,7 @@ namespace JaldeTor.Tests
                 Assert.Equal("비회원", Field<BaseEdit>(popup, "txtCustName").EditValue);
                 Field<TextEdit>(popup, "txtStart").Text = "서울 명동";
                 Field<SpinEdit>(popup, "speMoney").EditValue = 50000;
+                Field<TextEdit>(popup, "txtGoodsMemo").Text = "잡화";
                 Field<SimpleButton>(popup, "btnOrderSave").PerformClick();
             });
             Assert.True(app.WaitFor(() => popup.IsDisposed));
@@ -187,6 +191,8 @@ namespace JaldeTor.Tests
             Assert.Equal("10", saved["STATUS"]);
             Assert.Equal("000", saved["ORDER_TRS_NO"]);
             Assert.Equal("50000", saved["CHARGE_AMT"]);
+            Assert.Equal("1", saved["MULTI_GBN"]);   // not 혼적 unless chosen
+            Assert.StartsWith("편도 잡화", saved["GOODS_NAME"].ToString());
             Assert.Single(Search(orders, 1, "01077001234").Rows);
         }
 
@@ -208,6 +214,7 @@ namespace JaldeTor.Tests
             DataRow row = ServerOrder(seq);
             Assert.Equal("650000", row["CHARGE_AMT"]);
             Assert.Equal("부산 사상구", row["DEST_ADDR"]);
+            Assert.Equal("경기", row["START_SIDO"]);
             Assert.Equal("590000", row["CAR_AMT"]);
         }
 
@@ -234,7 +241,8 @@ namespace JaldeTor.Tests
         {
             frmOrder orders = Orders();
             dlgOrderDetail2 popup = Opens(() => orders.btnNewOrder_Click(null, EventArgs.Empty));
-            app.Ui(() => Field<SimpleButton>(popup, "btnDetailinfo").PerformClick());
+            Assert.False(app.Ui(() => Field<SimpleButton>(popup, "btnDetailinfo").Visible));   // hidden, as the first commit has it
+            app.Ui(() => AppFixture.Call(popup, "btnDetailinfo_Click", null, EventArgs.Empty));
             dlgDetailLocation detail = app.Ui(() => Field<dlgDetailLocation>(popup, "mDetailLocation"));
             app.Ui(() => detail.BeginInvoke((Action)(() => AppFixture.Call(detail, "btnCustomerMap_Start_Click", null, EventArgs.Empty))));
             dlgLocation map = null;
@@ -270,12 +278,14 @@ namespace JaldeTor.Tests
         {
             frmOrder orders = Orders();
             string seq = NewServerOrder("01077003456", "11");
+            lock (app.Server.Store) ServerOrder(seq)["ALLOC_DATE"] = DateTime.Now.AddMinutes(-90).ToString("yyyyMMddHHmmss");
             Search(orders, 1, "01077003456");
             app.Ui(() => Field<SimpleButton>(orders, "btnCarPosition").PerformClick());
             dlgCarPosition car = app.Ui(() => Application.OpenForms.Cast<Form>().OfType<dlgCarPosition>().Single());
             app.Ui(() =>
             {
                 Assert.Equal("박영희", Field<BaseEdit>(car, "txtCarInfo").EditValue);
+                Assert.Matches(@"^1:3[01]:\d\d$", Field<BaseEdit>(car, "txtAfterTime").Text);   // the time since dispatch
                 AppFixture.Call(car, "btnCarPosition_Click", null, EventArgs.Empty);
                 Assert.InRange((int)AppFixture.Call(Field<Control>(car, "MapView"), "GetMapCenterLon"), 456630, 456632);   // car 2's position
                 Field<TextEdit>(car, "txtMsg").Text = "상차지 도착 바랍니다";
@@ -327,12 +337,14 @@ namespace JaldeTor.Tests
                 fee.EditValue = 10000;
                 take.EditValue = 5000;
                 Assert.Equal(85000m, Convert.ToDecimal(Field<SpinEdit>(popup, "speDriverMoney").EditValue));
-                // a short amount is multiplied on the first leave and on Enter
+                // a short amount is multiplied once, on the first leave, also after Enter
                 money.EditValue = 120;
+                AppFixture.Call(money, "OnKeyPress", new KeyPressEventArgs('\r'));
                 AppFixture.Call(popup, "speMoney_Leave", null, EventArgs.Empty);
                 Assert.Equal(120000m, Convert.ToDecimal(money.EditValue));
                 fee.EditValue = 12;
-                AppFixture.Call(popup, "speFee_KeyPress", fee, new KeyPressEventArgs('\r'));
+                AppFixture.Call(fee, "OnKeyPress", new KeyPressEventArgs('\r'));
+                AppFixture.Call(popup, "speFee_Leave", null, EventArgs.Empty);
                 Assert.Equal(12000m, Convert.ToDecimal(fee.EditValue));
                 // pay types 1 and 3 set the pay day to 0 and lock it; others unlock it
                 payGbn.EditValue = "2";

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using UtilsClass;
 using Xunit;
 
@@ -8,6 +9,10 @@ namespace JaldeTor.Tests
     [Collection("App")]
     public class UtilsTests
     {
+        private readonly AppFixture app;
+
+        public UtilsTests(AppFixture app) { this.app = app; }
+
         [Theory]
         [InlineData("0212345678", "02-1234-5678")]
         [InlineData("021234567", "02-123-4567")]
@@ -44,6 +49,31 @@ namespace JaldeTor.Tests
             Assert.Equal("123-45-67890", utils.setPermitNumberHyphen("1234567890"));
             Assert.Equal("890101-1234567", utils.setRegistrationHyphen("8901011234567"));
             Assert.Equal("5678", utils.cutEqualsString("025678", "02"));
+        }
+
+        [Fact]
+        public void TheProcedureGatewayReportsTheServersRefusalAndAnUnknownProcedure()
+        {
+            clsDBQuery unknownCentre = new clsDBQuery();
+            unknownCentre.setParameter("in_cccode", "9999");
+            unknownCentre.setPlatformExecuteReader();
+            Assert.True(unknownCentre.runProcedure("PKG_ANEW_CALL_PASS.GET_CALLCENTER_REMAIN_AMT"));
+            Assert.NotEqual("0", unknownCentre.mReturnCode);
+            Assert.NotEqual("", unknownCentre.mReturnMsg);
+
+            clsDBQuery unknownProcedure = new clsDBQuery();
+            unknownProcedure.setPlatformExecuteNonQuery();
+            Assert.False(unknownProcedure.runProcedure("PKG_NONE.NO_SUCH_PROCEDURE"));
+            Assert.NotEqual("", unknownProcedure.mErrMsg);
+        }
+
+        [Fact]
+        public void ACaughtErrorIsWrittenToTheErrorLogFileAndSentToTheServer()
+        {
+            utils.SaveErrorLog("[UtilsTests]SaveErrorLog", "오류 기록 시험");
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog", DateTime.Now.ToString("yyyy-MM-dd") + ".txt");   // the short date of ko-KR
+            Assert.Contains("오류 기록 시험", File.ReadAllText(file));
+            lock (app.Server.Store) Assert.Single(app.Server.Store.Data.Tables["ERR_LOG"].Select("FUNCTION_NM = '[UtilsTests]SaveErrorLog' AND ERR_DESC = '오류 기록 시험'"));
         }
 
         [Fact]

@@ -453,6 +453,7 @@ namespace JaldeTor
             }
             
             this.timQuickCallCenterInfo.Start(); //콜센터 현황 타이머 시작
+            this.timNowTime.Start();
         }
 
         private void xtraTabbedMdiManager_SelectedPageChanged(object sender, EventArgs e)

@@ -265,7 +265,7 @@ namespace Order
             {
                 ((BaseEdit)this.txtCustId).EditValue = value["TRS_NO"];
                 ((BaseEdit)this.txtCustName).EditValue = value["DRIVER_NAME"];
-                ((BaseEdit)this.txtCustTel).EditValue = value["MOBILE"].ToString().Replace(this.proxy.DDD, "");
+                ((BaseEdit)this.txtCustTel).EditValue = UtilsClass.utils.cutEqualsString(value["MOBILE"].ToString(), this.proxy.DDD);
                 this.mCustCode = value["CAR_CODE"].ToString();
                 this.txtStart.Focus();
             }
@@ -299,7 +299,7 @@ namespace Order
                     this.mCustCode = orderMemberInfo.Rows[0]["CAR_CODE"].ToString();
                     ((BaseEdit)this.txtCustId).EditValue = orderMemberInfo.Rows[0]["TRS_NO"];
                     ((BaseEdit)this.txtCustName).EditValue = orderMemberInfo.Rows[0]["DRIVER_NAME"];
-                    ((BaseEdit)this.txtCustTel).EditValue = cid.Replace(this.proxy.DDD.ToString(), "");
+                    ((BaseEdit)this.txtCustTel).EditValue = UtilsClass.utils.cutEqualsString(cid, this.proxy.DDD.ToString());
                     // The name is kept as the baseline so a later edit of the customer name can be
                     // noticed.
                     this.mOldCustName = orderMemberInfo.Rows[0]["DRIVER_NAME"].ToString();

@@ -83,7 +83,6 @@ namespace Order
             this.speMoney.EditValueChanged += new System.EventHandler(this.speMoney_EditValueChanged);
             this.speMoney.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.speMoney_EditValueChanging);
             this.speMoney.Leave += new System.EventHandler(this.speMoney_Leave);
-            this.speMoney.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.speMoney_KeyPress);
             // 
             // speFee
             // 
@@ -118,7 +117,6 @@ namespace Order
             this.speFee.EditValueChanged += new System.EventHandler(this.speFee_EditValueChanged);
             this.speFee.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.speFee_EditValueChanging_1);
             this.speFee.Leave += new System.EventHandler(this.speFee_Leave);
-            this.speFee.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.speFee_KeyPress);
             // 
             // labelControl1
             // 
@@ -202,6 +200,7 @@ namespace Order
             this.btnDetailinfo.TabIndex = 9;
             this.btnDetailinfo.TabStop = false;
             this.btnDetailinfo.Text = "상세정보\r\n";
+            this.btnDetailinfo.Visible = false;
             this.btnDetailinfo.Click += new System.EventHandler(this.btnDetailinfo_Click);
             // 
             // tbMain

@@ -117,7 +117,7 @@ namespace ProxySingleton
         {
             string sName = Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName.ToString();
 
-            int index = sName.LastIndexOf("\\");
+            int index = sName.LastIndexOf(Path.DirectorySeparatorChar);
 
             sName = sName.Substring(0, index);
 
@@ -132,9 +132,9 @@ namespace ProxySingleton
 
             try
             {
-                MakeDirectory(string.Format("{0}\\ErrorLog", GetCurrPath()));
+                MakeDirectory(Path.Combine(GetCurrPath(), "ErrorLog"));
 
-                os_file = new StreamWriter(string.Format("{0}\\ErrorLog\\{1}.txt", GetCurrPath(), DateTime.Now.ToShortDateString()), true, Encoding.UTF8);
+                os_file = new StreamWriter(Path.Combine(GetCurrPath(), "ErrorLog", DateTime.Now.ToShortDateString() + ".txt"), true, Encoding.UTF8);
 
                 string sValue = string.Format("[{0}]-{1}\r\n{2}\r\n", DateTime.Now.ToLongTimeString(), sWhere, sLog);
 

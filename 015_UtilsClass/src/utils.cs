@@ -529,8 +529,8 @@ namespace UtilsClass
         {
             try
             {
-                MakeDirectory(string.Format("{0}\\Telserver", GetCurrPath()));
-                StreamWriter writer = new StreamWriter(string.Format("{0}\\Telserver\\{1}.txt", GetCurrPath(), DateTime.Now.ToString("yyyy-MM-dd")), true, Encoding.UTF8);
+                MakeDirectory(Path.Combine(GetCurrPath(), "Telserver"));
+                StreamWriter writer = new StreamWriter(Path.Combine(GetCurrPath(), "Telserver", DateTime.Now.ToString("yyyy-MM-dd") + ".txt"), true, Encoding.UTF8);
                 String strTmp = string.Format("[{0}]-{1}\r\n", DateTime.Now.ToString("HH:mm:ss"), strTelserverLog);
                 writer.WriteLine(strTmp);
                 writer.Flush();
@@ -550,9 +550,9 @@ namespace UtilsClass
         {
             try
             {
-                MakeDirectory(string.Format("{0}\\ErrorLog", GetCurrPath()));
+                MakeDirectory(Path.Combine(GetCurrPath(), "ErrorLog"));
                 // The file name depends on the machine's short date format.
-                StreamWriter writer = new StreamWriter(string.Format("{0}\\ErrorLog\\{1}.txt", GetCurrPath(), DateTime.Now.ToShortDateString()), true, Encoding.UTF8);
+                StreamWriter writer = new StreamWriter(Path.Combine(GetCurrPath(), "ErrorLog", DateTime.Now.ToShortDateString() + ".txt"), true, Encoding.UTF8);
                 String strTmp = string.Format("[{0}]-{1}\r\n{2}\r\n", DateTime.Now.ToLongTimeString(), sWhere, sLog);
                 writer.WriteLine(strTmp);
                 writer.Flush();
@@ -580,7 +580,7 @@ namespace UtilsClass
         public static String GetCurrPath()
         {
             String fqn = Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
-            int li = fqn.LastIndexOf("\\");
+            int li = fqn.LastIndexOf(Path.DirectorySeparatorChar);
             fqn = fqn.Substring(0, li);
             return fqn;
         }

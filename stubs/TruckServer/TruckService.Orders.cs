@@ -67,10 +67,19 @@ namespace TruckServer
                     r["CAR_CAR_WEIGHT"] = r["ALLOC_CAR_WEIGHT"] = car["CAR_WEIGHT"];
                     r["CAR_INFO"] = S(car["CAR_NO"]) + " " + S(car["DRIVER_NAME"]);
                 }
-                r["ALLOC_DUE_TIME"] = S(r["ALLOC_DATE"]);
+                r["ALLOC_DUE_TIME"] = Elapsed(S(r["ALLOC_DATE"]));
                 r["PICKUP_DATE"] = S(r["UP_DATE"]);
             }
             return t;
+        }
+
+        /// <summary>The time since dispatch as h:mm:ss; empty while the order has no car.</summary>
+        private static string Elapsed(string allocDate)
+        {
+            DateTime at;
+            if (!DateTime.TryParseExact(allocDate, "yyyyMMddHHmmss", null, System.Globalization.DateTimeStyles.None, out at)) return string.Empty;
+            TimeSpan t = DateTime.Now - at;
+            return string.Format("{0}:{1:mm\\:ss}", (int)t.TotalHours, t);
         }
 
         private void History(int seq, string desc, List<string[]> changes, string who)

@@ -506,7 +506,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var c = (GridColumn)dc.Tag;
                 int w = TextRenderer.MeasureText(c.Caption, g.ColumnHeadersDefaultCellStyle.Font ?? g.Font).Width + 16;
                 for (int i = 0; i < rows; i++) w = Math.Max(w, TextRenderer.MeasureText(GetRowCellDisplayText(i, c.FieldName), font).Width + 8);
-                dc.Width = w;
+                dc.Width = Math.Max(w, dc.MinimumWidth);
             }
             BuildFilterRow();
         }
