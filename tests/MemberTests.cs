@@ -131,6 +131,7 @@ namespace JaldeTor.Tests
             Assert.Equal("신규기사", row["DRIVER_NAME"]);
             Assert.Equal("01091010001", row["MOBILE"]);
             Assert.Equal("1", row["MGM_TYPE"]);
+            Assert.Equal(ProxySingleton.Proxy_Singleton.GetInstance().UserName, row["ISRT_NAME"]);   // the registrant the dialog showed
             app.Ui(() =>
             {
                 Assert.True(dlg.IsDisposed);
@@ -164,16 +165,25 @@ namespace JaldeTor.Tests
         [Fact]
         public void DeletingAMemberRemovesItFromTheServerAndTheList()
         {
-            ServerMember(app, "9103", "삭제기사", "1", "MOBILE", "01091030003");
+            int code = ServerMember(app, "9103", "삭제기사", "1", "MOBILE", "01091030003");   // the highest code
             frmCarMgr frm = OpenCarMgr();
             SearchById(frm, "9103");
             app.Ui(() =>
             {
                 AppFixture.Call(frm, "btnDelete_Click", null, EventArgs.Empty);
                 Assert.Equal(0, AppFixture.Get<GridView>(frm, "grdMemberList").RowCount);
-                frm.Close();
             });
             Assert.Empty(ServerRows("TRS_NO = '9103'"));
+            // the next member gets a code of its own, not the deleted one's (with its phones and memos)
+            dlgCarMgr dlg = OpenDetail(frm, "btnAdd_Click");
+            app.Ui(() =>
+            {
+                FillNewMember(dlg, "9110", "후속기사", "01091100010");
+                app.Answers.Enqueue(DialogResult.Yes);
+                AppFixture.Call(dlg, "btnSave_Click", null, EventArgs.Empty);
+                frm.Close();
+            });
+            Assert.NotEqual(code.ToString(), ServerRows("TRS_NO = '9110'").Single()["CAR_CODE"]);
         }
 
         [Fact]
@@ -284,6 +294,35 @@ namespace JaldeTor.Tests
         }
 
         [Fact]
+        public void ANameSearchOnTheMapListsThePlacesAndAPickMovesTheMap()
+        {
+            ServerMember(app, "9111", "명칭기사", "1", "MOBILE", "01091110011");
+            frmCarMgr frm = OpenCarMgr();
+            SearchById(frm, "9111");
+            dlgMap map = OpenModal<dlgMap>(frm, () => AppFixture.Call(frm, "tsmiMap_Click", null, EventArgs.Empty));
+            app.Ui(() =>
+            {
+                AppFixture.Get<TextEdit>(map, "txtMemberMap_Jibun").Text = "역삼";
+                AppFixture.Call(map, "bntPoiName_Click", null, EventArgs.Empty);   // searches on worker threads
+            });
+            GridView found = AppFixture.Get<GridView>(map, "grdSearchNameView");
+            Assert.True(app.WaitFor(() => AppFixture.Get<Control>(map, "SearchName_GroupControl").Visible && found.RowCount == 1), "the found place is listed");
+            app.Ui(() =>
+            {
+                DataGridView cells = AppFixture.Get<DataGridView>(AppFixture.Get<GridControl>(map, "grcSearchName"), "Grid");
+                Assert.False(cells.InvokeRequired);   // the list's window is the dialog's thread's, so it is painted and takes clicks
+                System.Drawing.Rectangle cell = cells.GetCellDisplayRectangle(0, 0, false);
+                IntPtr at = (IntPtr)(((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
+                foreach (int m in new[] { 0x201, 0x202 }) AppFixture.Call(cells, "WndProc", Message.Create(cells.Handle, m, (IntPtr)1, at));   // a click on the row
+                AxISMAPX2Lib.AxIsmapx2 view = AppFixture.Get<AxISMAPX2Lib.AxIsmapx2>(map, "axIsmapx_View");
+                Assert.Equal(found.GetRowCellValue(0, "LON").ToString(), view.GetMapCenterLon().ToString());
+                Assert.Equal(found.GetRowCellValue(0, "LAT").ToString(), view.GetMapCenterLat().ToString());
+                map.Close();
+                frm.Close();
+            });
+        }
+
+        [Fact]
         public void AnAddressPickedFromTheZipSearchFillsTheMembersZipAndAddress()
         {
             frmCarMgr frm = OpenCarMgr();
@@ -336,6 +375,14 @@ namespace JaldeTor.Tests
                 Assert.Equal(1, count("충남"));
                 grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "NEW_CODE_NAME") == "충남");
                 AppFixture.Call(dlg, "bntLine_Delete_Click", null, EventArgs.Empty);
+                // a new line left by a click on another row asks nothing of that row; focused again, it is confirmed ("추가하시겠습니까?")
+                AppFixture.Call(dlg, "bntLine_Insert_Click", null, EventArgs.Empty);
+                int added = grid.FocusedRowHandle, boxes = app.Messages.Count;
+                cells.EditingControl.Text = "제주";
+                cells.CurrentCell = cells[1, 0];
+                Assert.Equal(boxes, app.Messages.Count);
+                cells.CurrentCell = cells[1, added];
+                Assert.Equal(1, count("제주"));
                 dlg.Close();
                 frm.Close();
             });

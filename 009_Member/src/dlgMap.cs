@@ -398,15 +398,16 @@ namespace Member
         }
 
         /// <summary>
-        /// When called off the UI thread, this re-enters itself on the control's thread through
-        /// Invoke and returns.
+        /// When called off the UI thread, this re-enters itself on the form's thread through
+        /// Invoke and returns. It goes through the form: a hidden panel may have no window yet,
+        /// and then Mono neither marshals its calls nor says they need it.
         /// </summary>
         public void setPanLoad(GroupControl ctr, bool tf)
         {
-            if (ctr.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Ctr_Involk d = new Ctr_Involk(setPanLoad);
-                ctr.Invoke(d, new object[] { ctr, tf });
+                this.Invoke(d, new object[] { ctr, tf });
                 return;
             }
             ctr.Visible = tf;
@@ -424,10 +425,10 @@ namespace Member
 
         public void setDataSoucre(GridControl ctr, DataTable tb)
         {
-            if (ctr.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Ctr_Involk2 d = new Ctr_Involk2(setDataSoucre);
-                ctr.Invoke(d, new object[] { ctr, tb });
+                this.Invoke(d, new object[] { ctr, tb });
                 setPanLoad(panLoad, false);
                 return;
             }

@@ -1,5 +1,6 @@
 // Stand-in for the back-end database: in-memory DataTables loaded from the data file shipped beside the server.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
@@ -41,12 +42,17 @@ namespace TruckServer
             r[col] = value == null ? string.Empty : value.ToString();
         }
 
-        /// <summary>The next free number of an integer key column.</summary>
+        private readonly Dictionary<string, int> mIssued = new Dictionary<string, int>();
+
+        /// <summary>The next number of an integer key column; as a database sequence, it never hands out a number twice, even one whose row was deleted.</summary>
         public int Next(DataTable t, string col)
         {
             int max = 0;
             if (t.Columns.Contains(col))
                 foreach (DataRow r in t.Rows) { int v; if (int.TryParse(r[col].ToString(), out v) && v > max) max = v; }
+            int issued;
+            if (mIssued.TryGetValue(t.TableName + "." + col, out issued) && issued > max) max = issued;
+            mIssued[t.TableName + "." + col] = max + 1;
             return max + 1;
         }
 

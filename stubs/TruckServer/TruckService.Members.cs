@@ -70,8 +70,9 @@ namespace TruckServer
                 {
                     if (in_trs_no.Length > 0 && Rows(CarPool).Any(x => I(x["MCODE"]) == in_mcode && S(x["TRS_NO"]) == in_trs_no)) throw new Fail("이미 사용중인 회원 ID 입니다. (" + in_trs_no + ")");
                     r = Db.Add(CarPool);
-                    Set(r, "CAR_CODE", Db.Next(CarPool, "CAR_CODE"), "MCODE", in_mcode, "CCCODE", in_cccode, "REMAIN_AMT", 0);
+                    Set(r, "CAR_CODE", Db.Next(CarPool, "CAR_CODE"), "MCODE", in_mcode, "CCCODE", in_cccode, "REMAIN_AMT", 0, "ISRT_NAME", UserName);
                 }
+                if (in_isrt_name.Length == 0) in_isrt_name = S(r["ISRT_NAME"]);   // the registrant is the user who inserted
                 List<string[]> changes = Set(r, "CAR_NO", in_car_no, "DRIVER_NAME", in_driver_name, "MGM_TYPE", in_mgm_type, "USE_GBN", in_use_gbn,
                        "DRIVER_REG_NO", in_driver_reg_no, "DRIVER_LICENSE", in_driver_license, "CAR_TYPE", in_car_type, "CAR_WEIGHT", in_car_weight,
                        "REMARK", in_remark, "VAT_TYPE", in_vat_type, "TELNO", in_telno, "MOBILE", in_mobile,

@@ -576,10 +576,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 inGridEvent++;
                 try
                 {
-                    int prev = focused;
+                    int row = g.CurrentCell.RowIndex;
                     focusedColumn = g.Columns[g.CurrentCell.ColumnIndex].Tag as GridColumn;
-                    SetFocus(g.CurrentCell.RowIndex);
-                    if (focused != prev) CommitRow(prev);
+                    // The edited row is committed (RowUpdated) while it is still focused, before FocusedRowChanged.
+                    if (row != focused) CommitRow(focused);
+                    SetFocus(row);
                 }
                 finally { inGridEvent--; }
             };
