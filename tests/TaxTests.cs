@@ -76,14 +76,43 @@ namespace JaldeTor.Tests
             if (failed != null) throw new Exception("in dlgTax", failed);
         }
 
+        /// <summary>Answers the next file dialog as a user does: picks the file type and types the name.</summary>
+        private void AnswerSaveDialog(int type, string path)
+        {
+            OnShownWhere(w => w.GetType().FullName.EndsWith("DialogForm"), w =>
+            {
+                SaveFileDialog sfd = AppFixture.Get<SaveFileDialog>(w, "owner");
+                AppFixture.Get<ComboBox>(sfd, "fileTypeComboBox").SelectedIndex = type - 1;
+                AppFixture.Get<ComboBox>(sfd, "fileNameComboBox").Text = path;
+                AppFixture.Call(sfd, "OnClickOpenSaveButton", null, EventArgs.Empty);
+            });
+        }
+
         [Fact]
-        public void TheTransactionStatementOfTwoOrdersIsPreviewedWithItsTotal()
+        public void TheTransactionStatementOfTwoOrdersIsPreviewedWithItsTotalAndExportedFromThePreview()
         {
             frmCreditCustomer f = CustomersOrders();
             int pages = 0;
-            OnShownWhere(w => w.Text.StartsWith("Preview"), w => { pages = w.Controls[0].Controls.Count; w.Close(); });
+            string dir = Path.Combine(Path.GetTempPath(), "statement-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string pdf = Path.Combine(dir, "거래명세서.pdf"), txt = Path.Combine(dir, "거래명세서.txt");
+            OnShownWhere(w => w.Text.StartsWith("Preview"), w => w.BeginInvoke((Action)(() =>
+            {
+                pages = w.Controls[0].Controls.Count;
+                ToolStripItem export = w.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "Export...");
+                AnswerSaveDialog(1, pdf);
+                export.PerformClick();
+                AnswerSaveDialog(8, txt);
+                export.PerformClick();
+                w.Close();
+            })));
             app.Ui(() => AppFixture.Call(f, "btnReceipt_Click", null, EventArgs.Empty));
             Assert.Equal(1, pages);
+            Assert.Equal("%PDF", new string(File.ReadAllBytes(pdf).Take(4).Select(b => (char)b).ToArray()));
+            string text = File.ReadAllText(txt);
+            Assert.Contains("(주)대한상사", text);
+            Assert.Contains("120,000", text);
+            Directory.Delete(dir, true);
 
             app.Ui(() =>
             {

@@ -160,7 +160,7 @@ namespace DevExpress.XtraReports.UI
             return null;
         }
 
-        /// <summary>Shows the drawn pages in a modal window.</summary>
+        /// <summary>Shows the drawn pages in a modal window, with the preview's two commands: print and export.</summary>
         public void ShowRibbonPreviewDialog()
         {
             List<List<Brick>> pages = CreatePages();
@@ -171,6 +171,10 @@ namespace DevExpress.XtraReports.UI
                 form.StartPosition = FormStartPosition.CenterScreen;
                 Panel panel = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
                 form.Controls.Add(panel);
+                ToolStrip bar = new ToolStrip();
+                bar.Items.Add("Print...", null, (s, e) => Print(pages, form));
+                bar.Items.Add("Export...", null, (s, e) => Export(form));
+                form.Controls.Add(bar);
                 int top = 10;
                 foreach (List<Brick> page in pages)
                 {
@@ -180,6 +184,43 @@ namespace DevExpress.XtraReports.UI
                 }
                 form.ShowDialog();
                 foreach (Control c in panel.Controls) ((PictureBox)c).Image.Dispose();
+            }
+        }
+
+        /// <summary>The system print dialog, then the rendered pages (300 dpi) on the chosen printer; a failure (no printer …) is shown, not thrown.</summary>
+        void Print(List<List<Brick>> pages, IWin32Window owner)
+        {
+            using (PrintDocument doc = new PrintDocument())
+            using (PrintDialog dialog = new PrintDialog { Document = doc, UseEXDialog = true })
+            {
+                doc.DefaultPageSettings.PaperSize = new PaperSize("Report", PageWidth, PageHeight);
+                int next = 0;
+                doc.BeginPrint += (s, e) => next = 0;
+                doc.PrintPage += (s, e) =>
+                {
+                    using (Bitmap page = RenderPage(pages[next], 300f)) e.Graphics.DrawImage(page, 0, 0, PageWidth, PageHeight);
+                    e.HasMorePages = ++next < pages.Count;
+                };
+                try
+                {
+                    if (dialog.ShowDialog(owner) == DialogResult.OK) doc.Print();
+                }
+                catch (Exception ex) { MessageBox.Show(owner, ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            }
+        }
+
+        static readonly string ExportFilter = "PDF (*.pdf)|*.pdf|Excel (*.xlsx)|*.xlsx|Excel 97-2003 (*.xls)|*.xls|RTF (*.rtf)|*.rtf|HTML (*.html)|*.html|MHT (*.mht)|*.mht"
+                                            + "|CSV (*.csv)|*.csv|Text (*.txt)|*.txt|Image (*.png)|*.png";
+
+        /// <summary>A save dialog, then the report written by the ExportTo* of the chosen file type; a failure is shown, not thrown.</summary>
+        void Export(IWin32Window owner)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = ExportFilter, FileName = Name })
+            {
+                if (dialog.ShowDialog(owner) != DialogResult.OK) return;
+                Action<string>[] export = { ExportToPdf, ExportToXlsx, ExportToXls, ExportToRtf, ExportToHtml, ExportToMht, ExportToCsv, ExportToText, ExportToImage };
+                try { export[dialog.FilterIndex - 1](dialog.FileName); }
+                catch (Exception ex) { MessageBox.Show(owner, ex.Message, "Export", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
         }
     }
