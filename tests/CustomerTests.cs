@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Customer;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -20,14 +19,7 @@ namespace JaldeTor.Tests
 
         private DataRow[] ServerRows(string filter) { lock (app.Server.Store) return app.Server.Store.Data.Tables["CARPOOL"].Select(filter); }
 
-        private frmCustomerMgr OpenCustomerMgr()
-        {
-            frmMain main = app.Main();
-            app.Ui(() => { foreach (frmCustomerMgr old in Application.OpenForms.OfType<frmCustomerMgr>().ToList()) old.Close(); });   // left open by a failed test
-            app.Ui(() => AppFixture.Get<BarButtonItem>(main, "btnCustomerMgr").PerformClick());
-            Assert.True(app.WaitFor(() => Application.OpenForms.OfType<frmCustomerMgr>().Any(f => f.Visible)));
-            return app.Ui(() => Application.OpenForms.OfType<frmCustomerMgr>().First());
-        }
+        private frmCustomerMgr OpenCustomerMgr() { return app.OpenScreen<frmCustomerMgr>("btnCustomerMgr"); }
 
         private void Search(frmCustomerMgr frm, string name)
         {
@@ -41,13 +33,7 @@ namespace JaldeTor.Tests
             });
         }
 
-        private dlgCustomerMgr OpenDetail(frmCustomerMgr frm, string handler)
-        {
-            int before = app.Ui(() => Application.OpenForms.OfType<dlgCustomerMgr>().Count());
-            app.Ui(() => AppFixture.Call(frm, handler, null, EventArgs.Empty));
-            Assert.True(app.WaitFor(() => Application.OpenForms.OfType<dlgCustomerMgr>().Count() == before + 1));
-            return app.Ui(() => Application.OpenForms.OfType<dlgCustomerMgr>().Last());
-        }
+        private dlgCustomerMgr OpenDetail(frmCustomerMgr frm, string handler) { return app.OpenDetail<dlgCustomerMgr>(frm, handler); }
 
         [Fact]
         public void SearchListsTheCustomersWithTheirPhonesFormatted()

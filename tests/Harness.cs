@@ -3,9 +3,12 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
 using UtilsClass;
 using Xunit;
 
@@ -165,6 +168,40 @@ namespace JaldeTor.Tests
                 mMain = Get<frmMain>(login, "Mainform");
             }
             return mMain;
+        }
+
+        /// <summary>The screen T that the main window's ribbon button opens (one left open by a failed test is closed first).</summary>
+        public T OpenScreen<T>(string button) where T : Form
+        {
+            frmMain main = Main();
+            Ui(() => { foreach (T old in Application.OpenForms.OfType<T>().ToList()) old.Close(); });
+            Ui(() => Get<BarButtonItem>(main, button).PerformClick());
+            Assert.True(WaitFor(() => Application.OpenForms.OfType<T>().Any(f => f.Visible)));
+            return Ui(() => Application.OpenForms.OfType<T>().First());
+        }
+
+        /// <summary>Runs the form's handler and returns the window of type T it opened.</summary>
+        public T OpenDetail<T>(Form form, string handler) where T : Form
+        {
+            int before = Ui(() => Application.OpenForms.OfType<T>().Count());
+            Ui(() => Call(form, handler, null, EventArgs.Empty));
+            Assert.True(WaitFor(() => Application.OpenForms.OfType<T>().Count() == before + 1));
+            return Ui(() => Application.OpenForms.OfType<T>().Last());
+        }
+
+        /// <summary>Mouse messages (0x201 down, 0x202 up, 0x203 double-click) on a grid row's first cell; the pointer is put there too, as handlers read Control.MousePosition.</summary>
+        public static void MouseOnRow(GridControl grid, int row, params int[] messages)
+        {
+            DataGridView table = Get<DataGridView>(grid, "Grid");
+            System.Drawing.Rectangle cell = table.GetCellDisplayRectangle(0, row, false);
+            System.Drawing.Point p = new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+            Cursor.Position = table.PointToScreen(p);
+            IntPtr at = (IntPtr)((p.Y << 16) | p.X);
+            foreach (int m in messages)
+            {
+                if (table.IsDisposed) break;
+                Call(table, "WndProc", Message.Create(table.Handle, m, (IntPtr)1, at));
+            }
         }
 
         /// <summary>Forgets the logged-in main window (after a test that ended the session).</summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Customer;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -40,14 +39,7 @@ namespace JaldeTor.Tests
             }
         }
 
-        private frmCarMgr OpenCarMgr()
-        {
-            frmMain main = app.Main();
-            app.Ui(() => { foreach (frmCarMgr old in Application.OpenForms.OfType<frmCarMgr>().ToList()) old.Close(); });   // left open by a failed test
-            app.Ui(() => AppFixture.Get<BarButtonItem>(main, "btnMemberMgr").PerformClick());
-            Assert.True(app.WaitFor(() => Application.OpenForms.OfType<frmCarMgr>().Any(f => f.Visible)));
-            return app.Ui(() => Application.OpenForms.OfType<frmCarMgr>().First());
-        }
+        private frmCarMgr OpenCarMgr() { return app.OpenScreen<frmCarMgr>("btnMemberMgr"); }
 
         /// <summary>Searches the car list by id (all states) and focuses the first row.</summary>
         private void SearchById(frmCarMgr frm, string id)
@@ -73,13 +65,7 @@ namespace JaldeTor.Tests
             return shown;
         }
 
-        private dlgCarMgr OpenDetail(frmCarMgr frm, string handler)
-        {
-            int before = app.Ui(() => Application.OpenForms.OfType<dlgCarMgr>().Count());
-            app.Ui(() => AppFixture.Call(frm, handler, null, EventArgs.Empty));
-            Assert.True(app.WaitFor(() => Application.OpenForms.OfType<dlgCarMgr>().Count() == before + 1));
-            return app.Ui(() => Application.OpenForms.OfType<dlgCarMgr>().Last());
-        }
+        private dlgCarMgr OpenDetail(frmCarMgr frm, string handler) { return app.OpenDetail<dlgCarMgr>(frm, handler); }
 
         private void FillNewMember(dlgCarMgr dlg, string id, string name, string mobile)
         {
@@ -309,11 +295,9 @@ namespace JaldeTor.Tests
             Assert.True(app.WaitFor(() => AppFixture.Get<Control>(map, "SearchName_GroupControl").Visible && found.RowCount == 1), "the found place is listed");
             app.Ui(() =>
             {
-                DataGridView cells = AppFixture.Get<DataGridView>(AppFixture.Get<GridControl>(map, "grcSearchName"), "Grid");
-                Assert.False(cells.InvokeRequired);   // the list's window is the dialog's thread's, so it is painted and takes clicks
-                System.Drawing.Rectangle cell = cells.GetCellDisplayRectangle(0, 0, false);
-                IntPtr at = (IntPtr)(((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
-                foreach (int m in new[] { 0x201, 0x202 }) AppFixture.Call(cells, "WndProc", Message.Create(cells.Handle, m, (IntPtr)1, at));   // a click on the row
+                GridControl list = AppFixture.Get<GridControl>(map, "grcSearchName");
+                Assert.False(AppFixture.Get<DataGridView>(list, "Grid").InvokeRequired);   // the list's window is the dialog's thread's, so it is painted and takes clicks
+                AppFixture.MouseOnRow(list, 0, 0x201, 0x202);   // a click on the row
                 AxISMAPX2Lib.AxIsmapx2 view = AppFixture.Get<AxISMAPX2Lib.AxIsmapx2>(map, "axIsmapx_View");
                 Assert.Equal(found.GetRowCellValue(0, "LON").ToString(), view.GetMapCenterLon().ToString());
                 Assert.Equal(found.GetRowCellValue(0, "LAT").ToString(), view.GetMapCenterLat().ToString());

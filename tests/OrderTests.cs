@@ -90,16 +90,7 @@ namespace JaldeTor.Tests
         /// <summary>A double-click with the mouse on a row of the grid (the pointer is put there too: handlers read Control.MousePosition).</summary>
         private static void DoubleClick(GridControl grid, int row)
         {
-            DataGridView table = AppFixture.Get<DataGridView>(grid, "Grid");
-            Rectangle cell = table.GetCellDisplayRectangle(0, row, false);
-            Point p = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
-            Cursor.Position = table.PointToScreen(p);
-            IntPtr at = (IntPtr)((p.Y << 16) | p.X);
-            foreach (int m in new[] { 0x201, 0x202, 0x203, 0x202 })   // down, up, double-click, up
-            {
-                if (table.IsDisposed) break;
-                AppFixture.Call(table, "WndProc", Message.Create(table.Handle, m, (IntPtr)1, at));
-            }
+            AppFixture.MouseOnRow(grid, row, 0x201, 0x202, 0x203, 0x202);   // down, up, double-click, up
         }
 
         private static void Enter(Control box, string handler, Form form)

@@ -136,13 +136,7 @@ namespace JaldeTor.Tests
         /// <summary>Answers the save dialog as a user does: picks the file type and types the name.</summary>
         private void SaveAs(dlgTax d, int type, string path)
         {
-            SaveFileDialog sfd = AppFixture.Get<SaveFileDialog>(d, "sfdReportSave");
-            OnShownWhere(w => w.GetType().FullName.EndsWith("DialogForm"), w =>
-            {
-                AppFixture.Get<ComboBox>(sfd, "fileTypeComboBox").SelectedIndex = type - 1;
-                AppFixture.Get<ComboBox>(sfd, "fileNameComboBox").Text = path;
-                AppFixture.Call(sfd, "OnClickOpenSaveButton", null, EventArgs.Empty);
-            });
+            AnswerSaveDialog(type, path);
             AppFixture.Call(d, "btnReportSave_Click", null, EventArgs.Empty);
         }
 

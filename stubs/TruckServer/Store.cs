@@ -50,9 +50,10 @@ namespace TruckServer
             int max = 0;
             if (t.Columns.Contains(col))
                 foreach (DataRow r in t.Rows) { int v; if (int.TryParse(r[col].ToString(), out v) && v > max) max = v; }
+            string key = t.TableName + "." + col;
             int issued;
-            if (mIssued.TryGetValue(t.TableName + "." + col, out issued) && issued > max) max = issued;
-            mIssued[t.TableName + "." + col] = max + 1;
+            if (mIssued.TryGetValue(key, out issued) && issued > max) max = issued;
+            mIssued[key] = max + 1;
             return max + 1;
         }
 
