@@ -199,6 +199,8 @@ namespace JaldeTor.Tests
                 Assert.Equal("01077002345", Field<BaseEdit>(popup, "txtCustTel").EditValue);
                 Field<SpinEdit>(popup, "speMoney").EditValue = 650000;
                 Field<TextEdit>(popup, "txtDest").Text = "부산 사상구";
+                Field<TextEdit>(popup, "txtDriverId").Text = "1001";   // the driver id's Enter dispatches the car at once
+                AppFixture.Call(popup, "txtDriverId_KeyPress", null, new KeyPressEventArgs('\r'));
                 Key(popup, Keys.F1);
             });
             Assert.True(app.WaitFor(() => popup.IsDisposed));
@@ -207,6 +209,8 @@ namespace JaldeTor.Tests
             Assert.Equal("부산 사상구", row["DEST_ADDR"]);
             Assert.Equal("경기", row["START_SIDO"]);
             Assert.Equal("590000", row["CAR_AMT"]);
+            Assert.Equal("11", row["STATUS"]);
+            Assert.NotEqual("", row["ALLOC_DATE"]);   // the save keeps the dispatch time of its car
         }
 
         [Theory]
@@ -328,10 +332,12 @@ namespace JaldeTor.Tests
                 fee.EditValue = 10000;
                 take.EditValue = 5000;
                 Assert.Equal(85000m, Convert.ToDecimal(Field<SpinEdit>(popup, "speDriverMoney").EditValue));
-                // a short amount is multiplied once, on the first leave, also after Enter
+                // a short amount is multiplied once, on the first leave: Enter moves on to the next box
+                money.Focus();
                 money.EditValue = 120;
-                AppFixture.Call(money, "OnKeyPress", new KeyPressEventArgs('\r'));
-                AppFixture.Call(popup, "speMoney_Leave", null, EventArgs.Empty);
+                Control box = Field<Control>(money, "Box");
+                AppFixture.Call(box, "WndProc", Message.Create(box.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero));
+                Assert.False(money.ContainsFocus);
                 Assert.Equal(120000m, Convert.ToDecimal(money.EditValue));
                 fee.EditValue = 12;
                 AppFixture.Call(fee, "OnKeyPress", new KeyPressEventArgs('\r'));

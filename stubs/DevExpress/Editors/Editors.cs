@@ -105,7 +105,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Makes the keys, mouse clicks and focus of an inner control look like the editor's own.</summary>
         protected void HookInner(Control inner)
         {
-            inner.KeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) properties.RaiseKeyDown(this, e); if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl) { Parent?.SelectNextControl(this, true, true, true, true); e.Handled = true; } };
+            inner.KeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) properties.RaiseKeyDown(this, e); if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl) { MoveNext(); e.Handled = true; } };
             inner.KeyUp += (s, e) => { OnKeyUp(e); if (!e.Handled) properties.RaiseKeyUp(this, e); };
             inner.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled) properties.RaiseKeyPress(this, e); if (e.KeyChar == '\r' && EnterMoveNextControl) e.Handled = true; };
             inner.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
@@ -117,6 +117,13 @@ namespace DevExpress.XtraEditors
             inner.MouseDoubleClick += (s, e) => OnMouseDoubleClick(TranslateMouse(inner, e));
             inner.GotFocus += (s, e) => { FocusedInner = inner; OnInnerGotFocus(); };
             inner.LostFocus += (s, e) => OnInnerLostFocus();
+        }
+        /// <summary>Enter with EnterMoveNextControl: the focus goes on, as with Tab, to the next control after the editor and its own inner controls.</summary>
+        void MoveNext()
+        {
+            Control last = this;
+            for (Control c = this; (c = GetNextControl(c, true)) != null; ) last = c;
+            (FindForm() ?? Parent)?.SelectNextControl(last, true, true, true, true);
         }
         MouseEventArgs TranslateMouse(Control inner, MouseEventArgs e)
         {
