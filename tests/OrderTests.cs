@@ -213,6 +213,31 @@ namespace JaldeTor.Tests
             Assert.NotEqual("", row["ALLOC_DATE"]);   // the save keeps the dispatch time of its car
         }
 
+        [Fact]
+        public void TheSaveRulesOfADispatchedOrder()
+        {
+            frmOrder orders = Orders();
+            string seq = NewServerOrder("01077007890", "11");
+            Search(orders, 1, "01077007890");
+            // another car taken from the car search is dispatched anew at the save; the history shows the time stored
+            dlgOrderDetail2 popup = Opens(() => DoubleClick(Field<GridControl>(orders, "grcOrder"), 0));
+            DataRow car;
+            lock (app.Server.Store) car = app.Server.Store.Data.Tables["CARPOOL"].Select("CAR_CODE = '1'")[0];
+            app.Ui(() => { popup.resultCarData(car); Key(popup, Keys.F1); });
+            Assert.True(app.WaitFor(() => popup.IsDisposed));
+            DataRow row = ServerOrder(seq);
+            Assert.Equal("1", row["CAR_CODE"]);
+            Assert.NotEqual("", row["ALLOC_DATE"]);
+            lock (app.Server.Store) Assert.Equal(row["ALLOC_DATE"], app.Server.Store.Data.Tables["ORDER_HIST"].Select("ORDER_SEQ = '" + seq + "' AND MOD_DESC = '수정 ALLOC_DATE'").Single()["변경후"]);
+            // a save over an order cancelled elsewhere since it was opened is refused, though the cancel kept its car
+            Search(orders, 1, "01077007890");
+            popup = Opens(() => DoubleClick(Field<GridControl>(orders, "grcOrder"), 0));
+            lock (app.Server.Store) ServerOrder(seq)["STATUS"] = "40";
+            app.Ui(() => Key(popup, Keys.F1));
+            Assert.True(app.WaitFor(() => app.LastMessage() == "오더저장: 다른 사용자가 주문 상태를 변경했습니다. (취소)"), app.LastMessage());
+            Assert.Equal("40", ServerOrder(seq)["STATUS"]);
+        }
+
         [Theory]
         [InlineData("btnOrderCancel", "40", "2")]
         [InlineData("btnBaeChaCancel", "10", "")]

@@ -186,7 +186,7 @@ namespace TruckServer
             return X(ref dummy, () =>
             {
                 DataRow r = Order(in_order_seq);
-                bool sameCar = S(r["CAR_CODE"]) == in_car_code.ToString(), alloc = in_car_code > 0 && !sameCar;
+                bool sameCar = S(r["CAR_CODE"]) == in_car_code.ToString();
                 // The popup leaves the dispatch time to the back end: kept while the car stays, stamped anew for another car.
                 List<string[]> changes = Set(r, "MCODE", in_mcode, "ORDER_DATE", in_order_date, "ORDER_TIME", in_order_time, "CCCODE", in_cccode,
                        "RECEIPT_NAME", in_receipt_name, "RECEIPT_GBN", in_receipt_gbn, "STATUS", in_status, "ORDER_CUST", in_order_cust,
@@ -207,7 +207,7 @@ namespace TruckServer
                        "CAR_CODE", in_car_code, "CAR_NO", in_car_no, "DRIVER", in_driver, "DRIVER_MOBILE", in_driver_mobile,
                        "ORG_ORDER_TIME", in_org_order_time, "MOD_NAME", in_mod_name, "UP_SIGN_NAME", in_up_sign_name, "OK_SIGN_NAME", in_ok_sign_name,
                        "RECEIPT_CODE", in_receipt_code, "ALLOC_DIST", in_alloc_dist, "MONEY_GBN", in_money_gbn, "SHARE_ALLOC_GBN", in_share_alloc_gbn,
-                       "ALLOC_DATE", sameCar ? S(r["ALLOC_DATE"]) : in_alloc_date, "START_STOPOVER", in_start_stopover, "DEST_STOPOVER", in_dest_stopover, "ALLOC_GBN", in_alloc_gbn,
+                       "ALLOC_DATE", sameCar ? S(r["ALLOC_DATE"]) : in_car_code > 0 ? Now() : in_alloc_date, "START_STOPOVER", in_start_stopover, "DEST_STOPOVER", in_dest_stopover, "ALLOC_GBN", in_alloc_gbn,
                        "GOODS_TYPE", in_goods_type, "INS_CAR_CODE", in_ins_car_code, "INS_CAR_INFO", in_ins_car_info, "INS_CAR_MCODE", in_ins_car_mcode,
                        "INS_CAR_CCCODE", in_ins_car_cccode, "TWO_PILE", in_two_pile, "PAY_DD", in_pay_dd, "SEND_AMT_GBN", in_send_amt_gbn,
                        "HEADER", in_header, "DEST_HEADER", in_dest_header, "TAX_GBN", in_tax_gbn, "ALLOC_SMS", in_alloc_sms,
@@ -215,7 +215,6 @@ namespace TruckServer
                        "CENTER_MOD_NAME", in_center_mod_name, "SYSTEM_GBN", in_system_gbn, "CAR_FEE_CHARGE_YN", in_car_fee_charge_yn, "CAR_FEE_CHARGE_DATE", in_car_fee_charge_date,
                        "MULTI_SIZE", in_multi_size, "MULTI_WEIGHT", in_multi_weight, "SINGO_GOODS_TYPE", in_singo_goods_type, "SINGO_UNIT", in_singo_unit,
                        "SINGO_ITEM", in_singo_item, "VOICE_MENT_CNT", in_voice_ment_cnt, "CAR_TRS_NO", in_car_trs_no);
-                if (alloc) Set(r, "ALLOC_DATE", Now());
                 History(in_order_seq, "수정", changes, in_mod_name);
                 return "OK";
             });
@@ -254,13 +253,13 @@ namespace TruckServer
             return ok == "OK" ? s : ok;
         }
 
-        /// <summary>OK when the order still has the status the screen read, or holds the screen's own car (its dispatch since then).</summary>
+        /// <summary>OK when the order still has the status the screen read, or the screen's own dispatch since then (접수 read, now 배차 with its car).</summary>
         public string GetDOrderStatusCheck(string in_job_gbn, int in_order_seq, string in_ori_status, int in_car_code, ref string out_ok)
         {
             return X(ref out_ok, () =>
             {
                 DataRow r = Order(in_order_seq);
-                if (S(r["STATUS"]) != in_ori_status && S(r["CAR_CODE"]) != in_car_code.ToString()) throw new Fail("다른 사용자가 주문 상태를 변경했습니다. (" + StatusNames[S(r["STATUS"])] + ")");
+                if (S(r["STATUS"]) != in_ori_status && !(in_ori_status == "10" && S(r["STATUS"]) == "11" && S(r["CAR_CODE"]) == in_car_code.ToString())) throw new Fail("다른 사용자가 주문 상태를 변경했습니다. (" + StatusNames[S(r["STATUS"])] + ")");
                 return "OK";
             });
         }
