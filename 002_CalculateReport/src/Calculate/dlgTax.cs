@@ -534,7 +534,7 @@ namespace Calculate
                         break;
                     }
 
-                    catch
+                    catch (Exception ex)
                     {
                         if (retryCount > 0)
                         {
@@ -545,7 +545,10 @@ namespace Calculate
                             continue;
                         }
 
-                        // When exceptions use up the retries, the item is skipped with no message.
+                        // When exceptions use up the retries, the error is shown and the loop
+                        // still continues with the remaining items.
+                        MessageBox.Show(ex.Message, "아이템 저장 오류",
+                                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     }
                 }
