@@ -681,9 +681,9 @@ namespace CallCenter
             }
             catch (Exception err)
             {
-                // Exceptions from the save call are only logged, so the user sees no message for
-                // them.
+                // Exceptions from the save call are logged and shown to the user.
                 UtilsClass.utils.SaveErrorLog("[" + this.Name + "]btnSave_Click", err.Message, "BS104");
+                MessageBox.Show(err.Message, "지사 저장 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
