@@ -123,16 +123,19 @@ namespace Customer
             {
                 try
                 {
-                    // The memo is identified to the server by car code plus the date text shown in
-                    // the detail box, so that box must still hold the focused row's date when
-                    // delete runs.
-                    proxy.channel.DelCarMemo(this.mCarCode, txtMemberMemoDate_Detail.Text, ref _ProxyReturn);
+                    // The memo is identified to the server by car code plus the focused row's
+                    // date, so text typed into the detail box does not change which memo is deleted.
+                    System.Data.DataRow dr2 = grdMemberMemoList.GetDataRow(grdMemberMemoList.FocusedRowHandle);
+                    _ProxyReturn = string.Empty;
+                    proxy.channel.DelCarMemo(this.mCarCode, dr2["MEMO_DATE"].ToString(), ref _ProxyReturn);
 
                     // The local row is removed without a reload, and only after the server call
-                    // returns without throwing; the returned status is not checked here.
-                    System.Data.DataRow dr2 = grdMemberMemoList.GetDataRow(grdMemberMemoList.FocusedRowHandle);
-                    dr2.Delete();
-                    dr2.AcceptChanges();
+                    // returns without throwing and answers "OK".
+                    if (_ProxyReturn.Equals("OK"))
+                    {
+                        dr2.Delete();
+                        dr2.AcceptChanges();
+                    }
                 }
                 catch (Exception Err)
                 {
