@@ -271,7 +271,7 @@ namespace JaldeTor
                     string _strKey = grdStartArea.FocusedRowHandle.ToString();
                     int _nKey = utils.IntParse(_strKey) - 1;
 
-                    if (_nKey < grdStartArea.RowCount)
+                    if (_nKey >= 0 && _nKey < grdStartArea.RowCount)
                     {
                         grdStartArea.FocusedRowHandle = _nKey;
                         pceStartArea.Tag = _nKey.ToString();
@@ -399,7 +399,7 @@ namespace JaldeTor
                     string _strKey = grdDestArea.FocusedRowHandle.ToString();
                     int _nKey = utils.IntParse(_strKey) - 1;
 
-                    if (_nKey < grdDestArea.RowCount)
+                    if (_nKey >= 0 && _nKey < grdDestArea.RowCount)
                     {
                         grdDestArea.FocusedRowHandle = _nKey;
                         pceDestArea.Tag = _nKey.ToString();
