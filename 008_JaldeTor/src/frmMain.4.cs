@@ -13,12 +13,12 @@ namespace JaldeTor {
     public partial class frmMain : RibbonForm {
         #region [ TON 함수 ] -----------------------
         private void pceTon_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
-            if (e.KeyCode == Keys.Alt) { return; }
+            if (e.Alt) { return; }
             if (!e.Shift) {
                 // Keys.D0 to Keys.D9 have the same codes as the characters '0' to '9', so the
                 // conversion yields the typed digit. Arrow key codes are not digit characters, so
                 // those keys reach the branches below.
-                if (char.IsDigit(Convert.ToChar(e.KeyData))) {
+                if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
                     // The editor's own Tag holds the typed row-number buffer, while Properties.Tag
                     // holds the code of the chosen row. Tag must already hold a string, because it
                     // is read before any digit is stored.
@@ -45,7 +45,7 @@ namespace JaldeTor {
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdTon.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
-                    if (idx < grdTon.RowCount) {
+                    if (idx >= 0 && idx < grdTon.RowCount) {
                         grdTon.FocusedRowHandle = idx;
                         ((PopupContainerEdit)pceTon).Tag = idx.ToString();
                     }
@@ -144,7 +144,7 @@ namespace JaldeTor {
             if (!e.Shift) {
                 // Same digit buffer as the tonnage list, zero-based, and kept in this editor's
                 // Tag.
-                if (char.IsDigit(Convert.ToChar(e.KeyData))) {
+                if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
                     string str = ((PopupContainerEdit)pceCarType).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     if (idx < grdCarType.RowCount) {
@@ -165,7 +165,7 @@ namespace JaldeTor {
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdCarType.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
-                    if (idx < grdCarType.RowCount) {
+                    if (idx >= 0 && idx < grdCarType.RowCount) {
                         grdCarType.FocusedRowHandle = idx;
                         ((PopupContainerEdit)pceCarType).Tag = idx.ToString();
                     }
@@ -236,7 +236,7 @@ namespace JaldeTor {
         
         private void pceGoodsType_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
             if (!e.Shift) {
-                if (char.IsDigit(Convert.ToChar(e.KeyData))) {
+                if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
                     string str = ((PopupContainerEdit)pceGoodsType).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     if (idx < grdGoodsType.RowCount) {
@@ -257,7 +257,7 @@ namespace JaldeTor {
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdGoodsType.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
-                    if (idx < grdGoodsType.RowCount) {
+                    if (idx >= 0 && idx < grdGoodsType.RowCount) {
                         grdGoodsType.FocusedRowHandle = idx;
                         ((PopupContainerEdit)pceGoodsType).Tag = idx.ToString();
                     }
@@ -327,7 +327,7 @@ namespace JaldeTor {
 
         private void pcePayGbn_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
             if (!e.Shift) {
-                if (char.IsDigit(Convert.ToChar(e.KeyData))) {
+                if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
                     string str = ((PopupContainerEdit)pcePayGbn).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     if (idx < grdPayGbn.RowCount) {
@@ -348,7 +348,7 @@ namespace JaldeTor {
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdPayGbn.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
-                    if (idx < grdPayGbn.RowCount) {
+                    if (idx >= 0 && idx < grdPayGbn.RowCount) {
                         grdPayGbn.FocusedRowHandle = idx;
                         ((PopupContainerEdit)pcePayGbn).Tag = idx.ToString();
                     }
@@ -422,7 +422,7 @@ namespace JaldeTor {
         /// </summary>
         private void pcePayDay_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
             if (!e.Shift) {
-                if (char.IsDigit(Convert.ToChar(e.KeyData))) {
+                if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
                     string str = ((PopupContainerEdit)pcePayDay).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     if (idx < grdPayDay.RowCount) {
@@ -443,7 +443,7 @@ namespace JaldeTor {
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdPayDay.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
-                    if (idx < grdPayDay.RowCount) {
+                    if (idx >= 0 && idx < grdPayDay.RowCount) {
                         grdPayDay.FocusedRowHandle = idx;
                         ((PopupContainerEdit)pcePayDay).Tag = idx.ToString();
                     }
