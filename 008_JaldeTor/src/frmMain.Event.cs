@@ -223,15 +223,23 @@ namespace JaldeTor
 
                     // The server checks the order before a driver is assigned, and its reply
                     // decides whether to continue.
-                    proxy.channel.GetDOrderEtcChk("01",
-                                                   mSimpleReceiptOrderSeqNo,
-                                                   proxy.GroupID,
-                                                   UtilsClass.utils.IntParse(mSimpleReceiptOrderRow["MCODE"].ToString()),
-                                                   mSimpleReceiptOrderRow["CCCODE"].ToString(),
-                                                   UtilsClass.utils.IntParse(mSimpleReceiptOrderRow["CAR_CODE"].ToString()),
-                                                   string.Empty,
-                                                   mSimpleReceiptOrderRow["STATUS"].ToString(),
-                                                   ref _ProxyReturn);
+                    try
+                    {
+                        proxy.channel.GetDOrderEtcChk("01",
+                                                       mSimpleReceiptOrderSeqNo,
+                                                       proxy.GroupID,
+                                                       UtilsClass.utils.IntParse(mSimpleReceiptOrderRow["MCODE"].ToString()),
+                                                       mSimpleReceiptOrderRow["CCCODE"].ToString(),
+                                                       UtilsClass.utils.IntParse(mSimpleReceiptOrderRow["CAR_CODE"].ToString()),
+                                                       string.Empty,
+                                                       mSimpleReceiptOrderRow["STATUS"].ToString(),
+                                                       ref _ProxyReturn);
+                    }
+                    catch (Exception ex)
+                    {
+                        UtilsClass.utils.SaveErrorLog("ucrCallBarItem_Click", ex.Message, string.Empty);
+                        return;
+                    }
 
                     // This is matched against the exact server text. If that wording changes, the
                     // question is skipped and the reply is treated below as a failure.
