@@ -236,6 +236,7 @@ namespace Member
             {
                 btnAddVacc.Enabled = true;
                 btnDelVacc.Enabled = true;
+                temp = null;
 
                 try
                 {
@@ -450,9 +451,10 @@ namespace Member
                     _ProxyReturn = String.Empty;
 
                     // The arguments are positional, so their order must match the SaveCarPool
-                    // signature exactly. The many empty strings and zeros hold their slots. Each
-                    // lookup's EditValue must be non-null here: ToString on null throws, and the
-                    // catch below only logs it, with no message to the user.
+                    // signature exactly. The many empty strings and zeros hold their slots. The
+                    // tonnage, car type and VAT type EditValues must be non-null here: ToString on
+                    // null throws, and the catch below only logs it, with no message to the user.
+                    // An empty bank, area or charge type lookup is sent as an empty string.
                     proxy.channel.SaveCarPool(mCarCode
                                             , proxy.MCode
                                             , proxy.CCCode
@@ -479,12 +481,12 @@ namespace Member
                                             , txtBussName.Text
                                             , String.Empty
                                             , String.Empty
-                                            , lueBank.EditValue.ToString()
+                                            , Convert.ToString(lueBank.EditValue)
                                             , txtAccount.Text
                                             , txtAccountName.Text
 		                                    ,""
                                             , this.proxy.UserName
-                                            , lueArea.EditValue.ToString()
+                                            , Convert.ToString(lueArea.EditValue)
                                             , string.Empty
                                             , string.Empty
                                             , (daeRetireDate.Text.Length>0)? daeRetireDate.DateTime.ToString("yyyyMMdd") : string.Empty
@@ -494,7 +496,7 @@ namespace Member
                                             , String.Empty
                                             , String.Empty
                                             , String.Empty
-                                            , lueChargeGbn.EditValue.ToString()
+                                            , Convert.ToString(lueChargeGbn.EditValue)
                                             , ""
                                             , ""
                                             , ""
