@@ -19,7 +19,6 @@ namespace Member
         ProxySingleton.Proxy_Singleton Proxy;
         public string PROGRAM_ID = "CA101";
         string tempCellValue = string.Empty;
-        int intRowCount = 0;
 
         #endregion
 
@@ -49,9 +48,6 @@ namespace Member
                 grcLine.DataSource = ds;
                 grdLine.BestFitColumns();
 
-                // Save compares against this baseline to tell an insert from an update, so it must
-                // be taken again after every reload.
-                intRowCount = grdLine.RowCount;
 
                 
             }
@@ -122,10 +118,9 @@ namespace Member
             try
             {
                 int intRow = grdLine.FocusedRowHandle;
-                // More rows than at the last load means a row was added, so the row is sent as an
-                // insert ("1"); otherwise it is sent as an update ("2"). For example, 5 rows are
-                // loaded and Add makes 6, so Save inserts.
-                if (grdLine.RowCount > intRowCount)
+                // A focused row still in Added state has not been sent yet, so it is sent as an
+                // insert ("1"); otherwise it is sent as an update ("2").
+                if (grdLine.GetDataRow(intRow) != null && grdLine.GetDataRow(intRow).RowState == DataRowState.Added)
                 {
                     Proxy.channel.SetCarPoolLine("1", Proxy.GroupID, Proxy.MCode, grdLine.GetRowCellValue(intRow, "OLD_CODE_NAME").ToString(), grdLine.GetRowCellValue(intRow, "NEW_CODE_NAME").ToString(), ref _ProxyReturn);
                         
@@ -202,10 +197,10 @@ namespace Member
                     // A new row has no earlier name, so the new name is passed as both the old and
                     // the new name.
                     Proxy.channel.SetCarPoolLine("1", "CAR_LINE", Proxy.MCode, dataRow["NEW_CODE_NAME"].ToString(), dataRow["NEW_CODE_NAME"].ToString(), ref _ProxyReturn);
-                    
+                    dataRow.AcceptChanges();
                 }
                 else
-                    grdLine.DeleteRow(grdLine.RowCount-1);
+                    grdLine.DeleteRow(grdLine.FocusedRowHandle);
             }
            
         }
