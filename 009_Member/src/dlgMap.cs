@@ -148,10 +148,18 @@ namespace Member
         private void bindGungu(DataRow tr)
         {
             trSido = tr;
+            trGunggu = null;
+            trDong = null;
+            trRi = null;
+            lueMemberMap_Gungu.EditValue = null;
+            lueMemberMap_Dong.EditValue = null;
+            lueMemberMap_Ri.EditValue = null;
+            lueMemberMap_Dong.Properties.DataSource = null;
+            lueMemberMap_Ri.Properties.DataSource = null;
             // The child lookup key is the chosen sido index followed by zeros for the three lower
             // levels. The row is kept in trSido, because the dong, ri and lot keys are also built
             // from it.
-            int count = axIsmapx_View.GetAddrChild(string.Format("{0:00}00000000", tr["SIDO_INDEX"].ToString()));
+            int count = axIsmapx_View.GetAddrChild(string.Format("{0:00}00000000", UtilsClass.utils.IntParse(tr["SIDO_INDEX"].ToString())));
 
             tb = null;
             tb = new DataTable();
@@ -179,7 +187,7 @@ namespace Member
             trGunggu = tr;
             // The key comes from trSido, so a sido must have been chosen before any gungu row can
             // exist.
-            int count = axIsmapx_View.GetAddrChild(string.Format("{0:00}{1:000}00000", trSido["SIDO_INDEX"].ToString(), tr["GUNGU_INDEX"].ToString()));
+            int count = axIsmapx_View.GetAddrChild(string.Format("{0:00}{1:000}00000", UtilsClass.utils.IntParse(trSido["SIDO_INDEX"].ToString()), UtilsClass.utils.IntParse(tr["GUNGU_INDEX"].ToString())));
 
             tb = null;
             tb = new DataTable();
@@ -207,7 +215,7 @@ namespace Member
             trDong = tr;
             // The key comes from trSido and trGunggu, so both must already be set by the levels
             // above.
-            int count = axIsmapx_View.GetAddrChild(string.Format("{0:00}{1:000}{2:000}00", trSido["SIDO_INDEX"].ToString(), trGunggu["GUNGU_INDEX"].ToString(), tr["DONG_INDEX"].ToString()));
+            int count = axIsmapx_View.GetAddrChild(string.Format("{0:00}{1:000}{2:000}00", UtilsClass.utils.IntParse(trSido["SIDO_INDEX"].ToString()), UtilsClass.utils.IntParse(trGunggu["GUNGU_INDEX"].ToString()), UtilsClass.utils.IntParse(tr["DONG_INDEX"].ToString())));
 
             tb = null;
             tb = new DataTable();
@@ -244,6 +252,10 @@ namespace Member
         {
             LookUpEdit lue = (LookUpEdit)sender;
             DataRowView rowView = (DataRowView)lue.GetSelectedDataRow();
+            if (rowView == null)
+            {
+                return;
+            }
             DataRow row = rowView.Row;
 
             axIsmapx_View.ScrollLL(UtilsClass.utils.IntParse(row["LON"].ToString()), UtilsClass.utils.IntParse(row["LAT"].ToString()));
@@ -275,22 +287,30 @@ namespace Member
             // failing.
             int count = axIsmapx_View.GetAddrChild(string.Format("{0:00}{1:000}{2:000}{3:00}", new object[]
             {
-                trSido != null ? trSido["SIDO_INDEX"].ToString() : "",
-                trGunggu != null ? trGunggu["GUNGU_INDEX"].ToString() : "",
-                trDong != null ? trDong["DONG_INDEX"].ToString() : "",
-                trRi != null ? trRi["RI_INDEX"].ToString() : ""
+                trSido != null ? (object)UtilsClass.utils.IntParse(trSido["SIDO_INDEX"].ToString()) : "",
+                trGunggu != null ? (object)UtilsClass.utils.IntParse(trGunggu["GUNGU_INDEX"].ToString()) : "",
+                trDong != null ? (object)UtilsClass.utils.IntParse(trDong["DONG_INDEX"].ToString()) : "",
+                trRi != null ? (object)UtilsClass.utils.IntParse(trRi["RI_INDEX"].ToString()) : ""
             }));
 
             bool found = false;
             drTemp = null;
             int landLot = 0;
 
+            short jibun;
+            if (!short.TryParse(txtMemberMap_Jibun.Text, out jibun))
+            {
+                MessageBox.Show("없는 지번입니다.");
+                return;
+            }
+
             // FindLandlot does not depend on i, so the loop only means "try once if the area has
             // children". A count of 0 goes straight to the not-found message.
             for (int i = 0; i < count; i++)
             {
-                // Convert.ToInt16 throws for non-numeric text or for values outside -32768..32767.
-                landLot = axIsmapx_View.FindLandlot(0, Convert.ToInt16(txtMemberMap_Jibun.Text), 0);
+                // The lot number was parsed as a short above; text that does not parse is reported
+                // as not found.
+                landLot = axIsmapx_View.FindLandlot(0, jibun, 0);
                 if (landLot > 0)
                 {
                     mLon = axIsmapx_View.GetLandLotLon(landLot).ToString();
@@ -319,6 +339,11 @@ namespace Member
 
         private void bntPoiName_Such()
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(bntPoiName_Such));
+                return;
+            }
             // Name search needs at least two characters. Below that, nothing is searched and the
             // loading panel is not hidden here.
             if (txtMemberMap_Jibun.Text.Length < 2)
