@@ -22,6 +22,7 @@ namespace Member
         public string sResult = string.Empty;
         private ProxySingleton.Proxy_Singleton proxy = ProxySingleton.Proxy_Singleton.GetInstance();
         private string _ProxyReturn = string.Empty;
+        private bool _deleteAllowed = false;
 
         public frmCarMgr()
         {
@@ -34,6 +35,7 @@ namespace Member
         {
             // 매소드 호출로 버튼권한 조정
             UtilsClass.utils.setAuthButtonEnable(PROGRAM_ID, btnSearch, btnAdd, null, btnDelete, null);
+            _deleteAllowed = btnDelete.Enabled;
             // These columns are looked up by field name, so the names must match FieldName values
             // in the designer.
             grdMemberList.Columns["MOBILE"].DisplayFormat.Format = new UtilsClass.clsPhoneNumberFormatter();
@@ -293,10 +295,10 @@ namespace Member
         private void grdMemberList_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             // Negative handles mean no data row is focused, so Delete stays disabled. This runs on
-            // every focus change and sets Enabled regardless of what the permission call set at
+            // every focus change and only enables Delete when the permission call allowed it at
             // load.
             if (grdMemberList.FocusedRowHandle > -1)
-                btnDelete.Enabled = true;
+                btnDelete.Enabled = _deleteAllowed;
             else
                 btnDelete.Enabled = false;
         }
@@ -322,7 +324,7 @@ namespace Member
             // lueTon's value member is CAR_WEIGHT_NAME, so picking the inserted row yields "전체"
             // here, and it is sent as the "%" wildcard. Any other pick sends the weight name, not
             // CAR_WEIGHT.
-            if (lueTon.EditValue.ToString() == "전체")
+            if (lueTon.EditValue == null || lueTon.EditValue.ToString() == "전체")
             {
                 sCarWeight = "%";
             }
