@@ -72,7 +72,7 @@ namespace Order
 
             lueDestArea.EditValue = UtilsClass.utils.ReadValue("차량 설정", "하차지지역");
             luePayDay.EditValue = "미정";
-            lueCarType.EditValue = "01";
+            if (string.IsNullOrEmpty(Convert.ToString(lueCarType.EditValue))) lueCarType.EditValue = "01";
             lueGoodsType.EditValue = "미정";
 
             txtDriverId.EditValue = string.Empty;
