@@ -54,8 +54,8 @@ namespace Order
                     this.txtCarCcName.EditValue = dt.Rows[0]["CAR_CCNAME"];
                     this.txtCallCenterTel.EditValue = dt.Rows[0]["CALLBACK_TELNO"];
 
-                    // The start and destination map buttons read coordinates from this row without
-                    // a null check, so they rely on this branch having run.
+                    // The start and destination map buttons read coordinates from this row, and
+                    // treat a missing row as having no coordinates.
                     this.mRow = dt.Rows[0];
                 }
                 else
@@ -234,8 +234,8 @@ namespace Order
         {
             // These coordinates come from the row cached when the dialog was built, not from a
             // fresh lookup.
-            int lon = UtilsClass.utils.IntParse(this.mRow["START_LON"].ToString());
-            int lat = UtilsClass.utils.IntParse(this.mRow["START_LAT"].ToString());
+            int lon = this.mRow == null ? 0 : UtilsClass.utils.IntParse(this.mRow["START_LON"].ToString());
+            int lat = this.mRow == null ? 0 : UtilsClass.utils.IntParse(this.mRow["START_LAT"].ToString());
 
             if (lon == 0 || lat == 0)
             {
@@ -252,8 +252,8 @@ namespace Order
 
         private void btnDestPosition_Click(object sender, EventArgs e)
         {
-            int lon = UtilsClass.utils.IntParse(this.mRow["DEST_LON"].ToString());
-            int lat = UtilsClass.utils.IntParse(this.mRow["DEST_LAT"].ToString());
+            int lon = this.mRow == null ? 0 : UtilsClass.utils.IntParse(this.mRow["DEST_LON"].ToString());
+            int lat = this.mRow == null ? 0 : UtilsClass.utils.IntParse(this.mRow["DEST_LAT"].ToString());
 
             if (lon == 0 || lat == 0)
             {
