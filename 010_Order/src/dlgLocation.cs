@@ -385,17 +385,18 @@ namespace Order
 
 
         /// <summary>
-        /// Runs on the background thread started by btnMapSearch_Click. It only fills mArea and
-        /// raises mBinding. timProcess binds the grid on the UI thread.
+        /// Runs on the background thread started by btnMapSearch_Click. It only fills a new table,
+        /// hands it over as mArea and raises mBinding. timProcess binds the grid on the UI thread.
         /// </summary>
         private void setAreaTable()
         {
             int iSch = this.MapView.SearchByName2(this.txtCoordinateName.Text);
 
+            DataTable dt = mArea.Clone();
             DataRow dr = null;
             for (int i = 0; i < iSch; i++)
             {
-                dr = mArea.NewRow();
+                dr = dt.NewRow();
                 // The last GetMapUmdName argument comes from the stored "경로탐색" option. That
                 // setting is read again for every row.
                 dr["주소"] = this.MapView.GetMapUmdName(this.MapView.GetSchNameLon(i), this.MapView.GetSchNameLat(i), 0, (short)UtilsClass.utils.IntParse(UtilsClass.utils.ReadValue("지도", "경로탐색")));
@@ -403,10 +404,14 @@ namespace Order
                 dr["경도"] = this.MapView.GetSchNameLon(i);
                 dr["위도"] = this.MapView.GetSchNameLat(i);
 
-                mArea.Rows.Add(dr);
+                dt.Rows.Add(dr);
             }
 
-            mBinding = true;
+            if (Thread.CurrentThread == thArea)
+            {
+                mArea = dt;
+                mBinding = true;
+            }
         }
 
 
