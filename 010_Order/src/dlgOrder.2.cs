@@ -54,6 +54,8 @@ namespace Order
                     // the box would hide the pop-up being entered. It is re-attached so leaving
                     // for any other control still hides it.
                     txtStartArea.Leave -= btnAreaVisible_Click;
+                    grdArea.KeyDown -= grdArea_UpKeyDown;
+                    grdArea.KeyDown += grdArea_UpKeyDown;
                     grdArea.Focus();
                     txtStartArea.Leave += btnAreaVisible_Click;
                 }
@@ -100,6 +102,8 @@ namespace Order
                 if (panArea.Visible)
                 {
                     txtDestArea.Leave -= btnAreaVisible_Click;
+                    grdArea.KeyDown -= grdArea_UpKeyDown;
+                    grdArea.KeyDown += grdArea_UpKeyDown;
                     grdArea.Focus();
                     txtDestArea.Leave += btnAreaVisible_Click;
 
@@ -151,7 +155,17 @@ namespace Order
 
                 panArea.Visible = false;
             }
-            else if (e.KeyChar == Convert.ToChar(Keys.Up))
+        }
+
+        private void grdArea_UpKeyDown(object sender, KeyEventArgs e)
+        {
+            // Keys reaching the grid while the pop-up is hidden are ignored.
+            if (!panArea.Visible)
+            {
+                return;
+            }
+
+            if (e.KeyData == Keys.Up)
             {
                 if (grdArea.FocusedRowHandle == 0)
                 {
