@@ -504,7 +504,7 @@ namespace Order
                         }
                         else if (mDetailInfo != null)
                         {
-                            mStartArea = mDetailLocation.mStartSiDo;
+                            mStartArea = lueStartArea.EditValue.ToString();
                             mStartTelno = mDetailLocation.txtStartTel.Text.Replace("-", "");
                             mStartDept = mDetailLocation.txtStartDept.Text;
                             mStartCge = mDetailLocation.txtStartCharge.Text;
@@ -519,8 +519,8 @@ namespace Order
                             mStartLat = UtilsClass.utils.IntParse(mDetailInfo.Rows[0]["START_LAT"].ToString());
                         }
 
-                        // The destination follows the same rule as the start. The difference is
-                        // that its fallback does not touch mDestArea, so the destination lookup
+                        // The destination follows the same rule as the start. Its fallback also
+                        // keeps the lookup choice, so the destination lookup
                         // value is sent.
                         if (mDetailLocation.mDestLon > 0 && mDetailLocation.mDestSiDo.Length > 0 || mDetailLocation.mDestLat > 0 && mDetailLocation.mDestSiDo.Length > 0)
                         {
