@@ -432,7 +432,8 @@ namespace Order
                     txtDriverName.EditValue = dt.Rows[0]["DRIVER_NAME"];
                     txtDriverTel.EditValue = dt.Rows[0]["MOBILE"];
                     txtDriverNum.EditValue = dt.Rows[0]["CAR_NO"];
-                    mCarCode = utils.IntParse(dt.Rows[0]["CAR_CODE"].ToString());
+                    mCarMcode = utils.IntParse(dt.Rows[0]["MCODE"].ToString());
+                    mCarCCode = dt.Rows[0]["CCCODE"].ToString();
                     mCarCode = utils.IntParse(dt.Rows[0]["CAR_CODE"].ToString());
 
                     if (!BaechaCheck())
@@ -458,7 +459,8 @@ namespace Order
                         txtDriverName.EditValue = dlgList.mSelectRow["DRIVER_NAME"];
                         txtDriverTel.EditValue = dlgList.mSelectRow["MOBILE"];
                         txtDriverNum.EditValue = dlgList.mSelectRow["CAR_NO"];
-                        mCarCode = utils.IntParse(dlgList.mSelectRow["CAR_CODE"].ToString());
+                        mCarMcode = utils.IntParse(dlgList.mSelectRow["MCODE"].ToString());
+                        mCarCCode = dlgList.mSelectRow["CCCODE"].ToString();
                         mCarCode = utils.IntParse(dlgList.mSelectRow["CAR_CODE"].ToString());
 
                         if (!BaechaCheck())
@@ -488,7 +490,8 @@ namespace Order
                         txtDriverName.EditValue = dt.Rows[0]["DRIVER_NAME"];
                         txtDriverTel.EditValue = dt.Rows[0]["MOBILE"];
                         txtDriverNum.EditValue = dt.Rows[0]["CAR_NO"];
-                        mCarCode = utils.IntParse(dt.Rows[0]["CAR_CODE"].ToString());
+                        mCarMcode = utils.IntParse(dt.Rows[0]["MCODE"].ToString());
+                        mCarCCode = dt.Rows[0]["CCCODE"].ToString();
                         mCarCode = utils.IntParse(dt.Rows[0]["CAR_CODE"].ToString());
 
                         // In this handler the walk-in driver also has to pass BaechaCheck.
