@@ -226,9 +226,8 @@ namespace Order
                 txtStart.Focus();
                 txtCustId.EditValue = value["TRS_NO"];
                 txtCustName.EditValue = value["DRIVER_NAME"];
-                // Every occurrence of proxy.DDD is removed from the stored mobile number, not just
-                // a leading one.
-                txtCustTel.EditValue = value["MOBILE"].ToString().Replace(proxy.DDD, "");
+                // Only a leading proxy.DDD is removed from the stored mobile number.
+                txtCustTel.EditValue = UtilsClass.utils.cutEqualsString(value["MOBILE"].ToString(), proxy.DDD);
                 mCustCode = value["CAR_CODE"].ToString();
             }
             else if (value == null)
@@ -236,8 +235,7 @@ namespace Order
                 txtStart.Focus();
                 txtCustId.EditValue = "000";
                 txtCustName.EditValue = "비회원";
-                txtCustName.EditValue = cid;
-                txtCustTel.EditValue = string.Empty;
+                txtCustTel.EditValue = cid;
             }
             // The tab handler is called directly with null sender and arguments, so it must not
             // use either.
