@@ -216,8 +216,8 @@ namespace Order
             {
                 this.speTruckCount.Enabled = false;
                 // The driver id stays locked only when the status is "12" and the id box still
-                // reads "000". The box is read here, before the detail load below assigns
-                // CAR_TRS_NO, so the test uses the value from before this order's data is applied.
+                // reads "000". The test is applied again once the detail load below assigns
+                // CAR_TRS_NO, so it ends up using this order's value.
                 if ((this.mRow["STATUS"].ToString() == "12") && (this.txtDriverId.Text == "000"))
                 {
                     this.txtDriverId.Enabled = false;
@@ -352,6 +352,7 @@ namespace Order
                     }
                     this.speTruckCount.EditValue = this.mDetailInfo.Rows[0]["CALL_CNT"];
                     this.txtDriverId.EditValue = this.mDetailInfo.Rows[0]["CAR_TRS_NO"];
+                    this.txtDriverId.Enabled = !((this.mRow["STATUS"].ToString() == "12") && (this.mDetailInfo.Rows[0]["CAR_TRS_NO"].ToString() == "000"));
                     this.txtDriverTel.EditValue = this.mDetailInfo.Rows[0]["RIDER_MOBILE"];
                     this.txtDriverNum.EditValue = this.mDetailInfo.Rows[0]["CAR_NO"];
                     this.txtDriverCCName.EditValue = this.mDetailInfo.Rows[0]["CAR_CCNAME"];
