@@ -243,9 +243,11 @@ namespace SystemInfo
                 catch (Exception ex)
                 {
                     UtilsClass.utils.SaveErrorLog("[dlgTelSetting]dlgTelSetting_Load", ex.Message, "ini 파일 저장하기");
+                    MessageBox.Show("파일에 저장하기에 실패했습니다.", "error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
-                // The dialog closes after Yes even if saving failed.
+                // The dialog closes after Yes only when saving succeeded.
                 this.Close();
             }
         }
