@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Net;
@@ -130,8 +131,8 @@ namespace UtilsClass
 
         public object stringTodbtype(Type type, string strData)
         {
-            if (type == typeof(decimal)) return utils.IntParse(strData);
-            else if (type == typeof(Int64)) return utils.IntParse(strData);
+            if (type == typeof(decimal)) { decimal d; return decimal.TryParse(strData, NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? (object)d : utils.IntParse(strData); }
+            else if (type == typeof(Int64)) { long l; return long.TryParse(strData, NumberStyles.Integer, CultureInfo.InvariantCulture, out l) ? (object)l : utils.IntParse(strData); }
             else if (type == typeof(Int32)) return utils.IntParse(strData);
             else if (type == typeof(DateTime))
             {
