@@ -134,6 +134,11 @@ namespace UtilsClass
                     {
                         char[] receiveByte = new char[(int)2048];
                         int ReadNumBytes = mSocketRead.Read(receiveByte, 0, 2048);
+                        if (ReadNumBytes == 0)
+                        {
+                            if (!SocketConnect()) return;
+                            continue;
+                        }
                         string strData = new string(receiveByte, 0, ReadNumBytes);
                         if (strData.Length > 0 && eSocketRecv != null)
                         {
