@@ -91,6 +91,7 @@ namespace Customer
         public string sResult = string.Empty;
         private ProxySingleton.Proxy_Singleton proxy = ProxySingleton.Proxy_Singleton.GetInstance();
         private string _ProxyReturn = string.Empty;
+        private bool _deleteAllowed = false;
 
         public frmCustomerMgr()
         {
@@ -250,6 +251,7 @@ namespace Customer
         private void frmCarMgr_Load(object sender, EventArgs e)
         {
             utils.setAuthButtonEnable(this.PROGRAM_ID, this.btnSearch, this.btnAdd, null, this.btnDelete, null);
+            _deleteAllowed = this.btnDelete.Enabled;
             clsPhoneNumberFormatter formatter = new clsPhoneNumberFormatter();
             // One formatter instance is shared by all three phone columns. It affects display
             // only; the stored values stay unformatted.
@@ -330,10 +332,11 @@ namespace Customer
 
         private void grdMemberList_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            // Negative handles mean no data row is focused, so delete is turned off.
+            // Negative handles mean no data row is focused, so delete is turned off; a data row
+            // enables it only when the permission call allowed it at load.
             if (this.grdMemberList.FocusedRowHandle > -1)
             {
-                this.btnDelete.Enabled = true;
+                this.btnDelete.Enabled = _deleteAllowed;
             }
             else
             {
