@@ -56,9 +56,7 @@ namespace Order
             this.lueStartArea.EditValue = utils.ReadValue("차량 설정", "상차지지역");
             this.lueDestArea.EditValue = utils.ReadValue("차량 설정", "하차지지역");
             this.luePayDay.EditValue = "미정";
-            // This overwrites the car type just read from the "차종" setting, so the setting has no
-            // effect here.
-            this.lueCarType.EditValue = "01";
+            if (string.IsNullOrEmpty(Convert.ToString(this.lueCarType.EditValue))) this.lueCarType.EditValue = "01";
             this.lueGoodsType.EditValue = "미정";
             this.txtDriverId.EditValue = string.Empty;    //배차번호
             this.txtDriverName.EditValue = string.Empty;    //이름
