@@ -452,7 +452,7 @@ namespace Order
                         }
                         else if (mDetailInfo != null)
                         {
-                            sido1 = mDetailLocation.mStartSiDo;
+                            sido1 = lueStartArea.EditValue.ToString();
                             startTel = mDetailLocation.txtStartTel.Text.Replace("-", "");
                             startDept = mDetailLocation.txtStartDept.Text;
                             startCharge = mDetailLocation.txtStartCharge.Text;
