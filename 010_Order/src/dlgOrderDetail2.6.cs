@@ -263,8 +263,8 @@ namespace Order
 
         private void txtDriverName_Leave_2(object sender, EventArgs e)
         {
-            // Unlike the Enter handler, this path only fills the fields and car code. It does not
-            // set the car MCODE/CCCODE and does not call BaechaCheck.
+            // Unlike the Enter handler, this path only fills the fields and the car's codes. It
+            // does not call BaechaCheck.
             if (this.txtDriverName.Text.Length == 0) return;
             // Skips the lookup when the text equals the last searched text. That value is also
             // updated by the Enter handler, so leaving after an Enter search does not search
@@ -291,7 +291,8 @@ namespace Order
                     this.txtDriverTel.EditValue = xDT.Rows[0]["MOBILE"];
                     this.txtDriverNum.EditValue = xDT.Rows[0]["CAR_NO"];
                     mCarCode = utils.IntParse(xDT.Rows[0]["CAR_CODE"].ToString());
-                    mCarCode = utils.IntParse(xDT.Rows[0]["CAR_CODE"].ToString());
+                    mCarMcode = utils.IntParse(xDT.Rows[0]["MCODE"].ToString());
+                    mCarCCode = xDT.Rows[0]["CCCODE"].ToString();
                 }
                 else if (_ProxyReturn.Equals("OK") && xDT.Rows.Count > 1)
                 {
@@ -303,7 +304,8 @@ namespace Order
                         this.txtDriverTel.EditValue = xDlg.mSelectRow["MOBILE"];
                         this.txtDriverNum.EditValue = xDlg.mSelectRow["CAR_NO"];
                         mCarCode = utils.IntParse(xDlg.mSelectRow["CAR_CODE"].ToString());
-                        mCarCode = utils.IntParse(xDlg.mSelectRow["CAR_CODE"].ToString());
+                        mCarMcode = utils.IntParse(xDlg.mSelectRow["MCODE"].ToString());
+                        mCarCCode = xDlg.mSelectRow["CCCODE"].ToString();
                     }
                 }
                 else if (_ProxyReturn.Equals("OK") && xDT.Rows.Count == 0)
@@ -317,7 +319,8 @@ namespace Order
                         this.txtDriverTel.EditValue = xDT.Rows[0]["MOBILE"];
                         this.txtDriverNum.EditValue = xDT.Rows[0]["CAR_NO"];
                         mCarCode = utils.IntParse(xDT.Rows[0]["CAR_CODE"].ToString());
-                        mCarCode = utils.IntParse(xDT.Rows[0]["CAR_CODE"].ToString());
+                        mCarMcode = utils.IntParse(xDT.Rows[0]["MCODE"].ToString());
+                        mCarCCode = xDT.Rows[0]["CCCODE"].ToString();
                     }
                     else MessageBox.Show(_ProxyReturn, "비회원 조회 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
