@@ -174,6 +174,25 @@ namespace JaldeTor.Tests
         }
 
         [Fact]
+        public void TheTonnagePickerStaysOnItsFirstRowAtUpAndIgnoresShortcuts()
+        {
+            frmMain main = app.Main();
+            app.Ui(() =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView rows = AppFixture.Get<DevExpress.XtraGrid.Views.Grid.GridView>(main, "grdTon");
+                PopupContainerEdit picker = AppFixture.Get<PopupContainerEdit>(main, "pceTon");
+                rows.FocusedRowHandle = 0;
+                picker.Tag = "0";
+                AppFixture.Call(main, "pceTon_PreviewKeyDown", picker, new PreviewKeyDownEventArgs(Keys.Up));
+                Assert.Equal(0, rows.FocusedRowHandle);
+                Assert.Equal("0", picker.Tag);
+                AppFixture.Call(main, "pceTon_PreviewKeyDown", picker, new PreviewKeyDownEventArgs(Keys.Control | Keys.V));   // no row number
+                AppFixture.Call(main, "pceTon_PreviewKeyDown", picker, new PreviewKeyDownEventArgs(Keys.Menu | Keys.Alt));
+                Assert.Equal(0, rows.FocusedRowHandle);
+            });
+        }
+
+        [Fact]
         public void ClosingTheMainWindowLogsOut()
         {
             frmMain main = app.Main();

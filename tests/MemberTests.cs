@@ -109,6 +109,8 @@ namespace JaldeTor.Tests
             app.Ui(() =>
             {
                 FillNewMember(dlg, "9101", "신규기사", "01091010001");
+                foreach (string lookup in new[] { "lueBank", "lueArea", "lueChargeGbn" })
+                    AppFixture.Get<LookUpEdit>(dlg, lookup).EditValue = null;   // none of them is required
                 app.Answers.Enqueue(DialogResult.Yes);
                 AppFixture.Call(dlg, "btnSave_Click", null, EventArgs.Empty);
             });
@@ -239,6 +241,7 @@ namespace JaldeTor.Tests
                 GridView grid = AppFixture.Get<GridView>(memo, "grdMemberMemoList");
                 grid.FocusedRowHandle = 0;
                 AppFixture.Call(memo, "grdMemberMemoList_FocusedRowChanged", grid, null);
+                AppFixture.Get<TextEdit>(memo, "txtMemberMemoDate_Detail").Text = "2026-01-01";   // a date typed into the box: 삭제 still takes the focused memo
                 app.Answers.Enqueue(DialogResult.Yes);
                 AppFixture.Call(memo, "btnMemberMemo_Delete_Click", null, EventArgs.Empty);
                 Assert.Equal(0, grid.RowCount);
