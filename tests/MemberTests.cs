@@ -102,6 +102,26 @@ namespace JaldeTor.Tests
         }
 
         [Fact]
+        public void DeleteStaysOffForAUserWithoutTheDeleteRight()
+        {
+            app.Main();   // logged in first, as admin
+            ProxySingleton.Proxy_Singleton proxy = ProxySingleton.Proxy_Singleton.GetInstance();
+            int ucode = proxy.UCode, level = proxy.UserLevel;
+            proxy.UCode = 2; proxy.UserLevel = 3;   // the seed's operator: CA101 without DELETE_AUTH
+            try
+            {
+                frmCarMgr frm = OpenCarMgr();
+                SearchById(frm, "1001");
+                app.Ui(() =>
+                {
+                    Assert.False(AppFixture.Get<SimpleButton>(frm, "btnDelete").Enabled);
+                    frm.Close();
+                });
+            }
+            finally { proxy.UCode = ucode; proxy.UserLevel = level; }
+        }
+
+        [Fact]
         public void AddingAMemberStoresItOnTheServer()
         {
             frmCarMgr frm = OpenCarMgr();
