@@ -50,7 +50,7 @@ namespace Accounts
 
             try
             {
-                temp_detail = Proxy.channel.GetOrderMemberInfo("01", Convert.ToInt32(Proxy.MCode), Proxy.CCCode, Convert.ToInt32(mDcSelectRow["CAR_CODE"].ToString()), "%", ref _ProxyReturn);
+                temp_detail = Proxy.channel.GetOrderMemberInfo("01", Proxy.MCode, Proxy.CCCode, Convert.ToInt32(mDcSelectRow["CAR_CODE"].ToString()), "%", ref _ProxyReturn);
             }
             catch (Exception ex)
             {
@@ -114,7 +114,7 @@ namespace Accounts
             {
                 // A separate result field is used so this lookup, which runs inside Load's success
                 // branch, does not overwrite _ProxyReturn.
-                temp_car = Proxy.channel.GetCarTypeList("1", Convert.ToInt32(Proxy.MCode), ref _ProxyReturn_car);
+                temp_car = Proxy.channel.GetCarTypeList("1", Proxy.MCode, ref _ProxyReturn_car);
             }
             catch (Exception ex)
             {
@@ -182,7 +182,7 @@ namespace Accounts
             {
                 // Conversion errors in these arguments are caught below and reported as a
                 // communication error.
-                Proxy.channel.InsertCallcenterCharge("1", Convert.ToInt32(Proxy.MCode), Proxy.CCCode, Convert.ToInt32(Proxy.UCode), nMCode, ccode, 0, "O", Convert.ToInt32(txtCarAmt.EditValue.ToString()), CMemo, Convert.ToInt32(mDcSelectRow["ORDER_SEQ"].ToString()), ref _ProxyReturn);
+                Proxy.channel.InsertCallcenterCharge("1", Proxy.MCode, Proxy.CCCode, Proxy.UCode, nMCode, ccode, 0, "O", Convert.ToInt32(txtCarAmt.EditValue.ToString()), CMemo, Convert.ToInt32(mDcSelectRow["ORDER_SEQ"].ToString()), ref _ProxyReturn);
             }
             catch (Exception ex)
             {
@@ -221,7 +221,7 @@ namespace Accounts
                     string CMemo = txtCarBankBookMemo.Text + "\x0018" + txtMyBankBookMemo.Text;
                     // No result is read here. ProxySingleton_ProxyEvent is the only place this
                     // dialog shows a payment-completed message and closes on a server result.
-                    Proxy.UpdateDOrderEtc("09", Convert.ToInt32(mDcSelectRow["ORDER_SEQ"].ToString()), Proxy.GroupID, Convert.ToInt32(Proxy.MCode), Proxy.CCCode, Convert.ToInt32(mDcSelectRow["CAR_CODE"].ToString()), CMemo, "%", Proxy.UCode, Proxy.UserName);
+                    Proxy.UpdateDOrderEtc("09", Convert.ToInt32(mDcSelectRow["ORDER_SEQ"].ToString()), Proxy.GroupID, Proxy.MCode, Proxy.CCCode, Convert.ToInt32(mDcSelectRow["CAR_CODE"].ToString()), CMemo, "%", Proxy.UCode, Proxy.UserName);
                 }
                 catch (Exception ex)
                 {
@@ -264,7 +264,7 @@ namespace Accounts
             _ProxyReturn = "";
             try
             {
-                temp_Add = Proxy.channel.GetCallcenterTransList("3", Convert.ToInt32(Proxy.MCode), Proxy.CCCode, "%", "%", "%", 0, "%", "%", ref _ProxyReturn);
+                temp_Add = Proxy.channel.GetCallcenterTransList("3", Proxy.MCode, Proxy.CCCode, "%", "%", "%", 0, "%", "%", ref _ProxyReturn);
             }
             catch (Exception ex)
             {

@@ -22,32 +22,32 @@ namespace JaldeTor {
                     // The editor's own Tag holds the typed row-number buffer, while Properties.Tag
                     // holds the code of the chosen row. Tag must already hold a string, because it
                     // is read before any digit is stored.
-                    string str = ((PopupContainerEdit)pceTon).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
+                    string str = pceTon.Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     // Typed numbers are zero-based here, so 0 selects the first row. With a buffer
                     // of "1", typing 2 gives 12. If there are 15 rows, row handle 12 is focused.
                     // If there are 10 rows, 12 is out of range and the number restarts as 2.
                     if (idx < grdTon.RowCount) {
                         grdTon.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceTon).Tag = idx.ToString();
+                        pceTon.Tag = idx.ToString();
                     } else {
                         int idx1 = utils.IntParse(Convert.ToChar(e.KeyData).ToString());
                         grdTon.FocusedRowHandle = idx1;
-                        ((PopupContainerEdit)pceTon).Tag = idx1.ToString();
+                        pceTon.Tag = idx1.ToString();
                     }
                 } else if (e.KeyData == Keys.Down) {
                     string str = grdTon.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) + 1;
                     if (idx < grdTon.RowCount) {
                         grdTon.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceTon).Tag = idx.ToString();
+                        pceTon.Tag = idx.ToString();
                     }
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdTon.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
                     if (idx >= 0 && idx < grdTon.RowCount) {
                         grdTon.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceTon).Tag = idx.ToString();
+                        pceTon.Tag = idx.ToString();
                     }
                 }
             }
@@ -69,18 +69,18 @@ namespace JaldeTor {
 
         private void grdTon_KeyPress(object sender, KeyPressEventArgs e) {
             if (char.IsDigit(e.KeyChar)) {
-                string str = ((PopupContainerEdit)pceTon).Tag.ToString() + e.KeyChar.ToString();
+                string str = pceTon.Tag.ToString() + e.KeyChar.ToString();
                 int idx = utils.IntParse(str);
                 // Typed numbers are one-based in the grid, so 1 selects the first row. With 15
                 // rows, typing 1 then 2 focuses handle 11. With 10 rows, 12 is out of range and
                 // the number restarts as 2, focusing handle 1.
                 if (idx < grdTon.RowCount + 1) {
                     grdTon.FocusedRowHandle = idx - 1;
-                    ((PopupContainerEdit)pceTon).Tag = idx.ToString();
+                    pceTon.Tag = idx.ToString();
                 } else {
                     int idx1 = utils.IntParse(e.KeyChar.ToString());
                     grdTon.FocusedRowHandle = idx1 - 1;
-                    ((PopupContainerEdit)pceTon).Tag = idx1.ToString();
+                    pceTon.Tag = idx1.ToString();
                 }
             } else if (e.KeyChar == Convert.ToChar(Keys.Return)) {
                 DataRow dr = grdTon.GetDataRow(grdTon.FocusedRowHandle);
@@ -117,7 +117,7 @@ namespace JaldeTor {
             DataTable dt = grcCarType.DataSource as DataTable;
             // Single quotes are doubled so the text stays one literal inside the filter
             // expression. For example, O'Neil becomes 'O''Neil'.
-            DataRow[] dr = dt.Select("CAR_TYPE = '" + ((PopupContainerEdit)pceCarType).Text.Replace("'", "''") + "'");
+            DataRow[] dr = dt.Select("CAR_TYPE = '" + pceCarType.Text.Replace("'", "''") + "'");
 
             // Select returns an empty array when nothing matches, so Length is the test that
             // matters.
@@ -127,7 +127,7 @@ namespace JaldeTor {
                     // on its own output.
                     pceCarType.EditValueChanged -= new EventHandler(pceCarType_EditValueChanged);
                     pceCarType.Text = dr[0]["NAME"].ToString();
-                    ((PopupContainerEdit)pceCarType).Properties.Tag = dr[0]["CAR_TYPE"].ToString();
+                    pceCarType.Properties.Tag = dr[0]["CAR_TYPE"].ToString();
                     pceCarType.EditValueChanged += new EventHandler(pceCarType_EditValueChanged);
                     // The table index is used as the row handle. This matches the grid only while
                     // the grid is neither sorted nor filtered. Setting the handle raises
@@ -145,29 +145,29 @@ namespace JaldeTor {
                 // Same digit buffer as the tonnage list, zero-based, and kept in this editor's
                 // Tag.
                 if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
-                    string str = ((PopupContainerEdit)pceCarType).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
+                    string str = pceCarType.Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     if (idx < grdCarType.RowCount) {
                         grdCarType.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceCarType).Tag = idx.ToString();
+                        pceCarType.Tag = idx.ToString();
                     } else {
                         int idx1 = utils.IntParse(Convert.ToChar(e.KeyData).ToString());
                         grdCarType.FocusedRowHandle = idx1;
-                        ((PopupContainerEdit)pceCarType).Tag = idx1.ToString();
+                        pceCarType.Tag = idx1.ToString();
                     }
                 } else if (e.KeyData == Keys.Down) {
                     string str = grdCarType.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) + 1;
                     if (idx < grdCarType.RowCount) {
                         grdCarType.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceCarType).Tag = idx.ToString();
+                        pceCarType.Tag = idx.ToString();
                     }
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdCarType.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
                     if (idx >= 0 && idx < grdCarType.RowCount) {
                         grdCarType.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceCarType).Tag = idx.ToString();
+                        pceCarType.Tag = idx.ToString();
                     }
                 }
             }
@@ -178,7 +178,7 @@ namespace JaldeTor {
                 DataRow dr = grdCarType.GetDataRow(e.FocusedRowHandle);
                 pceCarType.EditValueChanged -= new EventHandler(pceCarType_EditValueChanged);
                 pceCarType.Text = dr["NAME"].ToString();
-                ((PopupContainerEdit)pceCarType).Properties.Tag = dr["CAR_TYPE"].ToString();
+                pceCarType.Properties.Tag = dr["CAR_TYPE"].ToString();
                 pceCarType.EditValueChanged += new EventHandler(pceCarType_EditValueChanged);
             }
         }
@@ -188,21 +188,21 @@ namespace JaldeTor {
         /// </summary>
         private void grdCarType_KeyPress(object sender, KeyPressEventArgs e) {
             if (char.IsDigit(e.KeyChar)) {
-                string str = ((PopupContainerEdit)pceCarType).Tag.ToString() + e.KeyChar.ToString();
+                string str = pceCarType.Tag.ToString() + e.KeyChar.ToString();
                 int idx = utils.IntParse(str);
                 if (idx < grdCarType.RowCount + 1) {
                     grdCarType.FocusedRowHandle = idx - 1;
-                    ((PopupContainerEdit)pceCarType).Tag = idx.ToString();
+                    pceCarType.Tag = idx.ToString();
                 } else {
                     int idx1 = utils.IntParse(e.KeyChar.ToString());
                     grdCarType.FocusedRowHandle = idx1 - 1;
-                    ((PopupContainerEdit)pceCarType).Tag = idx1.ToString();
+                    pceCarType.Tag = idx1.ToString();
                 }
             } else if (e.KeyChar == Convert.ToChar(Keys.Return)) {
                 DataRow dr = grdCarType.GetDataRow(grdCarType.FocusedRowHandle);
                 pceCarType.EditValueChanged -= new EventHandler(pceCarType_EditValueChanged);
                 pceCarType.Text = dr["NAME"].ToString();
-                ((PopupContainerEdit)pceCarType).Properties.Tag = dr["CAR_TYPE"].ToString();
+                pceCarType.Properties.Tag = dr["CAR_TYPE"].ToString();
                 pceCarType.EditValueChanged += new EventHandler(pceCarType_EditValueChanged);
                 this.pceCarType.ClosePopup();
                 // From car type, focus moves to the goods info box before goods type.
@@ -219,13 +219,13 @@ namespace JaldeTor {
             if (grcGoodsType.DataSource == null) { return; }
             DataTable dt = grcGoodsType.DataSource as DataTable;
             // Goods type is matched on GOODS_TYPE_NAME, and NAME is what gets displayed.
-            DataRow[] dr = dt.Select("GOODS_TYPE_NAME = '" + ((PopupContainerEdit)pceGoodsType).Text.Replace("'", "''") + "'");
+            DataRow[] dr = dt.Select("GOODS_TYPE_NAME = '" + pceGoodsType.Text.Replace("'", "''") + "'");
 
             if (dr != null && dr.Length > 0) {
                 if (dt != null && dt.Columns.Contains("NAME")) {
                     pceGoodsType.EditValueChanged -= new EventHandler(pceGoodsType_EditValueChanged);
                     pceGoodsType.Text = dr[0]["NAME"].ToString();
-                    ((PopupContainerEdit)pceGoodsType).Properties.Tag = dr[0]["GOODS_TYPE_NAME"].ToString();
+                    pceGoodsType.Properties.Tag = dr[0]["GOODS_TYPE_NAME"].ToString();
                     pceGoodsType.EditValueChanged += new EventHandler(pceGoodsType_EditValueChanged);
                     for (int i = 0; i < dt.Rows.Count; i++) {
                         if (dt.Rows[i] == dr[0]) { grdGoodsType.FocusedRowHandle = i; break; }
@@ -237,29 +237,29 @@ namespace JaldeTor {
         private void pceGoodsType_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
             if (!e.Shift) {
                 if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
-                    string str = ((PopupContainerEdit)pceGoodsType).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
+                    string str = pceGoodsType.Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     if (idx < grdGoodsType.RowCount) {
                         grdGoodsType.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceGoodsType).Tag = idx.ToString();
+                        pceGoodsType.Tag = idx.ToString();
                     } else {
                         int idx1 = utils.IntParse(Convert.ToChar(e.KeyData).ToString());
                         grdGoodsType.FocusedRowHandle = idx1;
-                        ((PopupContainerEdit)pceGoodsType).Tag = idx1.ToString();
+                        pceGoodsType.Tag = idx1.ToString();
                     }
                 } else if (e.KeyData == Keys.Down) {
                     string str = grdGoodsType.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) + 1;
                     if (idx < grdGoodsType.RowCount) {
                         grdGoodsType.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceGoodsType).Tag = idx.ToString();
+                        pceGoodsType.Tag = idx.ToString();
                     }
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdGoodsType.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
                     if (idx >= 0 && idx < grdGoodsType.RowCount) {
                         grdGoodsType.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pceGoodsType).Tag = idx.ToString();
+                        pceGoodsType.Tag = idx.ToString();
                     }
                 }
             }
@@ -270,28 +270,28 @@ namespace JaldeTor {
                 DataRow dr = grdGoodsType.GetDataRow(e.FocusedRowHandle);
                 pceGoodsType.EditValueChanged -= new EventHandler(pceGoodsType_EditValueChanged);
                 pceGoodsType.Text = dr["NAME"].ToString();
-                ((PopupContainerEdit)pceGoodsType).Properties.Tag = dr["GOODS_TYPE_NAME"].ToString();
+                pceGoodsType.Properties.Tag = dr["GOODS_TYPE_NAME"].ToString();
                 pceGoodsType.EditValueChanged += new EventHandler(pceGoodsType_EditValueChanged);
             }
         }
 
         private void grdGoodsType_KeyPress(object sender, KeyPressEventArgs e) {
             if (char.IsDigit(e.KeyChar)) {
-                string str = ((PopupContainerEdit)pceGoodsType).Tag.ToString() + e.KeyChar.ToString();
+                string str = pceGoodsType.Tag.ToString() + e.KeyChar.ToString();
                 int idx = utils.IntParse(str);
                 if (idx < grdGoodsType.RowCount + 1) {
                     grdGoodsType.FocusedRowHandle = idx - 1;
-                    ((PopupContainerEdit)pceGoodsType).Tag = idx.ToString();
+                    pceGoodsType.Tag = idx.ToString();
                 } else {
                     int idx1 = utils.IntParse(e.KeyChar.ToString());
                     grdGoodsType.FocusedRowHandle = idx1 - 1;
-                    ((PopupContainerEdit)pceGoodsType).Tag = idx1.ToString();
+                    pceGoodsType.Tag = idx1.ToString();
                 }
             } else if (e.KeyChar == Convert.ToChar(Keys.Return)) {
                 DataRow dr = grdGoodsType.GetDataRow(grdGoodsType.FocusedRowHandle);
                 pceGoodsType.EditValueChanged -= new EventHandler(pceGoodsType_EditValueChanged);
                 pceGoodsType.Text = dr["NAME"].ToString();
-                ((PopupContainerEdit)pceGoodsType).Properties.Tag = dr["GOODS_TYPE_NAME"].ToString();
+                pceGoodsType.Properties.Tag = dr["GOODS_TYPE_NAME"].ToString();
                 pceGoodsType.EditValueChanged += new EventHandler(pceGoodsType_EditValueChanged);
                 this.pceGoodsType.ClosePopup();
                 // Payment type comes after goods type.
@@ -310,13 +310,13 @@ namespace JaldeTor {
 
             DataTable dt = grcPayGbn.DataSource as DataTable;
             // Payment type rows are matched on the CAR_TYPE column of their own table.
-            DataRow[] dr = dt.Select("CAR_TYPE = '" + ((PopupContainerEdit)pcePayGbn).Text.Replace("'", "''") + "'");
+            DataRow[] dr = dt.Select("CAR_TYPE = '" + pcePayGbn.Text.Replace("'", "''") + "'");
 
             if (dr != null && dr.Length > 0) {
                 if (dt != null && dt.Columns.Contains("NAME")) {
                     pcePayGbn.EditValueChanged -= new EventHandler(pcePayGbn_EditValueChanged);
                     pcePayGbn.Text = dr[0]["NAME"].ToString();
-                    ((PopupContainerEdit)pcePayGbn).Properties.Tag = dr[0]["CAR_TYPE"].ToString();
+                    pcePayGbn.Properties.Tag = dr[0]["CAR_TYPE"].ToString();
                     pcePayGbn.EditValueChanged += new EventHandler(pcePayGbn_EditValueChanged);
                     for (int i = 0; i < dt.Rows.Count; i++) {
                         if (dt.Rows[i] == dr[0]) { grdPayGbn.FocusedRowHandle = i; break; }
@@ -328,29 +328,29 @@ namespace JaldeTor {
         private void pcePayGbn_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
             if (!e.Shift) {
                 if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
-                    string str = ((PopupContainerEdit)pcePayGbn).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
+                    string str = pcePayGbn.Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     if (idx < grdPayGbn.RowCount) {
                         grdPayGbn.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pcePayGbn).Tag = idx.ToString();
+                        pcePayGbn.Tag = idx.ToString();
                     } else {
                         int idx1 = utils.IntParse(Convert.ToChar(e.KeyData).ToString());
                         grdPayGbn.FocusedRowHandle = idx1;
-                        ((PopupContainerEdit)pcePayGbn).Tag = idx1.ToString();
+                        pcePayGbn.Tag = idx1.ToString();
                     }
                 } else if (e.KeyData == Keys.Down) {
                     string str = grdPayGbn.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) + 1;
                     if (idx < grdPayGbn.RowCount) {
                         grdPayGbn.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pcePayGbn).Tag = idx.ToString();
+                        pcePayGbn.Tag = idx.ToString();
                     }
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdPayGbn.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
                     if (idx >= 0 && idx < grdPayGbn.RowCount) {
                         grdPayGbn.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pcePayGbn).Tag = idx.ToString();
+                        pcePayGbn.Tag = idx.ToString();
                     }
                 }
             }
@@ -361,28 +361,28 @@ namespace JaldeTor {
                 DataRow dr = grdPayGbn.GetDataRow(e.FocusedRowHandle);
                 pcePayGbn.EditValueChanged -= new EventHandler(pcePayGbn_EditValueChanged);
                 pcePayGbn.Text = dr["NAME"].ToString();
-                ((PopupContainerEdit)pcePayGbn).Properties.Tag = dr["CAR_TYPE"].ToString();
+                pcePayGbn.Properties.Tag = dr["CAR_TYPE"].ToString();
                 pcePayGbn.EditValueChanged += new EventHandler(pcePayGbn_EditValueChanged);
             }
         }
 
         private void grdPayGbn_KeyPress(object sender, KeyPressEventArgs e) {
             if (char.IsDigit(e.KeyChar)) {
-                string str = ((PopupContainerEdit)pcePayGbn).Tag.ToString() + e.KeyChar.ToString();
+                string str = pcePayGbn.Tag.ToString() + e.KeyChar.ToString();
                 int idx = utils.IntParse(str);
                 if (idx < grdPayGbn.RowCount + 1) {
                     grdPayGbn.FocusedRowHandle = idx - 1;
-                    ((PopupContainerEdit)pcePayGbn).Tag = idx.ToString();
+                    pcePayGbn.Tag = idx.ToString();
                 } else {
                     int idx1 = utils.IntParse(e.KeyChar.ToString());
                     grdPayGbn.FocusedRowHandle = idx1 - 1;
-                    ((PopupContainerEdit)pcePayGbn).Tag = idx1.ToString();
+                    pcePayGbn.Tag = idx1.ToString();
                 }
             } else if (e.KeyChar == Convert.ToChar(Keys.Return)) {
                 DataRow dr = grdPayGbn.GetDataRow(grdPayGbn.FocusedRowHandle);
                 pcePayGbn.EditValueChanged -= new EventHandler(pcePayGbn_EditValueChanged);
                 pcePayGbn.Text = dr["NAME"].ToString();
-                ((PopupContainerEdit)pcePayGbn).Properties.Tag = dr["CAR_TYPE"].ToString();
+                pcePayGbn.Properties.Tag = dr["CAR_TYPE"].ToString();
                 pcePayGbn.EditValueChanged += new EventHandler(pcePayGbn_EditValueChanged);
                 this.pcePayGbn.ClosePopup();
                 // Payment day comes after payment type.
@@ -400,13 +400,13 @@ namespace JaldeTor {
             DataTable dt = grcPayDay.DataSource as DataTable;
             // The text is converted to an integer before the filter is built. The comparison is
             // therefore numeric and unquoted, so no quote escaping is needed.
-            DataRow[] dr = dt.Select("CAR_TYPE = " + utils.IntParse(((PopupContainerEdit)pcePayDay).Text).ToString());
+            DataRow[] dr = dt.Select("CAR_TYPE = " + utils.IntParse(pcePayDay.Text).ToString());
 
             if (dr != null && dr.Length > 0) {
                 if (dt != null && dt.Columns.Contains("NAME")) {
                     pcePayDay.EditValueChanged -= new EventHandler(pcePayDay_EditValueChanged);
                     pcePayDay.Text = dr[0]["NAME"].ToString();
-                    ((PopupContainerEdit)pcePayDay).Properties.Tag = dr[0]["CAR_TYPE"].ToString();
+                    pcePayDay.Properties.Tag = dr[0]["CAR_TYPE"].ToString();
                     pcePayDay.EditValueChanged += new EventHandler(pcePayDay_EditValueChanged);
                     for (int i = 0; i < dt.Rows.Count; i++) {
                         // GetValue(0) returns the same first match as dr[0] in the other lists.
@@ -423,29 +423,29 @@ namespace JaldeTor {
         private void pcePayDay_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
             if (!e.Shift) {
                 if (e.Modifiers == Keys.None && char.IsDigit(Convert.ToChar(e.KeyData))) {
-                    string str = ((PopupContainerEdit)pcePayDay).Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
+                    string str = pcePayDay.Tag.ToString() + Convert.ToChar(e.KeyData).ToString();
                     int idx = utils.IntParse(str);
                     if (idx < grdPayDay.RowCount) {
                         grdPayDay.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pcePayDay).Tag = idx.ToString();
+                        pcePayDay.Tag = idx.ToString();
                     } else {
                         int idx1 = utils.IntParse(Convert.ToChar(e.KeyData).ToString());
                         grdPayDay.FocusedRowHandle = idx1;
-                        ((PopupContainerEdit)pcePayDay).Tag = idx1.ToString();
+                        pcePayDay.Tag = idx1.ToString();
                     }
                 } else if (e.KeyData == Keys.Down) {
                     string str = grdPayDay.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) + 1;
                     if (idx < grdPayDay.RowCount) {
                         grdPayDay.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pcePayDay).Tag = idx.ToString();
+                        pcePayDay.Tag = idx.ToString();
                     }
                 } else if (e.KeyData == Keys.Up) {
                     string str = grdPayDay.FocusedRowHandle.ToString();
                     int idx = utils.IntParse(str) - 1;
                     if (idx >= 0 && idx < grdPayDay.RowCount) {
                         grdPayDay.FocusedRowHandle = idx;
-                        ((PopupContainerEdit)pcePayDay).Tag = idx.ToString();
+                        pcePayDay.Tag = idx.ToString();
                     }
                 }
             }

@@ -263,17 +263,17 @@ namespace Order
         {
             if (value != null)
             {
-                ((BaseEdit)this.txtCustId).EditValue = value["TRS_NO"];
-                ((BaseEdit)this.txtCustName).EditValue = value["DRIVER_NAME"];
-                ((BaseEdit)this.txtCustTel).EditValue = UtilsClass.utils.cutEqualsString(value["MOBILE"].ToString(), this.proxy.DDD);
+                this.txtCustId.EditValue = value["TRS_NO"];
+                this.txtCustName.EditValue = value["DRIVER_NAME"];
+                this.txtCustTel.EditValue = UtilsClass.utils.cutEqualsString(value["MOBILE"].ToString(), this.proxy.DDD);
                 this.mCustCode = value["CAR_CODE"].ToString();
                 this.txtStart.Focus();
             }
             else
             {
-                ((BaseEdit)this.txtCustId).EditValue = "000";
-                ((BaseEdit)this.txtCustName).EditValue = "비회원";
-                ((BaseEdit)this.txtCustTel).EditValue = cid;
+                this.txtCustId.EditValue = "000";
+                this.txtCustName.EditValue = "비회원";
+                this.txtCustTel.EditValue = cid;
                 this.txtStart.Focus();
             }
             // Called with null sender and args, so that handler must not rely on either.
@@ -297,9 +297,9 @@ namespace Order
                 if (this._ProxyReturn.Equals("OK") && (orderMemberInfo.Rows.Count > 0))
                 {
                     this.mCustCode = orderMemberInfo.Rows[0]["CAR_CODE"].ToString();
-                    ((BaseEdit)this.txtCustId).EditValue = orderMemberInfo.Rows[0]["TRS_NO"];
-                    ((BaseEdit)this.txtCustName).EditValue = orderMemberInfo.Rows[0]["DRIVER_NAME"];
-                    ((BaseEdit)this.txtCustTel).EditValue = UtilsClass.utils.cutEqualsString(cid, this.proxy.DDD.ToString());
+                    this.txtCustId.EditValue = orderMemberInfo.Rows[0]["TRS_NO"];
+                    this.txtCustName.EditValue = orderMemberInfo.Rows[0]["DRIVER_NAME"];
+                    this.txtCustTel.EditValue = UtilsClass.utils.cutEqualsString(cid, this.proxy.DDD.ToString());
                     // The name is kept as the baseline so a later edit of the customer name can be
                     // noticed.
                     this.mOldCustName = orderMemberInfo.Rows[0]["DRIVER_NAME"].ToString();
@@ -309,13 +309,13 @@ namespace Order
                 {
                     this.mCustCode = string.Empty;
                     this.txtCustId.Text = string.Empty;
-                    ((BaseEdit)this.txtCustName).EditValue = string.Empty;
-                    ((BaseEdit)this.txtCustTel).EditValue = cid;
+                    this.txtCustName.EditValue = string.Empty;
+                    this.txtCustTel.EditValue = cid;
                     this.txtCustTel.Focus();
                 }
                 else
                 {
-                    ((BaseEdit)this.txtCustTel).EditValue = cid;
+                    this.txtCustTel.EditValue = cid;
                 }
             }
             catch (Exception exception)
@@ -343,9 +343,9 @@ namespace Order
                     if (this._ProxyReturn.Equals("OK") && (cidMemberList.Rows.Count == 1))
                     {
                         this.txtStart.Focus();
-                        ((BaseEdit)this.txtCustId).EditValue = cidMemberList.Rows[0]["TRS_NO"];
-                        ((BaseEdit)this.txtCustName).EditValue = cidMemberList.Rows[0]["DRIVER_NAME"];
-                        ((BaseEdit)this.txtCustTel).EditValue = cidMemberList.Rows[0]["MOBILE"];
+                        this.txtCustId.EditValue = cidMemberList.Rows[0]["TRS_NO"];
+                        this.txtCustName.EditValue = cidMemberList.Rows[0]["DRIVER_NAME"];
+                        this.txtCustTel.EditValue = cidMemberList.Rows[0]["MOBILE"];
                         this.mCustCode = cidMemberList.Rows[0]["CAR_CODE"].ToString();
                     }
                     else if (this._ProxyReturn.Equals("OK") && (cidMemberList.Rows.Count > 1))
@@ -356,9 +356,9 @@ namespace Order
                         if (list.ShowDialog() == DialogResult.OK)
                         {
                             this.txtStart.Focus();
-                            ((BaseEdit)this.txtCustId).EditValue = list.mSelectRow["TRS_NO"];
-                            ((BaseEdit)this.txtCustName).EditValue = list.mSelectRow["DRIVER_NAME"];
-                            ((BaseEdit)this.txtCustTel).EditValue = list.mSelectRow["MOBILE"];
+                            this.txtCustId.EditValue = list.mSelectRow["TRS_NO"];
+                            this.txtCustName.EditValue = list.mSelectRow["DRIVER_NAME"];
+                            this.txtCustTel.EditValue = list.mSelectRow["MOBILE"];
                             this.mCustCode = list.mSelectRow["CAR_CODE"].ToString();
                         }
                     }

@@ -286,7 +286,7 @@ namespace SMS
                         reservDate = "";
                     }
 
-                    Proxy.channel.InsertSmsMulti("3", Convert.ToInt32(Proxy.MCode), Proxy.CCCode, 1, "1", reserv, reservDate
+                    Proxy.channel.InsertSmsMulti("3", Proxy.MCode, Proxy.CCCode, 1, "1", reserv, reservDate
                         , grdSmsList.RowCount, memSMS.Text, DataTableToArray(grcSmsList.DataSource as DataTable), 0, txtReplyNum.Text, ref _ProxyReturn);
 
                 }
