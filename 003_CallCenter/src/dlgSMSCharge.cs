@@ -62,13 +62,13 @@ namespace CallCenter
                 }
                 else
                 {
-                    int num = utils.IntParse(this.speChargePrice.Text);
-                    int num2 = utils.IntParse(this.speSavedMoney.Text);
-                    if (num > num2)
+                    int chargePrice = utils.IntParse(this.speChargePrice.Text);
+                    int savedMoney = utils.IntParse(this.speSavedMoney.Text);
+                    if (chargePrice > savedMoney)
                     {
                         MessageBox.Show("이체하려는 SMS충전금액이 현재 적립금잔액보다 많습니다.\n확인하시고 다시 작업하시기 바랍니다.", "확인", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
-                    else if (num < 0)
+                    else if (chargePrice < 0)
                     {
                         MessageBox.Show("- SMS 충전은 불가능합니다. 확인하고 다시 작업하시기 바랍니다.", "확인", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
@@ -81,7 +81,7 @@ namespace CallCenter
                             this.bIsCharging = true;
                             try
                             {
-                                this.Proxy.channel.SetCallcenterSmsCharge("1", utils.IntParse(this.sMcode), this.sCCCode, num, utils.IntParse(this.speSMSAmount.EditValue.ToString()), this.Proxy.UCode, ref this._ProxyReturn);
+                                this.Proxy.channel.SetCallcenterSmsCharge("1", utils.IntParse(this.sMcode), this.sCCCode, chargePrice, utils.IntParse(this.speSMSAmount.EditValue.ToString()), this.Proxy.UCode, ref this._ProxyReturn);
                                 if (this._ProxyReturn.Equals("OK"))
                                 {
                                     MessageBox.Show("충전되었습니다.", "확인", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -94,10 +94,10 @@ namespace CallCenter
                                     MessageBox.Show("충전에 실패했습니다..", "확인", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 }
                             }
-                            catch (Exception exception1)
+                            catch (Exception exception)
                             {
                                 // Exceptions are only logged, and the operator sees no message.
-                                utils.SaveErrorLog("[" + base.Name + "]btnSave_Click", exception1.Message, "BS104");
+                                utils.SaveErrorLog("[" + base.Name + "]btnSave_Click", exception.Message, "BS104");
                             }
                             this.bIsCharging = false;
                         }
@@ -344,10 +344,10 @@ namespace CallCenter
             }
             else
             {
-                int num2 = utils.IntParse(e.NewValue.ToString());
+                int smsCount = utils.IntParse(e.NewValue.ToString());
                 // The cost shown here is the one later submitted: count × 15, so 20 messages cost
                 // 300.
-                this.speChargePrice.EditValue = num2 * 15;
+                this.speChargePrice.EditValue = smsCount * 15;
             }
         }
     }

@@ -71,74 +71,74 @@ namespace Order
             this.timCustomerinfo.Start();
             try
             {
-                DataRow row;
-                DataTable table2 = new DataTable();
+                DataRow codeRow;
+                DataTable codeTable = new DataTable();
                 string strCarType = "1";
                 DataTable dtInfo = this.proxy.channel.GetCarTypeList(strCarType, this.proxy.MCode, ref info);
                 // The service table is copied into a fresh two-column Code/Name table by column
                 // position. The lookup therefore depends on the service putting code first and
                 // name second, not on its column names.
-                table2.Columns.Add("Code");
-                table2.Columns.Add("Name");
-                foreach (DataRow row2 in dtInfo.Rows)
+                codeTable.Columns.Add("Code");
+                codeTable.Columns.Add("Name");
+                foreach (DataRow listRow in dtInfo.Rows)
                 {
-                    row = table2.NewRow();
-                    row["Code"] = row2[0].ToString();
-                    row["Name"] = row2[1].ToString();
-                    table2.Rows.Add(row);
+                    codeRow = codeTable.NewRow();
+                    codeRow["Code"] = listRow[0].ToString();
+                    codeRow["Name"] = listRow[1].ToString();
+                    codeTable.Rows.Add(codeRow);
                 }
-                this.lueCarType.Properties.DataSource = table2;
-                this.lueCarType.Properties.DropDownRows = table2.Rows.Count;
+                this.lueCarType.Properties.DataSource = codeTable;
+                this.lueCarType.Properties.DropDownRows = codeTable.Rows.Count;
                 this.lueCarType.EditValue = "01";
-                table2 = new DataTable();
+                codeTable = new DataTable();
                 strCarType = "1";
                 dtInfo = this.proxy.channel.GetCarWeightList(strCarType, this.proxy.MCode, ref info);
-                table2.Columns.Add("Code");
-                table2.Columns.Add("Name");
-                foreach (DataRow row3 in dtInfo.Rows)
+                codeTable.Columns.Add("Code");
+                codeTable.Columns.Add("Name");
+                foreach (DataRow listRow in dtInfo.Rows)
                 {
-                    row = table2.NewRow();
-                    row["Code"] = row3[0].ToString();
-                    row["Name"] = row3[1].ToString();
-                    table2.Rows.Add(row);
+                    codeRow = codeTable.NewRow();
+                    codeRow["Code"] = listRow[0].ToString();
+                    codeRow["Name"] = listRow[1].ToString();
+                    codeTable.Rows.Add(codeRow);
                 }
-                this.lueTon.Properties.DataSource = table2;
-                this.lueTon.Properties.DropDownRows = table2.Rows.Count;
+                this.lueTon.Properties.DataSource = codeTable;
+                this.lueTon.Properties.DropDownRows = codeTable.Rows.Count;
                 this.lueTon.EditValue = string.Empty;
-                table2 = new DataTable();
+                codeTable = new DataTable();
                 strCarType = "1";
                 dtInfo = this.proxy.channel.GetMultiSizeList(strCarType, this.proxy.MCode, ref info);
-                table2.Columns.Add("Code");
-                table2.Columns.Add("Name");
-                foreach (DataRow row4 in dtInfo.Rows)
+                codeTable.Columns.Add("Code");
+                codeTable.Columns.Add("Name");
+                foreach (DataRow listRow in dtInfo.Rows)
                 {
-                    row = table2.NewRow();
-                    row["Code"] = row4[0].ToString();
-                    row["Name"] = row4[1].ToString();
-                    table2.Rows.Add(row);
+                    codeRow = codeTable.NewRow();
+                    codeRow["Code"] = listRow[0].ToString();
+                    codeRow["Name"] = listRow[1].ToString();
+                    codeTable.Rows.Add(codeRow);
                 }
-                this.lueMultiLength.Properties.DataSource = table2;
-                this.lueMultiLength.Properties.DropDownRows = table2.Rows.Count;
+                this.lueMultiLength.Properties.DataSource = codeTable;
+                this.lueMultiLength.Properties.DropDownRows = codeTable.Rows.Count;
                 this.lueMultiLength.ItemIndex = 0;
-                table2 = new DataTable();
+                codeTable = new DataTable();
                 strCarType = "1";
                 dtInfo = this.proxy.channel.GetMultiWeightList(strCarType, this.proxy.MCode, ref info);
-                table2.Columns.Add("Code");
-                table2.Columns.Add("Name");
-                foreach (DataRow row5 in dtInfo.Rows)
+                codeTable.Columns.Add("Code");
+                codeTable.Columns.Add("Name");
+                foreach (DataRow listRow in dtInfo.Rows)
                 {
-                    row = table2.NewRow();
-                    row["Code"] = row5[0].ToString();
-                    row["Name"] = row5[1].ToString();
-                    table2.Rows.Add(row);
+                    codeRow = codeTable.NewRow();
+                    codeRow["Code"] = listRow[0].ToString();
+                    codeRow["Name"] = listRow[1].ToString();
+                    codeTable.Rows.Add(codeRow);
                 }
-                this.lueMultiWeight.Properties.DataSource = table2;
-                this.lueMultiWeight.Properties.DropDownRows = table2.Rows.Count;
+                this.lueMultiWeight.Properties.DataSource = codeTable;
+                this.lueMultiWeight.Properties.DropDownRows = codeTable.Rows.Count;
                 this.lueMultiWeight.ItemIndex = 0;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                utils.SaveErrorLog("[dlgTelSetting]dlgTelSetting_Load", exception2.Message, "통신설정");
+                utils.SaveErrorLog("[dlgTelSetting]dlgTelSetting_Load", exception.Message, "통신설정");
             }
             try
             {
@@ -156,9 +156,9 @@ namespace Order
                     MessageBox.Show(this._ProxyReturn, "상하차 방법 목록 조회 오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
-            catch (Exception exception3)
+            catch (Exception exception)
             {
-                utils.SaveErrorLog("setMainInfo", exception3.Message, string.Empty);
+                utils.SaveErrorLog("setMainInfo", exception.Message, string.Empty);
             }
             try
             {
@@ -176,19 +176,19 @@ namespace Order
                     MessageBox.Show(this._ProxyReturn, "지급 목록 조회 오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
-            catch (Exception exception4)
+            catch (Exception exception)
             {
-                utils.SaveErrorLog("setMainInfo", exception4.Message, string.Empty);
+                utils.SaveErrorLog("setMainInfo", exception.Message, string.Empty);
             }
             try
             {
                 this._ProxyReturn = string.Empty;
-                string str3 = "08";
-                DataTable table5 = this.proxy.channel.GetEtcCodeList(str3, this.proxy.MCode, ref this._ProxyReturn);
+                string code = "08";
+                DataTable etcCodeList = this.proxy.channel.GetEtcCodeList(code, this.proxy.MCode, ref this._ProxyReturn);
                 if (this._ProxyReturn.Equals("OK"))
                 {
-                    this.luePayDay.Properties.DataSource = table5;
-                    this.luePayDay.Properties.DropDownRows = table5.Rows.Count;
+                    this.luePayDay.Properties.DataSource = etcCodeList;
+                    this.luePayDay.Properties.DropDownRows = etcCodeList.Rows.Count;
                     this.luePayDay.EditValue = 0;
                 }
                 else
@@ -196,9 +196,9 @@ namespace Order
                     MessageBox.Show(this._ProxyReturn, "지급 기간 조회 오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
-            catch (Exception exception5)
+            catch (Exception exception)
             {
-                utils.SaveErrorLog("setMainInfo", exception5.Message, string.Empty);
+                utils.SaveErrorLog("setMainInfo", exception.Message, string.Empty);
             }
             // Saved settings replace the hard-coded defaults set while the lists were bound above,
             // so they run after every list load. Pay day and goods type are reset to the first
@@ -327,13 +327,13 @@ namespace Order
                     // These are parsed again from the row rather than read from the spin edits, so
                     // an empty field reaches the subtraction as whatever IntParse returns for an
                     // empty string.
-                    int num = utils.IntParse(this.mDetailInfo.Rows[0]["CHARGE_AMT"].ToString());
-                    int num2 = utils.IntParse(this.mDetailInfo.Rows[0]["FEE_AMT"].ToString());
-                    int num3 = utils.IntParse(this.mDetailInfo.Rows[0]["TAKE_AMT"].ToString());
+                    int chargeAmt = utils.IntParse(this.mDetailInfo.Rows[0]["CHARGE_AMT"].ToString());
+                    int feeAmt = utils.IntParse(this.mDetailInfo.Rows[0]["FEE_AMT"].ToString());
+                    int takeAmt = utils.IntParse(this.mDetailInfo.Rows[0]["TAKE_AMT"].ToString());
                     // Driver's net amount is charge minus fee minus take, each parsed through
                     // IntParse. For example, a charge of 300000, a fee of 30000 and a take of
                     // 20000 leaves 250000 for the driver.
-                    this.speDriverMoney.EditValue = (num - num2) - num3;
+                    this.speDriverMoney.EditValue = (chargeAmt - feeAmt) - takeAmt;
                     if (this.mDetailInfo.Rows[0]["PAY_GBN"].ToString() == "")
                     {
                         this.luePayGbn.EditValue = "";
@@ -359,8 +359,8 @@ namespace Order
                     // A driver whose CAR_MCODE is positive and differs from this proxy's MCode
                     // gets an "@" before the name. A CAR_MCODE of zero or less never gets the
                     // prefix.
-                    string str4 = ((this.mCarMcode > 0) && (this.mCarMcode != this.proxy.MCode)) ? "@" : "";
-                    this.txtDriverName.EditValue = str4 + this.mDetailInfo.Rows[0]["DRIVER"];
+                    string otherCenterMark = ((this.mCarMcode > 0) && (this.mCarMcode != this.proxy.MCode)) ? "@" : "";
+                    this.txtDriverName.EditValue = otherCenterMark + this.mDetailInfo.Rows[0]["DRIVER"];
                     // The start address turns blue only when both its longitude and latitude parse
                     // to non-zero. Otherwise it is black, which marks an address without
                     // coordinates. The destination uses the same rule.
