@@ -13,7 +13,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 003_CallCenter: the branch screen (지사 설정), its SMS messages and the SMS charge from the branch's balance.
+    // CallCenter: the branch screen (지사 설정), its SMS messages and the SMS charge from the branch's balance.
     [Collection("App")]
     public class BranchTests
     {

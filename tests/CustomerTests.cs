@@ -9,7 +9,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 004_Customer: the customer list and its detail, also as the main window's call list opens it.
+    // Customer: the customer list and its detail, also as the main window's call list opens it.
     [Collection("App")]
     public class CustomerTests
     {

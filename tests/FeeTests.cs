@@ -11,7 +11,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 012_SalesAndFeeMgr (monthly-fee tax bills) and 001_Accounts (payment-scheduled orders and their transfer).
+    // SalesAndFeeMgr (monthly-fee tax bills) and Accounts (payment-scheduled orders and their transfer).
     [Collection("App")]
     public class FeeTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 008_JaldeTor: log-in, the main window's start-up work, the phone link and the caller lookup.
+    // JaldeTor: log-in, the main window's start-up work, the phone link and the caller lookup.
     [Collection("App")]
     public class MainWindowTests
     {

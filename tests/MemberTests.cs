@@ -11,7 +11,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 009_Member: the car (member) list, its detail, memo, address, lines and map position dialogs.
+    // Member: the car (member) list, its detail, memo, address, lines and map position dialogs.
     [Collection("App")]
     public class MemberTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 010_Order: the order list (frmOrder) and its popup (dlgOrderDetail2) with the place, map, car search and car position windows.
+    // Order: the order list (frmOrder) and its popup (dlgOrderDetail2) with the place, map, car search and car position windows.
     [Collection("App")]
     public class OrderTests
     {

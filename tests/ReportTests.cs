@@ -6,7 +6,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 002_CalculateReport: the rules of the paper tax invoice (rptTax) and the transaction statement (rptTransactionReceipt).
+    // Calculate: the rules of the paper tax invoice (rptTax) and the transaction statement (rptTransactionReceipt).
     [Collection("App")]
     public class ReportTests
     {

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 013_SMS: sending an SMS (SMS전송) to numbers typed, read from a file or picked from the members.
+    // SMS: sending an SMS (SMS전송) to numbers typed, read from a file or picked from the members.
     [Collection("App")]
     public class SmsTests
     {

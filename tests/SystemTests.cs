@@ -12,7 +12,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 014_SystemInfo: the settings (환경설정) and the program rights (프로그램 권한 관리).
+    // SystemInfo: the settings (환경설정) and the program rights (프로그램 권한 관리).
     [Collection("App")]
     public class SystemTests
     {

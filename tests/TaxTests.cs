@@ -13,7 +13,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 002_CalculateReport: a customer's credit orders (frmCreditCustomer), their transaction statement and tax invoice (dlgTax).
+    // Calculate: a customer's credit orders (frmCreditCustomer), their transaction statement and tax invoice (dlgTax).
     [Collection("App")]
     public class TaxTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace JaldeTor.Tests
 {
-    // 015_UtilsClass: the formatting and parse rules the screens rest on, and the ini file through the kernel32 stand-in.
+    // UtilsClass: the formatting and parse rules the screens rest on, and the ini file through the kernel32 stand-in.
     [Collection("App")]
     public class UtilsTests
     {
