@@ -248,7 +248,7 @@ namespace Customer
             this.btnSearch_Click(null, null);
         }
 
-        private void frmCarMgr_Load(object sender, EventArgs e)
+        private void frmCustomerMgr_Load(object sender, EventArgs e)
         {
             utils.setAuthButtonEnable(this.PROGRAM_ID, this.btnSearch, this.btnAdd, null, this.btnDelete, null);
             _deleteAllowed = this.btnDelete.Enabled;
@@ -1148,7 +1148,7 @@ namespace Customer
             base.Controls.Add(this.gcSearchControls);
             base.Name = "frmCustomerMgr";
             this.Text = "거래처관리";
-            base.Load += new EventHandler(this.frmCarMgr_Load);
+            base.Load += new EventHandler(this.frmCustomerMgr_Load);
             ((ISupportInitialize)this.gridView3).EndInit();
             ((ISupportInitialize)this.grcMemberList).EndInit();
             this.ctmsPopup.ResumeLayout(false);
