@@ -230,7 +230,8 @@ namespace JaldeTor.Tests
             for (Type t = o.GetType(); t != null; t = t.BaseType)
             {
                 foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (m.Name == name && m.GetParameters().Length == args.Length) return m.Invoke(o, args);
+                    if (m.Name == name && m.GetParameters().Length == args.Length
+                        && m.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(ok => ok)) return m.Invoke(o, args);
             }
             throw new MissingMethodException(o.GetType().Name, name);
         }
