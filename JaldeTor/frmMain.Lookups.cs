@@ -3,7 +3,6 @@ using System.Security.Cryptography;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraEditors;
 
 using UtilsClass;
 using DevExpress.XtraGrid.Views.Base;
