@@ -141,16 +141,15 @@ namespace CallCenter
             {
                 this.Cursor = Cursors.WaitCursor;
 
-                // MCODE and CCCODE come from the SMS row being deleted. The type, reply-number
-                // type and text come from the editors, which the SMS grid focus handler fills from
-                // that row.
+                // MCODE, CCCODE, the type, reply-number type and text all come from the SMS row
+                // being deleted, so editors cleared by Add or changed since do not pick the keys.
                 DataRow _drSearch = grdSMSList.GetDataRow(grdSMSList.FocusedRowHandle);
                 _ProxyReturn = string.Empty;
 
                 try
                 {
                     //삭제
-                    Proxy.channel.SetCallcenterSmsCfg("3", utils.IntParse(_drSearch["MCODE"].ToString()), _drSearch["CCCODE"].ToString(), lueSMSType.EditValue.ToString(), lueBoxNumberType.EditValue.ToString(), mmeSMSText.Text, ref _ProxyReturn);
+                    Proxy.channel.SetCallcenterSmsCfg("3", utils.IntParse(_drSearch["MCODE"].ToString()), _drSearch["CCCODE"].ToString(), _drSearch["SMS_GBN"].ToString(), _drSearch["TELNO_GBN"].ToString(), _drSearch["SEND_MSG"].ToString(), ref _ProxyReturn);
 
                     if (_ProxyReturn.Equals("OK"))
                     {
