@@ -149,13 +149,19 @@ namespace Customer
             try
             {
                 // Save sends whatever the three detail boxes hold, then reloads the list so the
-                // new memo appears with its server values.
+                // new memo appears with its server values. A refused save is shown and the typed
+                // memo stays in the boxes.
+                _ProxyReturn = string.Empty;
                 proxy.channel.SaveCarMemo(this.mCarCode, txtMemberMemoDate_Detail.Text, txtMemberMemoIsrtName_Detail.Text, txtMemberMemo_Detail.Text, ref _ProxyReturn);
 
-                btnMemberMemo_Such_Click(null, null);
+                if (_ProxyReturn.Equals("OK"))
+                    btnMemberMemo_Such_Click(null, null);
+                else
+                    MessageBox.Show(_ProxyReturn, "메모 저장 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception Err)
             {
+                MessageBox.Show("서버와의 통신이 원활 하지 않습니다\n다시 시도해 주세요.!", "error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 UtilsClass.utils.SaveErrorLog("[dlgMemberMemo]btnMemberMemo_Save_Click" , Err.Message, "dlgMemberMemo");
             }
         }

@@ -265,10 +265,21 @@ namespace JaldeTor.Tests
                 app.Answers.Enqueue(DialogResult.Yes);
                 AppFixture.Call(memo, "btnMemberMemo_Delete_Click", null, EventArgs.Empty);
                 Assert.Equal(0, grid.RowCount);
+            });
+            Assert.Empty(mine());
+
+            // a save the server refuses (the member is gone meanwhile) is shown and keeps the typed memo
+            lock (app.Server.Store) { DataTable cars = app.Server.Store.Data.Tables["CARPOOL"]; cars.Rows.Remove(cars.Select("CAR_CODE = '" + code + "'")[0]); }
+            app.Ui(() =>
+            {
+                AppFixture.Call(memo, "btnMemberMeom_Insert_Click", null, EventArgs.Empty);
+                AppFixture.Get<TextEdit>(memo, "txtMemberMemo_Detail").Text = "다시 보낼 메모";
+                AppFixture.Call(memo, "btnMemberMemo_Save_Click", null, EventArgs.Empty);
+                Assert.Equal("다시 보낼 메모", AppFixture.Get<TextEdit>(memo, "txtMemberMemo_Detail").Text);
                 memo.Close();
                 frm.Close();
             });
-            Assert.Empty(mine());
+            Assert.StartsWith("메모 저장 오류: 회원 정보가 없습니다.", app.LastMessage());
         }
 
         [Fact]
