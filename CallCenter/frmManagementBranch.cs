@@ -605,11 +605,11 @@ namespace CallCenter
                 return;
             }
             
-            // Save needs a focused grid row even when adding, because SORT_GBN is read from it.
-            // With no row focused the method returns after the confirmation, with no message and
-            // nothing sent.
+            // SORT_GBN is read from the focused grid row. An update with no row focused returns
+            // after the confirmation, with no message and nothing sent; an add with an empty list
+            // sends 0.
             DataRow row = grdManagementBranchList.GetDataRow(grdManagementBranchList.FocusedRowHandle);
-            if (row == null)
+            if (row == null && !bIsAdd)
                 return;
 
             try
@@ -624,7 +624,7 @@ namespace CallCenter
                     bIsAdd ? "1" : "2", Proxy.MCode,
                     txtCCCode.Text,  // 지사코드
                     txtCenterName.Text,
-                    UtilsClass.utils.IntParse(row["SORT_GBN"].ToString()),
+                    row == null ? 0 : UtilsClass.utils.IntParse(row["SORT_GBN"].ToString()),
                     lueBranchType .EditValue.ToString(),
                     txtLicenseeNumber .Text,
                     txtBusinessCondition .Text,
