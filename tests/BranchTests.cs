@@ -76,8 +76,27 @@ namespace JaldeTor.Tests
             Assert.Equal("김편집", branch["OWNER"].ToString());
             Assert.Equal("edit@example.com", branch["EMAIL"].ToString());
             Assert.Equal("편집시험지사", branch["CCNAME"].ToString());
+
+            // a new branch added while the search lists none
+            app.Answers.Enqueue(DialogResult.Yes);
+            app.Ui(() =>
+            {
+                AppFixture.Get<TextEdit>(form, "txtCallCenterName").Text = "신설시험";
+                AppFixture.Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal(0, AppFixture.Get<GridView>(form, "grdManagementBranchList").RowCount);
+                AppFixture.Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                AppFixture.Get<TextEdit>(form, "txtCenterName").Text = "신설시험지사";
+                AppFixture.Get<TextEdit>(form, "txtCEO").Text = "김신설";
+                AppFixture.Get<TextEdit>(form, "txtRegionNumber").Text = "02";
+                AppFixture.Get<TextEdit>(form, "txtCenterNumber").Text = "0215889999";
+                AppFixture.Call(form, "btnSave_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal("성공: 저장되었습니다!", app.LastMessage());
+            DataRow added = Centers.Select("CCNAME = '신설시험지사'").Single();
+            Assert.Equal("김신설", added["OWNER"].ToString());
             Close(form);
             Centers.Rows.Remove(branch);
+            Centers.Rows.Remove(added);
         }
 
         [Fact]
@@ -101,8 +120,17 @@ namespace JaldeTor.Tests
             Assert.Equal("2", saved["TELNO_GBN"].ToString());
             Assert.Equal("운송이 완료되었습니다", saved["SEND_MSG"].ToString());
             Assert.Equal(1, app.Ui(() => AppFixture.Get<GridView>(form, "grdSMSList").RowCount));
+
+            // 신규 clears the editors; 삭제 then still deletes the focused message on the server
+            app.Answers.Enqueue(DialogResult.Yes);
+            app.Ui(() =>
+            {
+                AppFixture.Call(form, "btnSMSAdd_Click", null, EventArgs.Empty);
+                AppFixture.Call(form, "btnSMSDelete_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal("확인: 삭제되었습니다.", app.LastMessage());
+            Assert.Empty(app.Server.Store.Data.Tables["SMS_CFG"].Select("CCCODE = '0092'"));
             Close(form);
-            saved.Table.Rows.Remove(saved);
             Centers.Rows.Remove(branch);
         }
 
