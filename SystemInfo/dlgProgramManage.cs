@@ -198,7 +198,8 @@ namespace SystemInfo
         private void btnSave_Click(object sender, EventArgs e)
         {
             // The checks run in this order and stop at the first empty field, which gets the
-            // focus. Program type is not checked here.
+            // focus. Program type is not checked here; a program without one is sent with an
+            // empty type.
             if (txtProgramId.Text.Length == 0)
             {
                 txtProgramId.Focus();
@@ -242,7 +243,7 @@ namespace SystemInfo
                                    txtProgramId.Text, txtProgramName.Text, lueState.EditValue.ToString(), lueUserLevel.EditValue.ToString(),
                                    rdoAuth.EditValue.ToString(), rdoSearch.EditValue.ToString(), rdoAdd.EditValue.ToString(),
                                    rdoSave.EditValue.ToString(), rdoDelete.EditValue.ToString(), rdoPrint.EditValue.ToString(),
-                                   timStart.Text.Replace(":", ""), timEnd.Text.Replace(":", ""), lueProgramType.EditValue.ToString(),
+                                   timStart.Text.Replace(":", ""), timEnd.Text.Replace(":", ""), lueProgramType.EditValue == null ? string.Empty : lueProgramType.EditValue.ToString(),
                                    mmeMemo.Text, ref _ProxyReturn);
             }
             catch (Exception ex)

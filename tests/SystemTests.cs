@@ -81,8 +81,10 @@ namespace JaldeTor.Tests
             AppFixture.Get<LookUpEdit>(d, "lueProgramType").EditValue = "M";
         }
 
-        [Fact]
-        public void ProgramsAreListedAndANewOneIsAdded()
+        [Theory]
+        [InlineData("M")]
+        [InlineData(null)]   // the program type is not required
+        public void ProgramsAreListedAndANewOneIsAdded(string type)
         {
             frmProgramManage form = OpenPrograms();
             Assert.Equal(Programs.Rows.Count, app.Ui(() => Listed(form).Rows.Count));
@@ -90,9 +92,14 @@ namespace JaldeTor.Tests
             app.OnShown<dlgProgramManage>(d =>
             {
                 Fill(d, "ZZ901", "시험 화면", "SY");
+                AppFixture.Get<LookUpEdit>(d, "lueProgramType").EditValue = type;
                 AppFixture.Get<TimeEdit>(d, "timStart").EditValue = new DateTime(2000, 1, 1, 9, 30, 0);
                 AppFixture.Get<TimeEdit>(d, "timEnd").EditValue = new DateTime(2000, 1, 1, 18, 0, 0);
-                BranchTests.Later(d, () => AppFixture.Call(d, "btnSave_Click", null, EventArgs.Empty));
+                BranchTests.Later(d, () =>
+                {
+                    AppFixture.Call(d, "btnSave_Click", null, EventArgs.Empty);
+                    if (!d.IsDisposed) d.Close();   // a failed save leaves it open
+                });
             });
             app.Ui(() => AppFixture.Call(form, "btnAdd_Click", null, EventArgs.Empty));
 
@@ -102,6 +109,7 @@ namespace JaldeTor.Tests
             Assert.Equal("0930", saved["FR_TIME"].ToString());
             Assert.Equal("1800", saved["TO_TIME"].ToString());
             Assert.Equal("1", saved["PGM_STATE"].ToString());
+            Assert.Equal(type ?? "", saved["PGM_TYPE"].ToString());
             Assert.Single(app.Ui(() => Listed(form).Select("PGM_ID = 'ZZ901'")));
             app.Ui(() => form.Close());
             Programs.Rows.Remove(saved);
