@@ -549,8 +549,8 @@ namespace Order
 
             if (e.KeyChar == Convert.ToChar(System.Windows.Forms.Keys.Return))
             {
-                // Enter on a result row copies its name and hands back the right-button point,
-                // then closes.
+                // Enter on a result row copies its name and hands back that row's point, then
+                // closes.
                 dr = grdArea.GetDataRow(grdArea.FocusedRowHandle);
 
                 if (dr != null)
@@ -562,8 +562,8 @@ namespace Order
                     if (own != null)
                     {
 
-                        mLon = this.MapView.GetRBtnLon();
-                        mLat = this.MapView.GetRBtnLat();
+                        mLon = UtilsClass.utils.IntParse(dr["경도"].ToString());
+                        mLat = UtilsClass.utils.IntParse(dr["위도"].ToString());
 
                         if (mWork.Equals("S"))
                         {
@@ -628,8 +628,8 @@ namespace Order
                     if (own != null)
                     {
 
-                        mLon = this.MapView.GetRBtnLon();
-                        mLat = this.MapView.GetRBtnLat();
+                        mLon = UtilsClass.utils.IntParse(dr["경도"].ToString());
+                        mLat = UtilsClass.utils.IntParse(dr["위도"].ToString());
 
                         if (mWork.Equals("S"))
                         {

@@ -278,7 +278,7 @@ namespace JaldeTor.Tests
             {
                 found.FocusedRowHandle = 0;
                 Control view = Field<Control>(map, "MapView");
-                AppFixture.Call(view, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, view.Width / 2, view.Height / 2, 0));
+                AppFixture.Call(view, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));   // a right-click elsewhere: Enter takes the row's place
                 AppFixture.Call(map, "grdArea_KeyPress", null, new KeyPressEventArgs('\r'));
             });
             Assert.True(app.WaitFor(() => !map.Visible), "the pick closes the map");
