@@ -289,11 +289,11 @@ namespace JaldeTor
                     }
                     else if (_ProxyReturn.Equals("OK") && dtTemp.Rows.Count == 0)
                     {
-                        // No match marks the caller as a non-member with ID "000" and clears
-                        // mCustCode.
+                        // No match marks the caller as a non-member with ID "000", moves the
+                        // typed text to the phone box and clears mCustCode.
                         txtCustId.EditValue = "000";
-                        txtCustName.EditValue = "비회원";
                         txtCustTel.EditValue = txtCustName.Text;
+                        txtCustName.EditValue = "비회원";
                         txtCustTel.Focus();
                         mCustCode = "";
                     }
