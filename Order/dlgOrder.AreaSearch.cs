@@ -192,7 +192,6 @@ namespace Order
                     string sSenddate = DateTime.Now.ToShortDateString().Replace("-", string.Empty) + DateTime.Now.ToShortTimeString().Replace(":", string.Empty);
                 }
 
-                _ProxyReturn = string.Empty;
                 if (!_ProxyReturn.Equals("OK"))
                 {
                     MessageBox.Show(_ProxyReturn, this.Text + "추가 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
